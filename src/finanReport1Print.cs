@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using PRIRINO.Class;
 using System.Data.SqlClient;
 using PRIRINO.rpt;
-using DEMO.DataSet;
-using Excel = Microsoft.Office.Interop.Excel;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 
@@ -31,7 +29,7 @@ namespace PRIRINO
         private void finanReport1Print_Load(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Maximized;
-            string ConnectionString = PRIRINO.Class.myConnect.ConnString;
+            string ConnectionString = myConnect.ConnString;
 
             Conn = new SqlConnection();
             if (Conn.State == ConnectionState.Open) { Conn.Close(); }

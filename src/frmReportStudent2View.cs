@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DRAROREL.Function.clsConnectDBO;
-using DRAROREL.Function.ESS.Utility;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 namespace PRIRINO

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using PRIRINO.Class;
 using System.Text;
 
 namespace PRIRINO {

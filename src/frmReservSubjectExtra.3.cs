@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
+using PRIRINO.Class;
 using System.Data;
 using System.Data.SqlClient;
 namespace PRIRINO

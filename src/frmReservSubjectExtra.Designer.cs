@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using PRIRINO.Class;
-using PRIRINO.Control;
-using PRIRINO.Module;
 
 namespace PRIRINO
 {

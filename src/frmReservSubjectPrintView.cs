@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using PRIRINO.Class;
 using CrystalDecisions.CrystalReports.Engine;
 using PRIRINO.rpt;
 

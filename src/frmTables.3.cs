@@ -46,7 +46,7 @@ namespace PRIRINO
                 bool flag = false;
                 string query = "select mon,tue,wed,thr,fri,sat,sun from teacher where ltrim(rtrim(sname))='" + SqlText(this.textBox6.Text.Trim()) + "'";
                 DataTable dT = new DataTable();
-                dT = this.myDBManager.SelectQuery(query);
+                dT = myDBManager.SelectQuery(query);
                 if (dT != null)
                 {
                     if (this.strDay == "จ")
@@ -98,8 +98,8 @@ namespace PRIRINO
                 {
                     myTableManageTeacher.UpdateTeacherDayReset(collection, iX1, iX2, this.strTeacherED);
                     myTableManageTeacher.UpdateTeacherDayX(collection, iX1, iX2, this.textBox6.Text.Trim());
-                    this.myDBManager.UpdateNoMsg("tables", "teacher1", this.textBox6.Text.Trim(), " WHERE tb_id COLLATE Latin1_General_CS_AS ='" + SqlText(this.textBox1.Text) + "'");
-                    this.myDBManager.UpdateNoMsg("tables_manage", "teacher", this.textBox6.Text.Trim(), " WHERE  planTerm='" + SqlText(this.textBox2.Text.Trim()) + "' and subjcode='" + SqlText(this.textBox3.Text.Trim()) + "' and section='" + SqlText(this.textBox5.Text.Trim()) + "' and ltrim(rtrim(teacher))='" + SqlText(this.strTeacherED) + "'");
+                    myDBManager.UpdateNoMsg("tables", "teacher1", this.textBox6.Text.Trim(), " WHERE tb_id COLLATE Latin1_General_CS_AS ='" + SqlText(this.textBox1.Text) + "'");
+                    myDBManager.UpdateNoMsg("tables_manage", "teacher", this.textBox6.Text.Trim(), " WHERE  planTerm='" + SqlText(this.textBox2.Text.Trim()) + "' and subjcode='" + SqlText(this.textBox3.Text.Trim()) + "' and section='" + SqlText(this.textBox5.Text.Trim()) + "' and ltrim(rtrim(teacher))='" + SqlText(this.strTeacherED) + "'");
                     MessageBox.Show("การบันทึก การเปลี่ยนแปลงข้อมูลเรียบร้อย ", "ผลการทำงาน", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -133,7 +133,7 @@ namespace PRIRINO
                 bool flag = false;
                 string query = "select mon,tue,wed,thr,fri,sat,sun from room where room='" + SqlText(this.textBox19.Text.Trim()) + "'";
                 DataTable dT = new DataTable();
-                dT = this.myDBManager.SelectQuery(query);
+                dT = myDBManager.SelectQuery(query);
                 if (dT != null)
                 {
                     if (this.strDay == "จ")
@@ -188,7 +188,7 @@ namespace PRIRINO
                     string str6 = "";
                     int num = this.iX1;
                     int num2 = this.iX2;
-                    string roomDay = this.myDBManager.serachOneStringByQuery("select " + collection + " from room where ltrim(rtrim(room))='" + SqlText(this.textBox19.Text.Trim()) + "'");
+                    string roomDay = myDBManager.serachOneStringByQuery("select " + collection + " from room where ltrim(rtrim(room))='" + SqlText(this.textBox19.Text.Trim()) + "'");
                     if (roomDay.Length > 0)
                     {
                         if (num > 1)
@@ -211,10 +211,10 @@ namespace PRIRINO
                             }
                         }
                         string txtData = str4 + str5 + str6;
-                        this.myDBManager.UpdateNoMsg("room", collection, txtData, " where ltrim(rtrim(room))='" + SqlText(this.textBox19.Text.Trim()) + "'");
+                        myDBManager.UpdateNoMsg("room", collection, txtData, " where ltrim(rtrim(room))='" + SqlText(this.textBox19.Text.Trim()) + "'");
                     }
                     myCheckRoomTables.UpdateRoomReset(collection, iX1, iX2, this.strRoomED.ToString().Trim());
-                    this.myDBManager.UpdateNoMsg("tables", "room", this.textBox19.Text.Trim(), " WHERE tb_id COLLATE Latin1_General_CS_AS ='" + SqlText(this.textBox1.Text) + "'");
+                    myDBManager.UpdateNoMsg("tables", "room", this.textBox19.Text.Trim(), " WHERE tb_id COLLATE Latin1_General_CS_AS ='" + SqlText(this.textBox1.Text) + "'");
                     MessageBox.Show("การบันทึก การเปลี่ยนแปลงข้อมูลเรียบร้อย ", "ผลการทำงาน", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -229,8 +229,8 @@ namespace PRIRINO
             {
                 return;
             }
-            this.myConnect.Connect();
-            SqlTransaction transaction = this.myConnect.Conn.BeginTransaction();
+            myConnect.Connect();
+            SqlTransaction transaction = myConnect.Conn.BeginTransaction();
             StringBuilder builder = new StringBuilder();
             SqlCommand command = new SqlCommand();
             try
@@ -250,7 +250,7 @@ namespace PRIRINO
                 command.Parameters.AddWithValue("@test_timestart", this.textBox32.Text.Trim());
                 command.Parameters.AddWithValue("@test_timeend", this.textBox33.Text.Trim());
                 command.Parameters.AddWithValue("@tb_id", this.textBox1.Text.Trim());
-                command.Connection = this.myConnect.Conn;
+                command.Connection = myConnect.Conn;
                 command.Transaction = transaction;
                 command.ExecuteNonQuery();
                 transaction.Commit();
@@ -269,12 +269,12 @@ namespace PRIRINO
                 transaction.Rollback();
                 MessageBox.Show("การทำงานผิดพลาด ...!!!" + "\n" + "\n" + "เนื่องจาก..." + "\n" + "\n" + exception.ToString(), "ผลการทำงาน", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             }
-            this.myConnect.Close();
+            myConnect.Close();
         }
         private void button10_Click(object sender, EventArgs e)
         {
-            this.myDBManager.Update("tables", "teacher1,teacher_idcard", this.textBox6.Text.Trim() + "," + this.label54.Text.Trim(), " WHERE tb_id COLLATE Latin1_General_CS_AS ='" + SqlText(this.textBox1.Text) + "'");
-            this.myDBManager.Update("register", "teacher_idcard", this.label54.Text.Trim(), " WHERE tb_id COLLATE Latin1_General_CS_AS ='" + SqlText(this.textBox1.Text) + "'");
+            myDBManager.Update("tables", "teacher1,teacher_idcard", this.textBox6.Text.Trim() + "," + this.label54.Text.Trim(), " WHERE tb_id COLLATE Latin1_General_CS_AS ='" + SqlText(this.textBox1.Text) + "'");
+            myDBManager.Update("register", "teacher_idcard", this.label54.Text.Trim(), " WHERE tb_id COLLATE Latin1_General_CS_AS ='" + SqlText(this.textBox1.Text) + "'");
         }
         private void button11_Click(object sender, EventArgs e)
         {
@@ -284,7 +284,7 @@ namespace PRIRINO
                 string query = "select room,test_timestart,test_timeend from tables where test_room='" + SqlText(this.textBox27.Text.Trim()) + "'";
                 query = query + " and test_idday ='" + SqlText(this.textBox28.Text.Trim()) + "'";
                 DataTable dT = new DataTable();
-                dT = this.myDBManager.SelectQuery(query);
+                dT = myDBManager.SelectQuery(query);
                 if (dT != null)
                 {
                     double num = Convert.ToDouble(this.textBox29.Text.Trim());

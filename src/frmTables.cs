@@ -4,12 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Microsoft.Office.Interop.Excel;
 using System.Diagnostics;
 using CrystalDecisions.Shared;
-using VBExcelTest;
 using PRIRINO.Class;
-using PRIRINO.Report;
 namespace PRIRINO
 {
     public partial class frmTables : Form

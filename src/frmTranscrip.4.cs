@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using PRIRINO.Class;
 
 namespace PRIRINO
 {
@@ -61,9 +62,9 @@ namespace PRIRINO
             if (dr.HasRows)
             {
                 this.dtGrade.Load(dr);
-                this.myReportDataSet.dts.dtsTranscriptFull.Rows.Clear();
-                this.myReportDataSet.dts.dtsTranscriptFullEng.Rows.Clear();
-                this.myReportDataSet.dts.dtsTranscriptLicence.Rows.Clear();
+                myReportDataSet.dts.dtsTranscriptFull.Rows.Clear();
+                myReportDataSet.dts.dtsTranscriptFullEng.Rows.Clear();
+                myReportDataSet.dts.dtsTranscriptLicence.Rows.Clear();
                 string[] strData = new string[6];
                 string[] strDataLicence = new string[5];
                 PrintSuss = true;
@@ -92,7 +93,7 @@ namespace PRIRINO
                         strData[3] = "";
                         strData[4] = "";
                         strData[5] = dtGrade.Rows[data]["FullTerm"].ToString().Trim();
-                        this.myReportDataSet.dts.dtsTranscriptFull.Rows.Add(strData);
+                        myReportDataSet.dts.dtsTranscriptFull.Rows.Add(strData);
                         System.Array.Clear(strData, 0, strData.Length);
                         // ห้าม แก้ไข
                         strData[0] = dtGrade.Rows[data]["transcript"].ToString().Trim() + " " + strTransGroupCredit1.ToString().Trim() + " หน่วยกิต";
@@ -101,7 +102,7 @@ namespace PRIRINO
                         strData[3] = dtGrade.Rows[data]["regis_credit"].ToString().Trim();
                         strData[4] = dtGrade.Rows[data]["grade"].ToString().Trim();
                         strData[5] = "";
-                        this.myReportDataSet.dts.dtsTranscriptFull.Rows.Add(strData);
+                        myReportDataSet.dts.dtsTranscriptFull.Rows.Add(strData);
                         System.Array.Clear(strData, 0, strData.Length);
                     }
                     else
@@ -114,7 +115,7 @@ namespace PRIRINO
                         strData[4] = dtGrade.Rows[data]["grade"].ToString().Trim();
                         strData[5] = dtGrade.Rows[data]["FullTerm"].ToString().Trim();
 
-                        this.myReportDataSet.dts.dtsTranscriptFull.Rows.Add(strData);
+                        myReportDataSet.dts.dtsTranscriptFull.Rows.Add(strData);
                         System.Array.Clear(strData, 0, strData.Length);
                     }
 
@@ -137,7 +138,7 @@ namespace PRIRINO
                         strData[3] = "";
                         strData[4] = "";
                         strData[5] = dtGrade.Rows[data]["FullTerm"].ToString().Substring(0, 2) + (Convert.ToInt32(dtGrade.Rows[data]["FullTerm"].ToString().Substring(2, 4)) - 543).ToString();
-                        this.myReportDataSet.dts.dtsTranscriptFullEng.Rows.Add(strData);
+                        myReportDataSet.dts.dtsTranscriptFullEng.Rows.Add(strData);
                         System.Array.Clear(strData, 0, strData.Length);
                         // ห้าม แก้ไข
                         strData[0] = dtGrade.Rows[data]["transcripteng"].ToString().Trim() + " " + strTransGroupCredit1.ToString().Trim() + " CREDITS";
@@ -146,7 +147,7 @@ namespace PRIRINO
                         strData[3] = dtGrade.Rows[data]["regis_credit"].ToString().Trim();
                         strData[4] = dtGrade.Rows[data]["grade"].ToString().Trim();
                         strData[5] = "";
-                        this.myReportDataSet.dts.dtsTranscriptFullEng.Rows.Add(strData);
+                        myReportDataSet.dts.dtsTranscriptFullEng.Rows.Add(strData);
                         System.Array.Clear(strData, 0, strData.Length);
                     }
                     else
@@ -158,7 +159,7 @@ namespace PRIRINO
                         strData[3] = dtGrade.Rows[data]["regis_credit"].ToString().Trim();
                         strData[4] = dtGrade.Rows[data]["grade"].ToString().Trim();
                         strData[5] = dtGrade.Rows[data]["FullTerm"].ToString().Substring(0, 2) + (Convert.ToInt32(dtGrade.Rows[data]["FullTerm"].ToString().Substring(2, 4)) - 543).ToString();
-                        this.myReportDataSet.dts.dtsTranscriptFullEng.Rows.Add(strData);
+                        myReportDataSet.dts.dtsTranscriptFullEng.Rows.Add(strData);
                         System.Array.Clear(strData, 0, strData.Length);
                     }
                     
@@ -173,8 +174,8 @@ namespace PRIRINO
                 this.lblAvg.Text = "0.00";
                 this.txtTotalCredit_O.Text = "";
                 this.txtTotalCredit_E.Text = "";
-                this.myReportDataSet.dts.dtsTranscriptFull.Rows.Clear();
-                this.myReportDataSet.dts.dtsTranscriptFullEng.Rows.Clear();
+                myReportDataSet.dts.dtsTranscriptFull.Rows.Clear();
+                myReportDataSet.dts.dtsTranscriptFullEng.Rows.Clear();
                 this.Cursor = Cursors.Default;
             }
 
@@ -255,7 +256,7 @@ namespace PRIRINO
                 strSumCalGrade = myTable.Rows[0]["SumCalGrade"].ToString().Trim();
                 strGPA = myTable.Rows[0]["GPA"].ToString().Trim();
                 strTotCalCredit = myTable.Rows[0]["TotCalCredit"].ToString().Trim();
-                this.myReportDataSet.dtsRpt.dtsGradeReportTermAndYear.Rows.Clear();
+                myReportDataSet.dtsRpt.dtsGradeReportTermAndYear.Rows.Clear();
                 string[] strData = new string[6];
                 for (int iRow = 0; iRow <= myTable.Rows.Count - 1; iRow++)
                 {
@@ -265,7 +266,7 @@ namespace PRIRINO
                     strData[3] = myTable.Rows[iRow]["group_tname"].ToString().Trim();
                     strData[4] = myTable.Rows[iRow]["regis_credit"].ToString().Trim();
                     strData[5] = myTable.Rows[iRow]["grade"].ToString().Trim();
-                    this.myReportDataSet.dtsRpt.dtsGradeReportTermAndYear.Rows.Add(strData);
+                    myReportDataSet.dtsRpt.dtsGradeReportTermAndYear.Rows.Add(strData);
                     System.Array.Clear(strData, 0, strData.Length);
                 }
                 string strDivision = "-";

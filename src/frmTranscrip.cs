@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using PRIRINO.Class;
-using PRIRINO.myDataSetTableAdapters;
 using System.Drawing;
 using System.ComponentModel;
 
@@ -11,7 +10,6 @@ namespace PRIRINO
 {
     public partial class frmTranscrip : Form
     {
-        private System.ComponentModel.IContainer components = null;
         string strSaveSubjCode = "";
         bool bEnabled = false;
         bool PrintSuss = true;

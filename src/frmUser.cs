@@ -1,4 +1,3 @@
-using PRIRINO.dbConfigTableAdapters;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -52,7 +51,7 @@ namespace PRIRINO
                     Str.Append(" VALUES (@user_name");
                     Cmd.Parameters.AddWithValue("@user_name", textBox1.Text.Trim());
                     Str.Append(",@user_pass");
-                    Cmd.Parameters.AddWithValue("@user_pass", this.myMD5Convert.myMD5(textBox2.Text.Trim()));
+                    Cmd.Parameters.AddWithValue("@user_pass", myMD5Convert.myMD5(textBox2.Text.Trim()));
                     Str.Append(",@user_fullname");
                     Cmd.Parameters.AddWithValue("@user_fullname", textBox3.Text.Trim());
                     Str.Append(",@user_level");
@@ -228,7 +227,7 @@ namespace PRIRINO
                     if (textBox2.Text.Trim() != "")
                     {
                         Str.Append(",user_pass = @user_pass");
-                        Cmd.Parameters.AddWithValue("@user_pass", this.myMD5Convert.myMD5(textBox2.Text.Trim()));
+                        Cmd.Parameters.AddWithValue("@user_pass", myMD5Convert.myMD5(textBox2.Text.Trim()));
                     }
                     Str.Append(",user_level = @user_level");
                     Cmd.Parameters.AddWithValue("@user_level", comboBox1.SelectedValue.ToString().Trim());

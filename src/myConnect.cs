@@ -4,7 +4,7 @@ namespace PRIRINO
 {
     class myConnect
     {
-        public static string ConnString = "Data Source=203.0.113.10,2265;Initial Catalog=Register;Integrated Security=False;Password=YOUR_PASSWORD;User ID=sa";
+        public static string ConnString = System.Configuration.ConfigurationManager.ConnectionStrings["Register"].ConnectionString;
         private static SqlConnection conn ;
        
         

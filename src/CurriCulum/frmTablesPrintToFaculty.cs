@@ -1,8 +1,8 @@
 using System;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using PRIRINO.Class;
 using System.Data.SqlClient;
 using System.Text;
 

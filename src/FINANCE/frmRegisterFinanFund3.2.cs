@@ -5,7 +5,6 @@ using System.Windows.Forms;
 //----------------
 using CrystalDecisions.CrystalReports.Engine;
 //----------------
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace PRIRINO.FINANCE
 {

@@ -18,7 +18,7 @@ namespace PRIRINO.FINANCE
         private DataTable dtReg = new DataTable();
         private bool bOkSaveBudget = true;
         private Stopwatch sw = new Stopwatch();
-        private frmMainMenu frmM = new frmMainMenu();
+        private frmMainMenu2 frmM = new frmMainMenu2();
         private string iAccNo = "";
         private string iFacID = "";
         private string iYearAdd = "";

@@ -51,7 +51,7 @@ namespace PRIRINO.Process
 
             // Uses dtsRpt, not the dts set used by the transcript form; it must already hold the
             // completion rows.
-            rpt.SetDataSource(PRIRINO.Class.myReportDataSet.dtsRpt);
+            rpt.SetDataSource(myReportDataSet.dtsRpt);
             frmcrystalReportViewer1.ReportSource = rpt;
         }
 

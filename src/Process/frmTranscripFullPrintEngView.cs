@@ -106,7 +106,7 @@ namespace PRIRINO.Process
 
             // This form binds the dts table, while the term report form binds dtsRpt. Each report
             // expects its own table.
-            myreport.SetDataSource(myReport.myReportDataSet.dts);
+            myreport.SetDataSource(myReportDataSet.dts);
             if (AutoPrint == true)
             {
                 // One copy, collated, and only page 1 is printed. A transcript longer than one

@@ -123,7 +123,7 @@ namespace PRIRINO.Process
 
             // The data source is bound after all text fields are set, and before the report is
             // printed or shown.
-            myreport.SetDataSource(myReport.myReportDataSet.dtsRpt);
+            myreport.SetDataSource(myReportDataSet.dtsRpt);
             if (AutoPrint == true)
             {
                 // One copy, collated, pages 1 to 1, so only the first page of the report goes to

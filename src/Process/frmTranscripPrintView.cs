@@ -244,7 +244,7 @@ namespace PRIRINO.Process
             // The data source is set after every text object is filled and before printing or
             // binding to the viewer, so the printed copy and the preview both carry the same data
             // and text.
-            crt.SetDataSource(PRIRINO.Class.myReportDataSet.dts);
+            crt.SetDataSource(myReportDataSet.dts);
  
             if(AutoPrint)
             {                

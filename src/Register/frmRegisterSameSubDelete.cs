@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 
-using PRIRINO.InterFace;
 using PRIRINO.Class;
 
 namespace PRIRINO.Register

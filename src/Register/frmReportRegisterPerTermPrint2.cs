@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
+using PRIRINO.Class;
 using System.Data.SqlClient;
 
 namespace PRIRINO.Register

@@ -3,12 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using PRIRINO.Class;
 using System.Drawing.Imaging;
-using Microsoft.Office.Interop.Excel;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using myDLL;
-using PRIRINO.Comm;
-using PRIRINO.Comm.PrefixSubject;
 
 namespace PRIRINO.Registra
 {

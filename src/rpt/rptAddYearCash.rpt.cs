@@ -46,7 +46,7 @@ namespace PRIRINO.rpt {
             get {
                 // Index-based lookup: a section added or moved in the designer shifts every
                 // property below.
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -54,7 +54,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -62,7 +62,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -70,7 +70,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -78,7 +78,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
     }

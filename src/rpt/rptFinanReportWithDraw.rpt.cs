@@ -52,7 +52,7 @@ namespace PRIRINO.rpt {
             get {
                 // Sections are fetched by position, so reordering sections in the report designer
                 // silently changes what Section1 through Section5 return.
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -60,7 +60,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -68,7 +68,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -76,7 +76,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -84,7 +84,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
     }

@@ -47,7 +47,7 @@ namespace PRIRINO.rpt {
             get {
                 // Properties map to section positions, so a section reordered in the designer
                 // silently changes which one each returns.
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -55,7 +55,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -63,7 +63,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -71,7 +71,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -81,7 +81,7 @@ namespace PRIRINO.rpt {
             get {
                 // Sections[4] exists only while the report keeps at least five sections; removing
                 // one makes this getter throw.
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
     }

@@ -47,7 +47,7 @@ namespace PRIRINO.rpt {
             get {
                 // Sections are read by index in designer order: report header, page header, group
                 // header, details, group footer, then the two footers.
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -55,7 +55,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -65,7 +65,7 @@ namespace PRIRINO.rpt {
             get {
                 // Index 2 belongs to the group header only while the report has exactly one group
                 // level; adding a group shifts every index after it.
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -73,7 +73,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -83,7 +83,7 @@ namespace PRIRINO.rpt {
             get {
                 // Index 4 holds the group footer, so Section4 and Section5 sit at 5 and 6 here,
                 // unlike the five-section reports.
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
         
@@ -91,7 +91,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[5];
+                return this.ReportDefinition.Sections[5];
             }
         }
         
@@ -99,7 +99,7 @@ namespace PRIRINO.rpt {
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this.ReportDefinition)).Sections[6];
+                return this.ReportDefinition.Sections[6];
             }
         }
     }

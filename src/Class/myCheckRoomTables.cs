@@ -1,0 +1,37 @@
+using System;
+
+namespace PRIRINO
+{
+	/// <summary>
+	/// myCheckRoomTables ตรวจสอบและคืนคาบเวลาของห้องเรียน (room.mon..sun: 18 slots, '-' = free),
+	/// the room twin of Class.myTableManageTeacher.
+	/// </summary>
+	class myCheckRoomTables
+	{
+		/// <summary>
+		/// true when the Count slots from Period (1-based) are all free.
+		/// </summary>
+		public static bool CheckRoom(string strTime, int Period, int Count)
+		{
+			for (Int32 i = 0; i <= Count - 1; i++)
+			{
+				if (strTime.Substring(Period - 1 + i, 1) != "-")
+					return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Frees the slots Period..PeriodEnd of the room on the day column strField.
+		/// </summary>
+		public static void UpdateRoomReset(string strField, int Period, int PeriodEnd, string strRoom)
+		{
+			string strWhere = " where ltrim(rtrim(room))='" + strRoom.Trim().Replace("'", "''") + "'";
+			string strDay = myDBManager.serachOneStringByQuery("select " + strField.Trim() + " from room" + strWhere);
+			if (strDay.Length < 18)
+				return;
+			string strCol = strDay.Substring(0, Period - 1) + new string('-', PeriodEnd - Period + 1) + strDay.Substring(PeriodEnd);
+			myDBManager.UpdateNoMsg("room", strField.Trim(), strCol, strWhere);
+		}
+	}
+}
