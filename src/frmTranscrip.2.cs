@@ -205,8 +205,8 @@ namespace PRIRINO
                                                      + "(" + dgvStatus.Rows[i].Cells[3].Value.ToString() + ");";
                     }
                 }
-                // Legal and A4 use separate preview forms with the same argument list; if neither
-                // is checked, nothing prints.
+                // Legal and A4 open the same preview form with the same argument list (the paper is
+                // chosen at the printer); if neither is checked, nothing prints.
                 if (rdPaperLegal.Checked == true)
                 {
                     PRIRINO.Process.frmTranscripPrintView frm = new Process.frmTranscripPrintView
@@ -250,7 +250,7 @@ namespace PRIRINO
                 }
                 else if (rdPaperA4.Checked == true)
                 {
-                    PRIRINO.Process.frmTranscripPrintView2 frm = new Process.frmTranscripPrintView2
+                    PRIRINO.Process.frmTranscripPrintView frm = new Process.frmTranscripPrintView
                                             (label19.Text.Trim(),//รหัสหลักสูตร
                                             textBox1.Text.Trim(),//รหัสนักศึกษา
                                             txtStdName.Text.Trim(),//ชื่อ-สกุลนักศึกษา

@@ -278,13 +278,13 @@ namespace PRIRINO
                 string strOther = "";
                 string strAddress1, strAddress2, strAddress3;
 
-                PRIRINO.Process.frmTranscripGradeTermPrintView viewFrm;
+                PRIRINO.Process.frmTranscripGradeTermPrintView2 viewFrm;
                 if(this.radioButton8.Checked==true)
                 {
                     strAddress1 = this.label46.Text.Trim();
                     strAddress2 = this.label43.Text.Trim();
                     strAddress3 = "จังหวัด" + this.label48.Text.Trim() + " รหัสไปรษณีย์ " + this.label50.Text.Trim();
-                    viewFrm = new PRIRINO.Process.frmTranscripGradeTermPrintView(this.label19.Text.Trim(), this.textBox1.Text.Trim(), this.txtStdName.Text.Trim(),
+                    viewFrm = new PRIRINO.Process.frmTranscripGradeTermPrintView2(this.label19.Text.Trim(), this.textBox1.Text.Trim(), this.txtStdName.Text.Trim(),
                                         this.textBox3.Text.Trim(), this.textBox4.Text.Trim(), this.textBox5.Text.Trim(), this.textBox11.Text.Trim(),
                                         this.textBox6.Text.Trim(), this.textBox7.Text.Trim(), this.label64.Text.Trim(), textBox9.Text.Trim(), strDivision.ToString().Trim(),
                                         this.lblCredit.Text.Trim(), this.lblLevel.Text.Trim(), this.lblAvg.Text.Trim(), this.textBox10.Text.Trim(),

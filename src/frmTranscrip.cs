@@ -378,7 +378,7 @@ namespace PRIRINO
             else
             {
                 textBox6.Text = textBox6.Text;
-                txt6 = txt6;
+                txt6 = dgvData[25, Convert.ToInt16(indx)].Value.ToString().Trim();
             }
 
             label46.Text = dgvData[31, Convert.ToInt16(indx)].Value.ToString().Trim();
