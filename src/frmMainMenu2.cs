@@ -83,7 +83,7 @@ namespace PRIRINO
 		{
 			if (new frmLogin().ShowDialog() != DialogResult.OK)
 			{
-				Close();
+				BeginInvoke(new MethodInvoker(Close));
 				return;
 			}
 			mnuFinan.Visible = myMenu.strMenuFinan == "1";

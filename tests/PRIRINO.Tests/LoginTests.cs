@@ -31,7 +31,7 @@ namespace PRIRINO.Tests
             Assert.Equal(27, myMenu.strMenuProcess_Child.Length);
             MenuStrip menu = main.MainMenuStrip;
             foreach (string m in new[] { "การเงิน", "หลักสูตร", "งานทะเบียน (ประมวลผล)", "ผู้ใช้งานระบบ" })
-                Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Text == m && i.Visible);
+                Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Text == m && i.Available);
         }
 
         [Fact]
@@ -43,7 +43,8 @@ namespace PRIRINO.Tests
             frmMainMenu2 main = Open(new frmMainMenu2());
             Assert.Contains(Messages, m => m.Contains("รหัสผ่านไม่ถูกต้อง"));
             Assert.Equal("nobody", myUserStatus.strUserName);
-            Assert.True(main.IsDisposed || !main.Visible);
+            Application.DoEvents();
+            Assert.True(main.IsDisposed);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace PRIRINO.Tests
     /// <summary>
     /// Base of the tests that drive forms: a WinForms timer, which keeps running inside modal loops,
     /// answers each MessageBox (Answer for questions) and keeps its text in Messages; OnDialog may
-    /// handle other modal forms. Logs in as the seeded administrator's rights.
+    /// handle other modal forms (once each). Logs in as the seeded administrator's rights.
     /// </summary>
     public abstract class UiTest : IDisposable
     {
@@ -22,6 +22,7 @@ namespace PRIRINO.Tests
         protected Func<Form, bool> OnDialog;
         private readonly Timer timer = new Timer { Interval = 50 };
         private readonly List<Form> opened = new List<Form>();
+        private readonly HashSet<Form> handled = new HashSet<Form>();
 
         protected UiTest()
         {
@@ -49,9 +50,10 @@ namespace PRIRINO.Tests
                     f.DialogResult = b == MessageBoxButtons.OK ? DialogResult.OK
                         : b == MessageBoxButtons.OKCancel ? (Answer == DialogResult.Yes ? DialogResult.OK : DialogResult.Cancel) : Answer;
                 }
-                else if (f.Modal && OnDialog != null)
+                else if (f.Modal && OnDialog != null && handled.Add(f))
                 {
-                    OnDialog(f);
+                    // Posted, so that the dialog's own message boxes are answered by later ticks.
+                    f.BeginInvoke(new MethodInvoker(() => OnDialog(f)));
                 }
             }
         }
