@@ -16,6 +16,7 @@ namespace PRIRINO
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
+			Class.CultureInfoFormat.ThaiDateNames();
 			Application.Run(new frmMainMenu2());
 		}
 		#endregion

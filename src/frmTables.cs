@@ -92,6 +92,7 @@ namespace PRIRINO
             txtTerm.Text = myConfigSystem.sysTerm.ToString();
             cboSearch.Focus();
             CountFieldData();
+            ClearResetTextBox();
             ShowComboBoxDate();
             this.btnRefresh_Click(sender, e);
         }

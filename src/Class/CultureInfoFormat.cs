@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Threading;
 
 namespace PRIRINO.Class
 {
@@ -18,12 +19,27 @@ namespace PRIRINO.Class
 		}
 
 		/// <summary>
-		/// Thai date text 'dd/MM/yyyy' (Buddhist era) → "d MMMM yyyy" in Thai.
+		/// Thai date text 'dd/MM/yyyy' (Buddhist era, the current culture) → "d MMMM yyyy" in Thai.
 		/// </summary>
 		public static string FinanceDateFormatTH(string strDate)
 		{
-			CultureInfo th = new CultureInfo("th-TH");
-			return Convert.ToDateTime(strDate, th).ToString("d MMMM yyyy", th);
+			return Convert.ToDateTime(strDate).ToString("d MMMM yyyy");
+		}
+
+		/// <summary>
+		/// Mono's th-TH culture has no month or day names ("d MMMM yyyy" prints "8  2553"):
+		/// gives the current culture the Thai names, so printed dates read as in Windows.
+		/// </summary>
+		public static void ThaiDateNames()
+		{
+			CultureInfo th = (CultureInfo)CultureInfo.CurrentCulture.Clone();
+			if (th.Name != "th-TH" || th.DateTimeFormat.DayNames[0] != "")
+				return;
+			th.DateTimeFormat.MonthNames = th.DateTimeFormat.MonthGenitiveNames = new string[] { "มกราคม", "กุมภาพันธ์", "มีนาคม", "เมษายน", "พฤษภาคม", "มิถุนายน", "กรกฎาคม", "สิงหาคม", "กันยายน", "ตุลาคม", "พฤศจิกายน", "ธันวาคม", "" };
+			th.DateTimeFormat.AbbreviatedMonthNames = th.DateTimeFormat.AbbreviatedMonthGenitiveNames = new string[] { "ม.ค.", "ก.พ.", "มี.ค.", "เม.ย.", "พ.ค.", "มิ.ย.", "ก.ค.", "ส.ค.", "ก.ย.", "ต.ค.", "พ.ย.", "ธ.ค.", "" };
+			th.DateTimeFormat.DayNames = new string[] { "อาทิตย์", "จันทร์", "อังคาร", "พุธ", "พฤหัสบดี", "ศุกร์", "เสาร์" };
+			th.DateTimeFormat.AbbreviatedDayNames = new string[] { "อา.", "จ.", "อ.", "พ.", "พฤ.", "ศ.", "ส." };
+			Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = th;
 		}
 	}
 }

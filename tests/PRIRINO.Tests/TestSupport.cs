@@ -26,6 +26,7 @@ namespace PRIRINO.Tests
 
         protected UiTest()
         {
+            CultureInfoFormat.ThaiDateNames();
             DataRow u = Db.Table("SELECT * FROM userlogin WHERE user_name = 'admin'").Rows[0];
             myUserStatus.strUserName = "admin";
             myUserStatus.strPass = u["user_pass"].ToString().Trim();
