@@ -59,11 +59,11 @@ namespace PRIRINO
             btnOK = new Button();
             btnCancel = new Button();
             SuspendLayout();
+            label1.AutoSize = true;
             label1.Location = new Point(20, 23);
-            label1.Size = new Size(90, 20);
             label1.Text = "ชื่อผู้ใช้";
+            label2.AutoSize = true;
             label2.Location = new Point(20, 58);
-            label2.Size = new Size(90, 20);
             label2.Text = "รหัสผ่าน";
             txtUser.Location = new Point(115, 20);
             txtUser.Name = "txtUser";

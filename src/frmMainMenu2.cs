@@ -61,7 +61,7 @@ namespace PRIRINO
 			AddItem(mnuLoan, "รายงานกองทุนตามประเภท", () => new finanReportPayType2());
 			AddItem(mnuLoan, "รายงานกองทุนตามผู้รับเงิน", () => new finanReportPayTypePerson());
 			AddItem(mnuUser, "ผู้ใช้และสิทธิการใช้งาน", () => new frmUser());
-			ClientSize = new Size(1000, 650);
+			ClientSize = new Size(1250, 700);
 			Controls.Add(menuStrip1);
 			Font = new Font("Tahoma", 9.75F);
 			MainMenuStrip = menuStrip1;
