@@ -1192,7 +1192,7 @@ namespace PRIRINO
             Cmd = Cmd + " WHERE id_curr ='" + textBox7.Text.Replace("'", "''") + "'";
             dtCurr = myDBManager.SelectQuery(Cmd);
 
-            if (dtCour != null)
+            if (dtCurr != null)
             {
                 
                 // If any template subject code already exists in the target curriculum, the whole
