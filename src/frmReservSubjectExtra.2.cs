@@ -474,33 +474,33 @@ namespace PRIRINO
                                     // 10-11 is rejected, while a chosen 11-12 right after an
                                     // existing 10-11 passes, because touching ends are not strict
                                     // overlaps.
-                                    if (array9[i3] > array4[i3] && array9[i3] < array5[i3])
+                                    if (array9[i3] > array4[i4] && array9[i3] < array5[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i3] + " ถึง " + array5[i3] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
 
-                                    if (array10[i3] > array4[i3] && array10[i3] < array5[i3])
+                                    if (array10[i3] > array4[i4] && array10[i3] < array5[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i3] + " ถึง " + array5[i3] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
 
-                                    if (array9[i3] < array4[i3] && array10[i3] > array5[i3])
+                                    if (array9[i3] < array4[i4] && array10[i3] > array5[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i3] + " ถึง " + array5[i3] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
 
-                                    if (array9[i3] == array4[i4] && array10[i3] > array5[i3])
+                                    if (array9[i3] == array4[i4] && array10[i3] > array5[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i3] + " เวลา " + array4[i3] + " ถึง " + array5[i3] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
 
-                                    if (array9[i3] < array4[i4] && array10[i3] == array5[i3])
+                                    if (array9[i3] < array4[i4] && array10[i3] == array5[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i3] + " ถึง " + array5[i3] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
                                 }

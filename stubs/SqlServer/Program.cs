@@ -4,7 +4,7 @@
 // as SQL Server sends them.
 //   SqlServer [port]                      listen (default 11433)
 //   SqlServer --init file.sql ...         recreate database 'register' and load T-SQL files (batches split on GO)
-// PostgreSQL: PGHOST/PGPORT (default 127.0.0.1:5432); the SQL login (sa/register) is the PostgreSQL role.
+// PostgreSQL: PGHOST/PGPORT (default 127.0.0.1:5432), database STANDIN_DB (default register); the SQL login (sa/register) is the PostgreSQL role.
 using System.Buffers.Binary;
 using System.Collections.Concurrent;
 using System.Net;
@@ -19,6 +19,7 @@ static class Program
 {
     public static string PgHost = Environment.GetEnvironmentVariable("PGHOST") ?? "127.0.0.1";
     public static int PgPort = int.Parse(Environment.GetEnvironmentVariable("PGPORT") ?? "5432");
+    public static string Db = Environment.GetEnvironmentVariable("STANDIN_DB") ?? "register";
 
     static int Main(string[] args)
     {
@@ -38,7 +39,8 @@ static class Program
 
     public static string ConnString(string user, string pwd, string db)
     {
-        var b = new NpgsqlConnectionStringBuilder { Host = PgHost, Port = PgPort, Username = user, Password = pwd, Database = db, IncludeErrorDetail = true, ApplicationName = "SqlServer stand-in" };
+        // DateStyle DMY: text dates are read day-first, as SQL Server does for a Thai login (dateformat dmy)
+        var b = new NpgsqlConnectionStringBuilder { Host = PgHost, Port = PgPort, Username = user, Password = pwd, Database = db, IncludeErrorDetail = true, ApplicationName = "SqlServer stand-in", Options = "-c DateStyle=ISO,DMY" };
         var tz = TimeZoneInfo.Local.Id;
         if (tz.Contains('/') || tz == "UTC") b.Timezone = tz;
         return b.ConnectionString;
@@ -46,7 +48,7 @@ static class Program
 
     static int Init(string[] files)
     {
-        const string db = "register";
+        string db = Db;
         using (var c = new NpgsqlConnection(ConnString("sa", "register", "postgres")))
         {
             c.Open();
@@ -207,14 +209,14 @@ sealed class Session
         var pw = new byte[cc * 2];
         for (int i = 0; i < pw.Length; i++) { int b = m[ib + i] ^ 0xA5; pw[i] = (byte)((b << 4 & 0xF0) | (b >> 4)); }
         if (db == "") db = "Register";
-        try { Open(user, Encoding.Unicode.GetString(pw), db.ToLowerInvariant()); }
+        try { Open(user, Encoding.Unicode.GetString(pw), db.Equals("register", StringComparison.OrdinalIgnoreCase) ? Program.Db : db.ToLowerInvariant()); }
         catch (PostgresException e) when (e.SqlState == "3D000") { Error(4060, $"Cannot open database \"{db}\" requested by the login. The login failed.", 11); Flush(); return false; }
         catch (Exception e) { Error(18456, $"Login failed for user '{user}'. ({e.Message})", 14); Flush(); return false; }
         if (size < 512 || size > 32767) size = 4096;
         Env(1, Encoding.Unicode.GetBytes(db), Encoding.Unicode.GetBytes("master"), false);
         database = db;
         Env(7, Collation, Array.Empty<byte>(), true);
-        EnvStr(2, "us_english", "");
+        EnvStr(2, "Thai", "");
         EnvStr(4, size.ToString(), "4096");
         const string prog = "Microsoft SQL Server";
         B(0xAD); U16(1 + 4 + 1 + prog.Length * 2 + 4); B(1); Bytes(new byte[] { 0x74, 0, 0, 4 }); BStr(prog); Bytes(new byte[] { 16, 0, 0x03, 0xE8 });
@@ -327,11 +329,12 @@ sealed class Session
         using var cmd = new NpgsqlCommand(tr.Sql, Pg);
         foreach (var p in tr.Params)
         {
+            if (tr.Lits != null && tr.Lits.TryGetValue(p, out var lit)) { cmd.Parameters.Add(new NpgsqlParameter { Value = lit, NpgsqlDbType = NpgsqlDbType.Unknown }); continue; }
             if (prm == null || !prm.TryGetValue(p.ToLowerInvariant(), out var v)) { Error(137, $"Must declare the scalar variable \"{p}\".", 15, rpc); return null; }
             cmd.Parameters.Add(v.Clone());
         }
         if (inTx) Simple("SAVEPOINT tds_stmt");
-        if (cmd.Parameters.Any(p => p.NpgsqlDbType == NpgsqlDbType.Unknown && p.Value is string s && s.Trim() == "")) EmptyToZero(cmd);
+        if (cmd.Parameters.Any(p => p.NpgsqlDbType == NpgsqlDbType.Unknown && p.Value is string s && (s.Trim() == "" || TimeOnly.IsMatch(s)))) EmptyToZero(cmd);
         var rows = new List<object[]>(); string[] types = null; System.Collections.ObjectModel.ReadOnlyCollection<Npgsql.Schema.NpgsqlDbColumn> schema = null;
         long affected; int fields;
         try
@@ -397,7 +400,9 @@ sealed class Session
         while (r.Read()) Cols[((uint)r.GetInt64(0), r.GetInt16(1))] = (r.GetBoolean(2), r.GetString(3));
     }
 
-    /// <summary>SQL Server converts '' to 0 for numbers and to 1900-01-01 for dates; find what each parameter is used as.</summary>
+    /// <summary>SQL Server converts '' to 0 for numbers and to 1900-01-01 for dates, and a time alone to that time on 1900-01-01;
+    /// find what each parameter is used as.</summary>
+    static readonly Regex TimeOnly = new(@"^\s*\d{1,2}:\d\d(:\d\d(\.\d+)?)?\s*$");
     void EmptyToZero(NpgsqlCommand cmd)
     {
         string[] types;
@@ -408,8 +413,9 @@ sealed class Session
         }
         catch (PostgresException) { if (inTx) Simple("ROLLBACK TO SAVEPOINT tds_stmt"); return; }
         for (int i = 0; i < types.Length && i < cmd.Parameters.Count; i++)
-            if (cmd.Parameters[i].Value is string s && s.Trim() == "" && cmd.Parameters[i].NpgsqlDbType == NpgsqlDbType.Unknown)
+            if (cmd.Parameters[i].Value is string s && cmd.Parameters[i].NpgsqlDbType == NpgsqlDbType.Unknown)
             {
+                if (s.Trim() != "") { if (types[i].StartsWith("timestamp") && TimeOnly.IsMatch(s)) cmd.Parameters[i].Value = "1900-01-01 " + s.Trim(); continue; }
                 if (types[i] is "smallint" or "integer" or "bigint" or "numeric" or "real" or "double precision") cmd.Parameters[i].Value = "0";
                 else if (types[i].StartsWith("timestamp") || types[i] == "date") cmd.Parameters[i].Value = "1900-01-01";
             }

@@ -18,10 +18,11 @@ static class Tsql
     {
         public string Sql, Kind = "ddl", Arg, View, ViewSelect;   // Kind: query, dml, ddl, nop, nocount, identity, begin, commit, rollback, save
         public List<string> Names, Params = new();
+        public Dictionary<string, string> Lits;   // queries/DML: blank literals go as parameters, so '' can become 0 or 1900-01-01 (Session.EmptyToZero)
         public Dictionary<string, string> Spell = new(), Words = new();   // names as the DDL / the query spells them
         public void AddSpell(string rel, string n)   // keys "table.column" (always) and "column" (when not all lower case)
         { Spell[rel.Trim('"') + "." + n.ToLowerInvariant()] = n; if (n.Any(char.IsUpper)) Spell[n.ToLowerInvariant()] = n; }
-        public int Param(string p) { int i = Params.FindIndex(x => x.Equals(p, StringComparison.OrdinalIgnoreCase)); if (i < 0) { Params.Add(p); i = Params.Count - 1; } return i + 1; }
+        public int Param(string p) { Params.Add(p); return Params.Count; }   // one $n per use: PostgreSQL then infers each use's type on its own
     }
 
     // ---- lexer ----
@@ -196,7 +197,12 @@ static class Tsql
             switch (x.Kind)
             {
                 case K.Raw: o.Add(x.Text); break;
-                case K.Str: last = o.Count; o.Add(o.Count > 0 && o[^1] == "as" ? Ident(x.Text, true) : Lit(x.Text)); break;
+                case K.Str:
+                    last = o.Count;
+                    if (o.Count > 0 && o[^1] == "as") o.Add(Ident(x.Text, true));
+                    else if (r.Lits != null && x.Text.Trim() == "") { var k = "@'" + r.Lits.Count; r.Lits[k] = x.Text; o.Add("$" + r.Param(k)); }
+                    else o.Add(Lit(x.Text));
+                    break;
                 case K.Num: last = o.Count; o.Add(x.Text.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? "'\\x" + x.Text[2..] + "'::bytea" : x.Text); break;
                 case K.Param:
                     last = o.Count;
@@ -368,15 +374,16 @@ static class Tsql
                 int d = 0; bool into = false;
                 foreach (var x in t) { if (x.IsOp("(")) d++; else if (x.IsOp(")")) d--; else if (d == 0 && x.Is("INTO")) into = true; }
                 r.Kind = into ? "dml" : "query";
+                if (!into) r.Lits = new();
                 if (into) { int k = t.FindIndex(x => x.Is("INTO")); foreach (var nm in SelectNames(t, true)) r.AddSpell(Expr(t, k + 1, k + 2, r), nm); }
                 break;
             case "INSERT":
                 if (s1 != "INTO") t.Insert(1, new(K.Word, "INTO"));
-                r.Kind = "dml"; break;
+                r.Kind = "dml"; r.Lits = new(); break;
             case "DELETE":
                 if (s1 != "FROM") t.Insert(1, new(K.Word, "FROM"));
-                r.Kind = "dml"; break;
-            case "UPDATE": r.Kind = "dml"; break;
+                r.Kind = "dml"; r.Lits = new(); break;
+            case "UPDATE": r.Kind = "dml"; r.Lits = new(); break;
             case "TRUNCATE" or "DROP": break;
             case "CREATE" or "ALTER":
                 int i = 1;
@@ -445,7 +452,7 @@ static class Tsql
     /// <summary>The condition of an IF as a query returning 1 or 0.</summary>
     public static Tr Condition(List<Tok> t)
     {
-        var c = Clean(t); var r = new Tr { Kind = "query" };
+        var c = Clean(t); var r = new Tr { Kind = "query", Lits = new() };
         r.Sql = "select case when " + Expr(c, 0, c.Count, r) + " then 1 else 0 end";
         return r;
     }
