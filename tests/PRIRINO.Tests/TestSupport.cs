@@ -44,6 +44,8 @@ namespace PRIRINO.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
             {
+                if (!opened.Contains(f))
+                    opened.Add(f);
                 if (f.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)Field(f, "msgbox_text"));
@@ -95,8 +97,10 @@ namespace PRIRINO.Tests
         public void Dispose()
         {
             timer.Stop();
-            foreach (Form f in opened)
-                f.Dispose();
+            // Every form seen is disposed here, dialogs first: under Mono a closed dialog left to
+            // its finalizer lays out its disposed owner and kills the process.
+            for (int i = opened.Count - 1; i >= 0; i--)
+                opened[i].Dispose();
             timer.Dispose();
         }
     }
