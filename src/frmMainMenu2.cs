@@ -81,7 +81,10 @@ namespace PRIRINO
 
 		private void frmMainMenu2_Load(object sender, EventArgs e)
 		{
-			if (new frmLogin().ShowDialog() != DialogResult.OK)
+			DialogResult login;
+			using (frmLogin f = new frmLogin())
+				login = f.ShowDialog();
+			if (login != DialogResult.OK)
 			{
 				BeginInvoke(new MethodInvoker(Close));
 				return;

@@ -231,6 +231,8 @@ namespace PRIRINO
                     }
                     Str.Append(",user_level = @user_level");
                     Cmd.Parameters.AddWithValue("@user_level", comboBox1.SelectedValue.ToString().Trim());
+                    Str.Append(",remark = @remark");
+                    Cmd.Parameters.AddWithValue("@remark", textBox4.Text.Trim());
                     if (radioButton1.Checked == true)
                     {
                         Str.Append(",flag = '1'");
