@@ -633,38 +633,44 @@ namespace PRIRINO
 		/// <summary>
 		/// Opens the lookup; it writes the picked code into the matching text box. Disposed here:
 		/// a modal dialog left to the finalizer makes Mono lay out its owner on the finalizer thread.
+		/// A new code blanks the name beside it (the saved row's names show after the save).
 		/// </summary>
-		private void ShowSearch(string tb)
+		private void ShowSearch(string tb, TextBox txt, Label lbl)
 		{
+			string strOld = txt.Text;
 			using (frmSearch frm = new frmSearch(this, tb))
 			{
 				frm.ShowDialog();
+			}
+			if (txt.Text != strOld)
+			{
+				lbl.Text = "";
 			}
 		}
 
 		private void btStdGroup_Click(object sender, EventArgs e)
 		{
-			ShowSearch("stu_group");
+			ShowSearch("stu_group", txtStdGroup, lblStdGroup);
 		}
 
 		private void btStatus_Click(object sender, EventArgs e)
 		{
-			ShowSearch("status");
+			ShowSearch("status", txtStatus, lblStatus);
 		}
 
 		private void btMinor_Click(object sender, EventArgs e)
 		{
-			ShowSearch("programe");
+			ShowSearch("programe", txtMinor, lblMinor);
 		}
 
 		private void btOldEd_Click(object sender, EventArgs e)
 		{
-			ShowSearch("old_ed");
+			ShowSearch("old_ed", txtOldEd, lblOldEd);
 		}
 
 		private void btOldSchool_Click(object sender, EventArgs e)
 		{
-			ShowSearch("oldschool");
+			ShowSearch("oldschool", txtOldSchool, lblOldSchool);
 		}
 
 		private static object DbValue(TextBox txt)
