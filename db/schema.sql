@@ -2,7 +2,7 @@
 -- Dates kept as text are 'dd/MM/yyyy' in the Thai Buddhist era ('01/06/2553'); terms are 'n/yy' ('1/53').
 
 -- Finance
-CREATE TABLE acconut (accno bigint IDENTITY(1,1) PRIMARY KEY, id_no char(10), myear char(4), term varchar(5),
+CREATE TABLE acconut (accno bigint IDENTITY(1,1) PRIMARY KEY, id_no char(11), myear char(4), term varchar(5),
  ed_cost decimal(12,2), t_crd decimal(12,2), p_crd decimal(12,2), hp_cost decimal(12,2), sport_cost decimal(12,2),
  lib_cost decimal(12,2), fee_cost decimal(12,2), act_cost decimal(12,2), new_std decimal(12,2), std_card decimal(12,2),
  insure decimal(12,2), gen decimal(12,2), agent decimal(12,2), ctran decimal(12,2), total decimal(12,2),
@@ -17,7 +17,7 @@ CREATE TABLE acconut (accno bigint IDENTITY(1,1) PRIMARY KEY, id_no char(10), my
  canceldate varchar(30), user_remove varchar(20), cancel_log varchar(50))
 GO
 -- debtor bills waiting for loan-fund money: the same shape as acconut
-CREATE TABLE acconut_loan_fund (accno bigint IDENTITY(1,1) PRIMARY KEY, id_no char(10), myear char(4), term varchar(5),
+CREATE TABLE acconut_loan_fund (accno bigint IDENTITY(1,1) PRIMARY KEY, id_no char(11), myear char(4), term varchar(5),
  ed_cost decimal(12,2), t_crd decimal(12,2), p_crd decimal(12,2), hp_cost decimal(12,2), sport_cost decimal(12,2),
  lib_cost decimal(12,2), fee_cost decimal(12,2), act_cost decimal(12,2), new_std decimal(12,2), std_card decimal(12,2),
  insure decimal(12,2), gen decimal(12,2), agent decimal(12,2), ctran decimal(12,2), total decimal(12,2),
@@ -33,7 +33,7 @@ CREATE TABLE acconut_loan_fund (accno bigint IDENTITY(1,1) PRIMARY KEY, id_no ch
 GO
 CREATE TABLE acconut_log (No int IDENTITY(1,1) PRIMARY KEY, LastAccno bigint, UserInfo varchar(50), log_date datetime DEFAULT GETDATE())
 GO
-CREATE TABLE acconut_print_log (No int IDENTITY(1,1) PRIMARY KEY, accno varchar(20), std_id varchar(10), total varchar(20),
+CREATE TABLE acconut_print_log (No int IDENTITY(1,1) PRIMARY KEY, accno varchar(20), std_id varchar(11), total varchar(20),
  person varchar(20), log_host_ip varchar(100), billtype varchar(10), log_date datetime DEFAULT GETDATE())
 GO
 -- fee schedule per fee code (stu_group.addyear/addyear2/addyear3, student.addyear); t_crd, p_crd per credit
@@ -47,17 +47,17 @@ CREATE TABLE paymenttype (payment_type char(1) PRIMARY KEY, payment_typename nva
 GO
 CREATE TABLE typecash (code_type varchar(2) PRIMARY KEY, typename nvarchar(100))
 GO
-CREATE TABLE registercash (No int IDENTITY(1,1) PRIMARY KEY, std_id char(10), term varchar(5),
+CREATE TABLE registercash (No int IDENTITY(1,1) PRIMARY KEY, std_id char(11), term varchar(5),
  f1 decimal(10,2) DEFAULT 0, f2 decimal(10,2) DEFAULT 0, f3 decimal(10,2) DEFAULT 0, f4 decimal(10,2) DEFAULT 0,
  f5 decimal(10,2) DEFAULT 0, f6 decimal(10,2) DEFAULT 0, f7 decimal(10,2) DEFAULT 0, f8 decimal(10,2) DEFAULT 0,
  f9 decimal(10,2) DEFAULT 0, f10 decimal(10,2) DEFAULT 0, f11 decimal(10,2) DEFAULT 0, f12 decimal(10,2) DEFAULT 0,
  f13 decimal(10,2) DEFAULT 0, f14 decimal(10,2) DEFAULT 0, f15 decimal(10,2) DEFAULT 0, sumtotal decimal(10,2) DEFAULT 0,
  reg_stat char(1), reg_no varchar(5), reg_remote varchar(50), id_cash varchar(10) DEFAULT '0', reg_date datetime DEFAULT GETDATE())
 GO
-CREATE TABLE registerwithdraw (No int IDENTITY(1,1) PRIMARY KEY, std_id char(10), term varchar(5), subjcode varchar(8),
+CREATE TABLE registerwithdraw (No int IDENTITY(1,1) PRIMARY KEY, std_id char(11), term varchar(5), subjcode varchar(8),
  credit int, withdrawtotal decimal(10,2), w_time time, w_date date, w_withdraw varchar(20), creditf varchar(20))
 GO
-CREATE TABLE student_loan_fund (std_id char(10), term varchar(5), loan_type char(1), isConfirm char(1) DEFAULT '0',
+CREATE TABLE student_loan_fund (std_id char(11), term varchar(5), loan_type char(1), isConfirm char(1) DEFAULT '0',
  isRegister char(1) DEFAULT '0', register_cash decimal(10,2) DEFAULT 0, fundbaht decimal(10,2) DEFAULT 0,
  idcard varchar(13), isRound varchar(5), isPos decimal(10,2) DEFAULT 0, isLoanStat char(1),
  PRIMARY KEY (std_id, term, loan_type))
@@ -71,7 +71,7 @@ CREATE TABLE user_config_datecash (term varchar(5), id_type varchar(2), payment_
 GO
 CREATE TABLE config_datecash (term varchar(5), id_type varchar(2), datecash varchar(10), PRIMARY KEY (term, id_type))
 GO
-CREATE TABLE tbInvoiceApply2553 (StdID varchar(10) PRIMARY KEY, InvoiceTotal decimal(10,2) DEFAULT 0)
+CREATE TABLE tbInvoiceApply2553 (StdID varchar(11) PRIMARY KEY, InvoiceTotal decimal(10,2) DEFAULT 0)
 GO
 -- one row: the system settings myConfigSystem.ShowConfigSystem reads
 CREATE TABLE configsystem (term varchar(5), budget varchar(4), reservstart varchar(10), reservstop varchar(10),
@@ -82,7 +82,7 @@ CREATE TABLE configsystem (term varchar(5), budget varchar(4), reservstart varch
 GO
 
 -- Registration and timetable
-CREATE TABLE register (No int IDENTITY(1,1) PRIMARY KEY, tb_id char(15), tb_term varchar(5), std_id char(10),
+CREATE TABLE register (No int IDENTITY(1,1) PRIMARY KEY, tb_id char(15), tb_term varchar(5), std_id char(11),
  subjcode varchar(8), subjgroup varchar(5), regis_credit int, cash_stat char(1) DEFAULT '0', reg_stat char(1),
  reserv_stat char(1), online_stat char(1) DEFAULT '0', statadd char(1), reg_type char(1) DEFAULT '1',
  cashremove char(1) DEFAULT '0', grade varchar(2), bf_I char(1) DEFAULT '0', accno varchar(10) DEFAULT '0',
@@ -92,11 +92,11 @@ CREATE TABLE register (No int IDENTITY(1,1) PRIMARY KEY, tb_id char(15), tb_term
  DateConfirmByRegister datetime, DateConfirmByFaculty datetime, DateConfirmByHeaderTables datetime,
  isUserInfoConfirmFacultyOver varchar(50), isUserInfoConfirmRegistraOver varchar(50), reg_date datetime DEFAULT GETDATE())
 GO
-CREATE TABLE register_del (No int IDENTITY(1,1) PRIMARY KEY, tb_id varchar(15), tb_term varchar(5), std_id varchar(10),
+CREATE TABLE register_del (No int IDENTITY(1,1) PRIMARY KEY, tb_id varchar(15), tb_term varchar(5), std_id varchar(11),
  subjcode varchar(8), remote_reg varchar(50), user_reg varchar(50), subjgroup varchar(5), reg_stat char(1),
  del_date datetime DEFAULT GETDATE())
 GO
-CREATE TABLE register_del_grade_entries (No int IDENTITY(1,1) PRIMARY KEY, std_id varchar(10), term varchar(5),
+CREATE TABLE register_del_grade_entries (No int IDENTITY(1,1) PRIMARY KEY, std_id varchar(11), term varchar(5),
  subjcode varchar(8), subjgroup varchar(5), grade varchar(2), user_del varchar(50), user_remote varchar(50), flag char(1),
  del_date datetime DEFAULT GETDATE())
 GO
@@ -159,10 +159,11 @@ CREATE TABLE log_user_removeconfirm_grade_by_tables (No int IDENTITY(1,1) PRIMAR
 GO
 
 -- Students and lookups
--- id_no: admission year (2) + student type (1) + ...; sex 1 male, 2 female; id_olded -> old_ed, id_sch -> oldschool,
+-- id_no: admission year (2) + student type (1) + ..., 11 characters (frmTranscrip checks the length);
+-- sex 1 male, 2 female; id_olded -> old_ed, id_sch -> oldschool,
 -- minor -> program ('-' none); tel, add1, add2, zip, province_n, olded, olded2 (previous record no.), TransFlag,
 -- remarktranscript, remark_register, finish_type, feeregistercash, isDocumentApply are read through the views
-CREATE TABLE student (id_no char(10) PRIMARY KEY, id_group varchar(10), status char(1) DEFAULT '9', pname nvarchar(30),
+CREATE TABLE student (id_no char(11) PRIMARY KEY, id_group varchar(10), status char(1) DEFAULT '9', pname nvarchar(30),
  name nvarchar(50), lname nvarchar(50), e_name nvarchar(100), idcard varchar(13), stdid_admission varchar(10),
  addyear varchar(10), cashspecperson varchar(10), sex smallint, bdate varchar(10), admdate varchar(10), tmndate varchar(10),
  dateComplete varchar(10), stts int, tel varchar(30), add1 nvarchar(200), add2 nvarchar(200), zip varchar(5),
@@ -193,7 +194,7 @@ CREATE TABLE old_ed (id_olded varchar(10) PRIMARY KEY, olded_tname nvarchar(100)
 GO
 CREATE TABLE oldschool (id_sch varchar(10) PRIMARY KEY, pname nvarchar(30), name nvarchar(100))
 GO
-CREATE TABLE student_remark (No int IDENTITY(1,1) PRIMARY KEY, id_no char(10), remark nvarchar(200))
+CREATE TABLE student_remark (No int IDENTITY(1,1) PRIMARY KEY, id_no char(11), remark nvarchar(200))
 GO
 CREATE TABLE txtgrade (id_grade varchar(2) PRIMARY KEY, grade_name nvarchar(50))
 GO
@@ -207,11 +208,11 @@ CREATE TABLE userlogin (user_name varchar(20) PRIMARY KEY, user_pass varchar(50)
  mnuRegistra_Child varchar(50), mnuNew char(1) DEFAULT '0', mnuNew_Child varchar(50), mnuLoan char(1) DEFAULT '0',
  mnuLoan_Child varchar(50))
 GO
-CREATE TABLE log_status_change (No int IDENTITY(1,1) PRIMARY KEY, std_id varchar(10), status_bf varchar(5),
+CREATE TABLE log_status_change (No int IDENTITY(1,1) PRIMARY KEY, std_id varchar(11), status_bf varchar(5),
  status_af varchar(5), book_no varchar(20), user_change varchar(50), info_change varchar(100),
  change_date datetime DEFAULT GETDATE())
 GO
-CREATE TABLE log_printtranscript_err_ok (No int IDENTITY(1,1) PRIMARY KEY, stdid varchar(10), userprint varchar(50),
+CREATE TABLE log_printtranscript_err_ok (No int IDENTITY(1,1) PRIMARY KEY, stdid varchar(11), userprint varchar(50),
  print_log varchar(200), print_ip varchar(50), print_date datetime DEFAULT GETDATE())
 GO
 
@@ -427,11 +428,11 @@ FROM student s LEFT JOIN stu_group g ON g.id_group = s.id_group LEFT JOIN status
  LEFT JOIN teacher te ON te.sname = g.teacher LEFT JOIN faculty f ON f.id_faculty = g.id_faculty
  LEFT JOIN credit cr ON cr.id_curr = g.curr LEFT JOIN oldschool sc ON sc.id_sch = s.id_sch
 GO
--- IorNullGrade: number of grades still missing, NULL when none
+-- IorNullGrade: number of grades still missing, 0 when none (frmTranscrip's graduation prints check "0")
 CREATE VIEW Ve_Transcript_Grade_Summary AS
 SELECT p.*, ISNULL(g.TotCredit, 0) AS TotCredit, CAST(ISNULL(g.SumCalGrade, 0) AS decimal(10,2)) AS SumCalGrade,
  CAST(ISNULL(g.GPA, 0) AS decimal(10,4)) AS GPA, ISNULL(g.OValue, 0) AS OValue, ISNULL(g.EValue, 0) AS EValue,
- ISNULL(g.TotCalCredit, 0) AS TotCalCredit, CASE WHEN g.IorNull > 0 THEN g.IorNull END AS IorNullGrade
+ ISNULL(g.TotCalCredit, 0) AS TotCalCredit, g.IorNull AS IorNullGrade
 FROM Vw_Std_Profile p LEFT JOIN Vw_Grade_Sum g ON g.std_id = p.id_no
 GO
 -- grades counted only when confirmed: _FacultyConfirm by isConfirmByRegistra, _TeacherConfirm by isConfirmByFaculty,
@@ -439,19 +440,19 @@ GO
 CREATE VIEW Ve_Transcript_Grade_Summary_FacultyConfirm AS
 SELECT p.*, ISNULL(g.TotCredit, 0) AS TotCredit, CAST(ISNULL(g.SumCalGrade, 0) AS decimal(10,2)) AS SumCalGrade,
  CAST(ISNULL(g.GPA, 0) AS decimal(10,4)) AS GPA, ISNULL(g.OValue, 0) AS OValue, ISNULL(g.EValue, 0) AS EValue,
- ISNULL(g.TotCalCredit, 0) AS TotCalCredit, CASE WHEN g.IorNull > 0 THEN g.IorNull END AS IorNullGrade
+ ISNULL(g.TotCalCredit, 0) AS TotCalCredit, g.IorNull AS IorNullGrade
 FROM Vw_Std_Profile p LEFT JOIN Vw_Grade_Sum1 g ON g.std_id = p.id_no
 GO
 CREATE VIEW Ve_Transcript_Grade_Summary_TeacherConfirm AS
 SELECT p.*, ISNULL(g.TotCredit, 0) AS TotCredit, CAST(ISNULL(g.SumCalGrade, 0) AS decimal(10,2)) AS SumCalGrade,
  CAST(ISNULL(g.GPA, 0) AS decimal(10,4)) AS GPA, ISNULL(g.OValue, 0) AS OValue, ISNULL(g.EValue, 0) AS EValue,
- ISNULL(g.TotCalCredit, 0) AS TotCalCredit, CASE WHEN g.IorNull > 0 THEN g.IorNull END AS IorNullGrade
+ ISNULL(g.TotCalCredit, 0) AS TotCalCredit, g.IorNull AS IorNullGrade
 FROM Vw_Std_Profile p LEFT JOIN Vw_Grade_Sum2 g ON g.std_id = p.id_no
 GO
 CREATE VIEW Ve_Transcript_Grade_Summary_TableConfirm AS
 SELECT p.*, ISNULL(g.TotCredit, 0) AS TotCredit, CAST(ISNULL(g.SumCalGrade, 0) AS decimal(10,2)) AS SumCalGrade,
  CAST(ISNULL(g.GPA, 0) AS decimal(10,4)) AS GPA, ISNULL(g.OValue, 0) AS OValue, ISNULL(g.EValue, 0) AS EValue,
- ISNULL(g.TotCalCredit, 0) AS TotCalCredit, CASE WHEN g.IorNull > 0 THEN g.IorNull END AS IorNullGrade
+ ISNULL(g.TotCalCredit, 0) AS TotCalCredit, g.IorNull AS IorNullGrade
 FROM Vw_Std_Profile p LEFT JOIN Vw_Grade_Sum3 g ON g.std_id = p.id_no
 GO
 -- status2 (why status 'c' has no honours): 'b' an E, 'a' a D, 'd' transferred credits

@@ -67,6 +67,7 @@ namespace PRIRINO
             cboGrade.SelectedValue = "-";
             radioButton1.Checked = true;
             strOperate = "";
+            bEnabled = false;
             txtTerm.Focus();
         }
 
@@ -373,6 +374,10 @@ namespace PRIRINO
             // Switches btSave_Click to the UPDATE path; the captured values (No, previous grade,
             // reg type) are what it compares against.
             strOperate = "Edit";
+            // A chosen row also enables its delete (button6); its term goes to txtTerm, which the
+            // edit's permission check and audit row read.
+            bEnabled = true;
+            txtTerm.Text = strSaveTerm;
             textBox12.Text = ("");
             label31.Text = dgvReg[1, Convert.ToInt16(rIndex)].Value.ToString().Trim() + "  " + dgvReg[2, Convert.ToInt16(rIndex)].Value.ToString().Trim();
             label33.Text = dgvReg[3, Convert.ToInt16(rIndex)].Value.ToString().Trim();
@@ -622,7 +627,7 @@ namespace PRIRINO
                         com.Parameters.Clear();
                         com.Parameters.Add("@std_id", SqlDbType.Char).Value = textBox1.Text.Trim();
                         com.Parameters.Add("@term", SqlDbType.Char).Value = txtTerm.Text.Trim();
-                        com.Parameters.Add("@subjcode", SqlDbType.Char).Value = strSaveSubjCode.ToString();
+                        com.Parameters.Add("@subjcode", SqlDbType.Char).Value = strSaveSubjCode1.ToString();
                         com.Parameters.Add("@subjgroup", SqlDbType.Char).Value = cboSubjGroup.SelectedValue.ToString().Trim();
                         com.Parameters.Add("@grade", SqlDbType.Char).Value = cboGrade.SelectedValue.ToString().Trim();
                         com.Parameters.Add("@user_del", SqlDbType.Char).Value = PRIRINO.Class.myUserStatus.strUserName.ToString().Trim();

@@ -56,7 +56,8 @@ namespace PRIRINO.Process
                 ParData[3] = dt.Rows[i]["regis_credit"].ToString().Trim();
                 ParData[4] = dt.Rows[i]["grade"].ToString().Trim();
                 int iCredit;
-                if (int.TryParse(ParData[3], out iCredit))
+                // A withdrawn (W) or failed (E, U) course earns no credit.
+                if (int.TryParse(ParData[3], out iCredit) && ParData[4] != "W" && ParData[4] != "E" && ParData[4] != "U")
                 {
                     iTotalCredit = iTotalCredit + iCredit;
                 }
