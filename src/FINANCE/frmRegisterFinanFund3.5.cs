@@ -133,7 +133,7 @@ namespace PRIRINO.FINANCE
                                 com.Parameters.Add("@subjcode", System.Data.SqlDbType.Char).Value = this.dtReg.Rows[R]["subjcode"].ToString().Trim();
                                 com.Parameters.Add("@credit", System.Data.SqlDbType.Char).Value = this.dtReg.Rows[R]["regis_credit"].ToString().Trim();
                                 com.Parameters.Add("@withdrawtotal", System.Data.SqlDbType.Decimal).Value = Convert.ToDecimal(withdrawtotal);
-                                com.Parameters.Add("@w_time", System.Data.SqlDbType.Time).Value = iTimeServer.ToString("hh:mm:ss");
+                                com.Parameters.Add("@w_time", System.Data.SqlDbType.Time).Value = iTimeServer.ToString("HH:mm:ss");
                                 com.Parameters.Add("@w_date", System.Data.SqlDbType.Date).Value = Convert.ToDateTime(iDateServer);
                                 com.Parameters.Add("@w_withdraw", System.Data.SqlDbType.Char).Value = this.textBox45.Text.Trim();
                                 com.Parameters.Add("@creditf", System.Data.SqlDbType.Char).Value = this.dtReg.Rows[R]["crhr"].ToString().Trim();
@@ -336,7 +336,7 @@ namespace PRIRINO.FINANCE
                                     com.Connection = myConnect.Conn;
                                     com.Transaction = transactionConn;
                                     com.Parameters.Clear();
-                                    com.Parameters.Add("@cdate", System.Data.SqlDbType.VarChar).Value = this.textBox50.Text.Trim();
+                                    com.Parameters.Add("@cdate", System.Data.SqlDbType.DateTime).Value = this.textBox50.Value;
                                     com.Parameters.Add("@person", System.Data.SqlDbType.VarChar).Value = this.textBox45.Text.Trim();
                                     com.Parameters.Add("@payment_type", System.Data.SqlDbType.VarChar).Value = this.cboPay_Type.SelectedValue.ToString().Trim();
                                     com.Parameters.Add("@UserInfo2", System.Data.SqlDbType.VarChar).Value = strUserInfo;
@@ -419,7 +419,7 @@ namespace PRIRINO.FINANCE
                                     com.Connection = myConnect.Conn;
                                     com.Transaction = transactionConn;
                                     com.Parameters.Clear();
-                                    com.Parameters.Add("@cdate", System.Data.SqlDbType.VarChar).Value = this.textBox50.Text.Trim();
+                                    com.Parameters.Add("@cdate", System.Data.SqlDbType.DateTime).Value = this.textBox50.Value;
                                     com.Parameters.Add("@person", System.Data.SqlDbType.VarChar).Value = this.textBox45.Text.Trim();
                                     com.Parameters.Add("@payment_type", System.Data.SqlDbType.VarChar).Value = this.cboPay_Type.SelectedValue.ToString().Trim();
                                     com.Parameters.Add("@UserInfo2", System.Data.SqlDbType.VarChar).Value = strUserInfo;
