@@ -10,7 +10,7 @@ using Xunit;
 namespace PRIRINO.Tests
 {
     /// <summary>Curriculum menu jobs. Seeds the courses, curriculum number and teacher the screens can't enter (keys T6…).</summary>
-    public class CurriculumTests : UiTest, IDisposable
+    public class CurriculumTests : UiTest
     {
         public CurriculumTests()
         {
@@ -21,7 +21,7 @@ namespace PRIRINO.Tests
             Db.Exec("INSERT INTO teacher (sname,poname,faculty) VALUES (N'T6สมชาย',N'อาจารย์สมชาย ทดสอบหก','5')");
         }
 
-        public new void Dispose()
+        public override void Dispose()
         {
             base.Dispose();
             Clean();

@@ -8,24 +8,11 @@ namespace PRIRINO.Tests
 {
     public class LoginTests : UiTest
     {
-        private bool LogIn(Form f, string user, string pass)
-        {
-            if (!(f is frmLogin))
-                return false;
-            Find<TextBox>(f, "txtUser").Text = user;
-            Find<TextBox>(f, "txtPass").Text = pass;
-            Click(f, "btnOK");
-            if (f.DialogResult != DialogResult.OK)
-                f.DialogResult = DialogResult.Cancel;
-            return true;
-        }
-
         [Fact]
         public void AdministratorLogsInAndSeesTheMenus()
         {
             myUserStatus.strUserLevel = "";
-            OnDialog = f => LogIn(f, "admin", "admin");
-            frmMainMenu2 main = Open(new frmMainMenu2());
+            frmMainMenu2 main = StartAs("admin", "admin");
             Assert.Equal("1", myUserStatus.strUserLevel);
             Assert.Equal(myMD5Convert.myMD5("admin"), myUserStatus.strPass);
             Assert.Equal(27, myMenu.strMenuProcess_Child.Length);
@@ -37,10 +24,8 @@ namespace PRIRINO.Tests
         [Fact]
         public void WrongPasswordIsRefused()
         {
-            string user = null;
-            OnDialog = f => { user = myUserStatus.strUserName; return LogIn(f, "admin", "wrong"); };
             myUserStatus.strUserName = "nobody";
-            frmMainMenu2 main = Open(new frmMainMenu2());
+            frmMainMenu2 main = StartAs("admin", "wrong");
             Assert.Contains(Messages, m => m.Contains("รหัสผ่านไม่ถูกต้อง"));
             Assert.Equal("nobody", myUserStatus.strUserName);
             Application.DoEvents();

@@ -13,7 +13,7 @@ namespace PRIRINO.Tests
     /// 200 a practice credit, 1,000 fixed, special fee 500); three 3-credit sections in 1/53:
     /// T8-01 Mon 9–12, T8-02 Tue 9–12 (practice), T8-03 Mon 10–13.
     /// </summary>
-    public class ReservationTests : UiTest, IDisposable
+    public class ReservationTests : UiTest
     {
         private const string Std = "5380000001", Grad = "5380000002";
 
@@ -38,7 +38,7 @@ namespace PRIRINO.Tests
             Db.Exec("INSERT INTO config_datecash (term,id_type,datecash) VALUES ('1/53','8','15/07/2553')");
         }
 
-        public new void Dispose()
+        public override void Dispose()
         {
             base.Dispose();
             Clean();

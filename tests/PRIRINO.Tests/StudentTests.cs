@@ -12,7 +12,7 @@ namespace PRIRINO.Tests
     /// Student jobs and the transfer of a returning student's results. Seeds what no screen enters
     /// (keys with 9): students, two courses, the old id's graded rows, a group and a previous school.
     /// </summary>
-    public class StudentTests : UiTest, IDisposable
+    public class StudentTests : UiTest
     {
         public const string OldId = "5390000001", NewId = "5390000002";
 
@@ -31,7 +31,7 @@ namespace PRIRINO.Tests
                 + "('T9OLD1','1/52',@p0,'T900001','1',3,'1','A'),('T9OLD2','1/52',@p0,'T900002','2',2,'1','B+')", OldId);
         }
 
-        public new void Dispose()
+        public override void Dispose()
         {
             base.Dispose();
             Clean();

@@ -75,6 +75,21 @@ namespace PRIRINO.Tests
             return form;
         }
 
+        /// <summary>Starts the main window as Program.Main does and logs in through its login form.</summary>
+        protected frmMainMenu2 StartAs(string user, string pass)
+        {
+            OnDialog = f =>
+            {
+                Find<TextBox>(f, "txtUser").Text = user;
+                Find<TextBox>(f, "txtPass").Text = pass;
+                Click(f, "btnOK");
+                if (f.DialogResult != DialogResult.OK)
+                    f.DialogResult = DialogResult.Cancel;
+                return true;
+            };
+            return Open(new frmMainMenu2());
+        }
+
         protected static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
@@ -94,7 +109,7 @@ namespace PRIRINO.Tests
             Application.DoEvents();
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             timer.Stop();
             // Every form seen is disposed here, dialogs first: under Mono a closed dialog left to

@@ -7,7 +7,7 @@ using Xunit;
 namespace PRIRINO.Tests
 {
     /// <summary>The term timetable (frmTables): sections, teachers, rooms, exams. Keys carry TAG 7.</summary>
-    public class TimetableTests : UiTest, IDisposable
+    public class TimetableTests : UiTest
     {
         const string Id1 = "531T70000100101", Busy = "------------------";
         frmTables f;
@@ -18,7 +18,7 @@ namespace PRIRINO.Tests
             Db.Exec("INSERT INTO course (subjcode, subjname1, credit, t_hour, p_hour, o_hour) VALUES ('T700001', N'วิชาเจ็ด', 3, 3, 0, 0)");
         }
 
-        void IDisposable.Dispose()
+        public override void Dispose()
         {
             base.Dispose();
             Clean();

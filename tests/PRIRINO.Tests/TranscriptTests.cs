@@ -11,7 +11,7 @@ using Xunit;
 namespace PRIRINO.Tests
 {
     /// <summary>A class group with one student and four courses (TAG 1), removed after each test.</summary>
-    public abstract class TranscriptData : UiTest, IDisposable
+    public abstract class TranscriptData : UiTest
     {
         // 11 characters, as frmTranscrip's own id checks (button4, btPrint6) want
         protected const string S = "53100000001", G = "5319901";
@@ -28,9 +28,9 @@ namespace PRIRINO.Tests
                 Db.Exec("INSERT INTO course (subjcode, subjname1, engname1, credit, crhr, faculty) VALUES (@p0, @p1, @p2, @p3, @p4, '5')", "T10000" + i, "วิชาทดสอบ " + i, "Test Course " + i, Credit[i], Credit[i] + "(3-0-6)");
         }
 
-        void IDisposable.Dispose()
+        public override void Dispose()
         {
-            Dispose();
+            base.Dispose();
             Clean();
         }
 

@@ -30,16 +30,7 @@ namespace PRIRINO.Tests
         private frmMainMenu2 LogIn(frmUser f)
         {
             Click(f, "btExit");
-            OnDialog = d =>
-            {
-                Find<TextBox>(d, "txtUser").Text = User;
-                Find<TextBox>(d, "txtPass").Text = "pw5";
-                Click(d, "btnOK");
-                if (d.DialogResult != DialogResult.OK)
-                    d.DialogResult = DialogResult.Cancel;
-                return true;
-            };
-            return Open(new frmMainMenu2());
+            return StartAs(User, "pw5");
         }
 
         [Fact]
