@@ -537,11 +537,6 @@ namespace PRIRINO
                 TextBox24.Focus();
                 return;
             }
-            if (iStdMax > 0 && iStdCurr >= iStdMax)
-            {
-                MessageBox.Show("ตอนเรียนนี้มีผู้จองเต็มแล้ว (" + iStdCurr + " / " + iStdMax + ") ไม่สามารถจองได้ !!!", "ผลการตรวจสอบ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
             if (iCreditMax > 0 && iCreditSum + iCredit > iCreditMax)
             {
                 MessageBox.Show("จำนวนหน่วยกิตรวม " + (iCreditSum + iCredit) + " เกินกว่าที่กำหนด " + iCreditMax + " หน่วยกิต ไม่สามารถจองรายวิชานี้ได้ !!!", "ผลการตรวจสอบ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
