@@ -95,7 +95,7 @@ namespace PRIRINO
             try
             {
 
-                SqlCommand cmd = new SqlCommand(sql, myConnect.Conn);
+                SqlCommand cmd = new SqlCommand(sql, new SqlConnection(myConnect.ConnString));
 
                 SqlDataAdapter adapter = new SqlDataAdapter(cmd);
                 adapter.SelectCommand = cmd;

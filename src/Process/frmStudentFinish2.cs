@@ -45,9 +45,6 @@ namespace PRIRINO.Process
         {
             //Load Configue
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            // myDBManager.SelectDataSet (report 8 and its remarks) reads through myConnect.Conn.
-            myConnect.Connect();
-            myConnect.Close();
 
             string strSQL;
 
