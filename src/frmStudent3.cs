@@ -131,7 +131,7 @@ namespace PRIRINO
 			// txtStdId
 			// 
 			this.txtStdId.Location = new System.Drawing.Point(130, 14);
-			this.txtStdId.MaxLength = 10;
+			this.txtStdId.MaxLength = 11;
 			this.txtStdId.Name = "txtStdId";
 			this.txtStdId.Size = new System.Drawing.Size(130, 23);
 			this.txtStdId.TabIndex = 0;

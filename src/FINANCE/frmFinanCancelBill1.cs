@@ -264,7 +264,7 @@ namespace PRIRINO.FINANCE
             // txtSearch
             // 
             txtSearch.Location = new Point(340, 48);
-            txtSearch.MaxLength = 10;
+            txtSearch.MaxLength = 11;
             txtSearch.Name = "txtSearch";
             txtSearch.Size = new Size(130, 23);
             txtSearch.TabIndex = 1;

@@ -158,7 +158,7 @@ namespace PRIRINO.FINANCE
             // txtSearch
             // 
             txtSearch.Location = new Point(250, 12);
-            txtSearch.MaxLength = 10;
+            txtSearch.MaxLength = 11;
             txtSearch.Name = "txtSearch";
             txtSearch.Size = new Size(150, 23);
             txtSearch.TabIndex = 2;

@@ -386,7 +386,7 @@ namespace PRIRINO.FINANCE
             // txtSearchStd
             // 
             txtSearchStd.Location = new Point(950, 88);
-            txtSearchStd.MaxLength = 10;
+            txtSearchStd.MaxLength = 11;
             txtSearchStd.Name = "txtSearchStd";
             txtSearchStd.Size = new Size(130, 28);
             txtSearchStd.TabIndex = 7;

@@ -7,7 +7,7 @@ namespace PRIRINO.Tests
 {
     public class ReportTests : UiTest
     {
-        private const string Std = "5350000001";
+        private const string Std = "53500000001";
 
         // The summary fills the typed dtsRptFinanPayType from the debtor bills; its print opens the
         // viewer with the headers it sets and those rows.

@@ -15,7 +15,7 @@ namespace PRIRINO.Tests
     /// </summary>
     public class ReservationTests : UiTest
     {
-        private const string Std = "5380000001", Grad = "5380000002";
+        private const string Std = "53800000001", Grad = "53800000002";
 
         public ReservationTests()
         {

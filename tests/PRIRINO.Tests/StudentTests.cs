@@ -14,7 +14,7 @@ namespace PRIRINO.Tests
     /// </summary>
     public class StudentTests : UiTest
     {
-        public const string OldId = "5390000001", NewId = "5390000002";
+        public const string OldId = "53900000001", NewId = "53900000002";
 
         public StudentTests()
         {
@@ -53,7 +53,7 @@ namespace PRIRINO.Tests
         private frmRegisterSamesub OpenTransfer()
         {
             frmRegisterSamesub f = Open(new frmRegisterSamesub());
-            Find<TextBox>(f, "txtStdId").Text = NewId;
+            Type(f, "txtStdId", NewId);
             Click(f, "btSearch");
             return f;
         }
@@ -70,7 +70,7 @@ namespace PRIRINO.Tests
         public void OldIdResultsAreTransferredAndOneDeletedWithThePassword()
         {
             frmRegisterSamesub f = OpenTransfer();
-            OnDialog = d => { Find<TextBox>(d, "txtSearch").Text = OldId; Click(d, "btSearch"); Click(d, "btTrue"); return true; };
+            OnDialog = d => { Type(d, "txtSearch", OldId); Click(d, "btSearch"); Click(d, "btTrue"); return true; };
             Click(f, "btStdOld");
             Assert.Equal(2, f.dgvSame.Rows.Count);
             Click(f, "btSave");
@@ -124,7 +124,7 @@ namespace PRIRINO.Tests
         public void StudentIsSavedWithCodesPickedInTheLookupsAndItsProfileAndLetterPrint()
         {
             frmStudent3 f = Open(new frmStudent3());
-            Find<TextBox>(f, "txtStdId").Text = NewId;
+            Type(f, "txtStdId", NewId);
             Click(f, "btSearch");
             foreach (string[] pick in new[] { new[] { "btStdGroup", "G9B" }, new[] { "btStatus", "c" }, new[] { "btOldSchool", "S9001" } })
             {

@@ -95,6 +95,13 @@ namespace PRIRINO.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        /// <summary>Types into a text box as the keyboard does: no more than its MaxLength.</summary>
+        protected static void Type(Control parent, string name, string text)
+        {
+            TextBox box = Find<TextBox>(parent, name);
+            box.Text = text.Substring(0, Math.Min(text.Length, box.MaxLength));
+        }
+
         protected static void Click(Control parent, string name)
         {
             Find<Button>(parent, name).PerformClick();
