@@ -354,6 +354,7 @@ namespace PRIRINO
             dgvReg.TabIndex = 6;
             dgvReg.CellMouseClick += new DataGridViewCellMouseEventHandler(dgvReg_CellMouseClick);
             dgvReg.RowHeaderMouseDoubleClick += new DataGridViewCellMouseEventHandler(dgvReg_RowHeaderMouseDoubleClick);
+            dgvReg.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(dgvReg_RowHeaderMouseDoubleClick);
             // 
             // panel22
             // 
@@ -1886,6 +1887,7 @@ namespace PRIRINO
             dgvData.Size = new Size(100, 100);
             dgvData.TabIndex = 81;
             dgvData.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgvData_RowHeaderMouseClick);
+            dgvData.CellMouseClick += new DataGridViewCellMouseEventHandler(dgvData_RowHeaderMouseClick);
             // 
             // panel15
             // 

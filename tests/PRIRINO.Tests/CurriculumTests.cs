@@ -41,11 +41,6 @@ namespace PRIRINO.Tests
                 .Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim() + ":" + r[1].ToString().Trim()));
         }
 
-        private static DataGridViewCellMouseEventArgs Row(int r)
-        {
-            return new DataGridViewCellMouseEventArgs(-1, r, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
-        }
-
         [Fact]
         public void CurriculumRowIsAddedThroughTheLookupEditedAndDeleted()
         {
@@ -123,7 +118,7 @@ namespace PRIRINO.Tests
                 Click(f, "button6");
             }
             DataGridView g = Find<DataGridView>(f, "dataGridView1");
-            Handler(f, "dataGridView1_RowHeaderMouseDoubleClick", Row(g.Rows.Cast<DataGridViewRow>().First(r => "T600002".Equals(r.Cells[0].Value)).Index));
+            CellClick(g, g.Rows.Cast<DataGridViewRow>().First(r => "T600002".Equals(r.Cells[0].Value)).Index, 2);
             Find<TextBox>(f, "textBox2").Text = "2";
             Click(f, "button6");
             Assert.Equal("2", Db.Scalar("SELECT subjgroup FROM curricumauto WHERE subjcode = 'T600002'").ToString().Trim());
@@ -166,7 +161,7 @@ namespace PRIRINO.Tests
             Click(f, "button1");
             Find<TextBox>(f, "txtSubjCode").Text = "T600001";
             Click(f, "btSearch");
-            Handler(f, "dgv_RowHeaderMouseClick", Row(0));
+            CellClick(Find<DataGridView>(f, "dgv"), 0);
             Find<TextBox>(f, "txtSearchTeach").Text = "T6";
             Click(f, "btSearchTeach");
             Click(f, "btSave");

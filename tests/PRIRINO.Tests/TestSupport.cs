@@ -108,6 +108,15 @@ namespace PRIRINO.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Clicks (clicks = 2: double-clicks) a cell of the grid's row as the mouse does, through the grid's own events.</summary>
+        protected static void CellClick(DataGridView grid, int row, int clicks = 1)
+        {
+            DataGridViewCellMouseEventArgs e = new DataGridViewCellMouseEventArgs(0, row, 0, 0, new MouseEventArgs(MouseButtons.Left, clicks, 0, 0, 0));
+            typeof(DataGridView).GetMethod(clicks == 2 ? "OnCellMouseDoubleClick" : "OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { e });
+            Application.DoEvents();
+        }
+
         /// <summary>Calls a handler of the form by name (for events other than Click).</summary>
         protected static void Handler(Form form, string name, EventArgs e)
         {

@@ -65,11 +65,6 @@ namespace PRIRINO.Tests
     /// <summary>Jobs 35–43: a student's results entered through frmTranscrip, and its prints.</summary>
     public class TranscriptTests : TranscriptData
     {
-        static DataGridViewCellMouseEventArgs Row(int r)
-        {
-            return new DataGridViewCellMouseEventArgs(-1, r, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
-        }
-
         /// <summary>Opens frmTranscrip, finds the class group and picks its student.</summary>
         frmTranscrip Pick()
         {
@@ -81,7 +76,7 @@ namespace PRIRINO.Tests
         static frmTranscrip Again(frmTranscrip f)
         {
             Click(f, "btnSerch");
-            Handler(f, "dgvData_RowHeaderMouseClick", Row(0));
+            CellClick(Find<DataGridView>(f, "dgvData"), 0);
             return f;
         }
 
@@ -106,11 +101,11 @@ namespace PRIRINO.Tests
             frmTranscrip f = Pick();
             Add(f, "2/52", 1, "1", "A");
             Assert.Equal("A", Db.Scalar("SELECT grade FROM register WHERE std_id = @p0 AND cash_stat = '1'", S));
-            Handler(f, "dgvReg_RowHeaderMouseDoubleClick", Row(0));
+            CellClick(Find<DataGridView>(f, "dgvReg"), 0, 2);
             Find<ComboBox>(f, "cboGrade").SelectedValue = "B";
             Click(f, "btSave");
             Assert.Equal("B", Db.Scalar("SELECT grade FROM register WHERE std_id = @p0", S));
-            Handler(f, "dgvReg_RowHeaderMouseDoubleClick", Row(0));
+            CellClick(Find<DataGridView>(f, "dgvReg"), 0, 2);
             Click(f, "button6");
             Find<TextBox>(f, "textBox13").Text = "wrong";
             Click(f, "button3");
@@ -232,7 +227,7 @@ namespace PRIRINO.Tests
             Add(f, "1/53", 1, "1", "A");
             Add(f, "2/53", 3, "2", "W");
             Find<RadioButton>(f, "rdTables").Checked = true;
-            Handler(f, "dgvData_RowHeaderMouseClick", Row(0));
+            CellClick(Find<DataGridView>(f, "dgvData"), 0);
             Find<Control>(f, "txtDate").Text = "15/06/54";
             string text = Print(f, "btPrint6");
             Assert.Equal("1/2553|T100001|3|A;2/2553|T100003|3|W", Rows(myReportDataSet.dts.dtsTranscriptLicence, "term", "subjcode", "credit", "grade"));
