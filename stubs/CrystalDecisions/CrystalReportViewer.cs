@@ -1,7 +1,8 @@
 // Stands in for the Crystal Reports runtime's Windows Forms viewer
 // (CrystalDecisions.Windows.Forms.CrystalReportViewer). It does not lay out pages: it shows the
-// report's content as plain text in a read-only TextBox ("txtReport"), and PrintReport writes
-// that content to the folder "printed" beside the program, as ReportDocument.PrintToPrinter does.
+// report's content as plain text in a read-only TextBox ("txtReport"), and PrintReport (also its
+// print button, "btnPrintReport") writes that content to the folder "printed" beside the program,
+// as ReportDocument.PrintToPrinter does.
 using System;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -12,6 +13,7 @@ namespace CrystalDecisions.Windows.Forms
     public class CrystalReportViewer : Control
     {
         private readonly TextBox txtReport = new TextBox();
+        private readonly Button btnPrintReport = new Button();
         private object reportSource;
         private ReportDocument report;
 
@@ -24,6 +26,10 @@ namespace CrystalDecisions.Windows.Forms
             txtReport.ScrollBars = ScrollBars.Both;
             txtReport.BackColor = System.Drawing.SystemColors.Window;
             Controls.Add(txtReport);
+            btnPrintReport.Name = "btnPrintReport";
+            btnPrintReport.Text = "พิมพ์";
+            btnPrintReport.Click += (sender, e) => PrintReport();
+            Controls.Add(btnPrintReport);
         }
 
         // A ReportDocument, or an ICachedReport whose CreateReport gives it; null clears the view.
@@ -62,11 +68,13 @@ namespace CrystalDecisions.Windows.Forms
                 ReportDocument.WritePrinted(report);
         }
 
-        // The TextBox fills the viewer (Mono's plain Control does not size a docked child's height).
+        // The print button on top, the TextBox fills the rest (Mono's plain Control does not size a
+        // docked child's height).
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            txtReport.Bounds = ClientRectangle;
+            btnPrintReport.SetBounds(0, 0, 80, 24);
+            txtReport.SetBounds(0, 24, ClientSize.Width, Math.Max(0, ClientSize.Height - 24));
         }
 
         // Shown again when the viewer appears, so text set after ReportSource is seen too.
