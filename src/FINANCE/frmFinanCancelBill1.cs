@@ -117,7 +117,8 @@ namespace PRIRINO.FINANCE
         }
 
         /// <summary>
-        /// ยกเลิกรายการที่เลือก: billstat '0', canceldate, user_remove, cancel_log
+        /// ยกเลิกรายการที่เลือก: billstat '0', canceldate, user_remove, cancel_log และคืนรายการลงทะเบียนที่ใบนี้ชำระ
+        /// (register cash_stat/accno, registercash id_cash) เป็นยังไม่ชำระ เพื่อให้ชำระใหม่ได้
         /// </summary>
         private void btnCancelBill_Click(object sender, EventArgs e)
         {
@@ -153,6 +154,17 @@ namespace PRIRINO.FINANCE
                     cmd.Parameters.Add("@cancel_log", SqlDbType.VarChar).Value = strUserInfo;
                     cmd.Parameters.Add("@accno", SqlDbType.BigInt).Value = Convert.ToInt64(strAccno);
                     iRows = cmd.ExecuteNonQuery();
+                    if (iRows > 0)
+                    {
+                        // the payment set cash_stat '1' (receipt) or '9' (fund bill) and the bill's accno
+                        cmd.CommandText = "UPDATE register SET cash_stat='0',accno='0' WHERE accno=@regaccno AND std_id=@std_id AND cash_stat=@cash_stat";
+                        cmd.Parameters.Add("@regaccno", SqlDbType.VarChar).Value = strAccno;
+                        cmd.Parameters.Add("@std_id", SqlDbType.Char).Value = row["id_no"].ToString().Trim();
+                        cmd.Parameters.Add("@cash_stat", SqlDbType.Char).Value = strTable == "acconut" ? "1" : "9";
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = "UPDATE registercash SET id_cash='0' WHERE id_cash=@regaccno AND std_id=@std_id";
+                        cmd.ExecuteNonQuery();
+                    }
                 }
                 if (iRows > 0)
                 {
@@ -203,8 +215,9 @@ namespace PRIRINO.FINANCE
                     (i + 1).ToString(), row["accno"].ToString(), row["id_no"].ToString().Trim(), FullName(row),
                     Money(row["toted_cost"]), row["cashwhere"].ToString().Trim(), row["user_remove"].ToString().Trim() });
             }
-            new finanReportCancelPrint(dtpDate.Value.ToString("D"), dTotal.ToString("#,##0.00"),
-                "รายงานการยกเลิก" + strBillName, "ประเภท : " + strBillName + "  จำนวน " + dt.Rows.Count + " รายการ รวมเงิน " + dTotal.ToString("#,##0.00") + " บาท").ShowDialog();
+            using (finanReportCancelPrint frm = new finanReportCancelPrint(dtpDate.Value.ToString("D"), dTotal.ToString("#,##0.00"),
+                "รายงานการยกเลิก" + strBillName, "ประเภท : " + strBillName + "  จำนวน " + dt.Rows.Count + " รายการ รวมเงิน " + dTotal.ToString("#,##0.00") + " บาท"))
+                frm.ShowDialog();
         }
 
         private void btnClose_Click(object sender, EventArgs e)

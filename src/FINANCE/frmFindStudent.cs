@@ -105,6 +105,25 @@ namespace PRIRINO.FINANCE
             // The first call sets the pay type and the channel of the receipt; a channel that
             // changes resets the payment form, so the second call fills the amounts again.
             owner.ShowDataAccounutPrint(strAccno);
+            // The subjects and credits shown and printed are the register rows this receipt paid.
+            SqlCommand cmd = new SqlCommand("SELECT subjcode,section,group_tname,subjname1,credit AS regis_credit,t_hour AS regis_credit_t,p_hour AS regis_credit_p"
+                + ",crhr,teacher1,date_start1,time_start1,time_end1,tb_id,tb_term,std_id FROM Ve_Register"
+                + " WHERE std_id = @std_id AND accno = @accno AND cash_stat = '1' ORDER BY subjcode");
+            cmd.Parameters.Add("@std_id", SqlDbType.Char).Value = row["id_no"].ToString().Trim();
+            cmd.Parameters.Add("@accno", SqlDbType.VarChar).Value = strAccno;
+            owner.dtReg = new DataTable();
+            using (SqlConnection conn = new SqlConnection(myConnect.ConnString))
+            {
+                conn.Open();
+                cmd.Connection = conn;
+                owner.dtReg.Load(cmd.ExecuteReader());
+            }
+            owner.dgvRegister.Rows.Clear();
+            foreach (DataRow r in owner.dtReg.Rows)
+                owner.dgvRegister.Rows.Add(r["subjcode"], r["section"], r["group_tname"], r["subjname1"], r["crhr"], r["teacher1"],
+                    r["date_start1"].ToString().Trim() + r["time_start1"].ToString().Trim() + "-" + r["time_end1"].ToString().Trim(),
+                    r["regis_credit"], r["regis_credit_t"], r["regis_credit_p"], r["tb_id"], r["tb_term"], r["std_id"]);
+            owner.SumAllRegister();
             owner.ShowDataAccounutPrint(strAccno);
             owner.textBox1.Text = row["id_no"].ToString().Trim();
             owner.textBox2.Text = FullName(row);

@@ -15,7 +15,7 @@ namespace PRIRINO.FINANCE
 /// wording from all the fee boxes. When dtReg is null every credit total stays 0, but the other fee
 /// boxes are still summed.
 /// </summary>
-private void SumAllRegister()
+internal void SumAllRegister()
     {
 
         int CalSumCredit = 0;

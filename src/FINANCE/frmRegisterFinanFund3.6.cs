@@ -295,22 +295,22 @@ namespace PRIRINO.FINANCE
 
 		private void btChk_Click(object sender, EventArgs e)
 		{
-			new frmRegisterFinanAlert().ShowDialog();
+			using (frmRegisterFinanAlert frm = new frmRegisterFinanAlert()) frm.ShowDialog();
 		}
 
 		private void button6_Click(object sender, EventArgs e)
 		{
-			new frmFindStudent(this).ShowDialog();
+			using (frmFindStudent frm = new frmFindStudent(this)) frm.ShowDialog();
 		}
 
 		private void button7_Click(object sender, EventArgs e)
 		{
-			new frmFinanCancelBill1("c").ShowDialog();
+			using (frmFinanCancelBill1 frm = new frmFinanCancelBill1("c")) frm.ShowDialog();
 		}
 
 		private void button9_Click(object sender, EventArgs e)
 		{
-			new frmRegisterFinanFundResume().ShowDialog();
+			using (frmRegisterFinanFundResume frm = new frmRegisterFinanFundResume()) frm.ShowDialog();
 		}
 
 		private void rdFinance_CheckedChanged(object sender, EventArgs e)
@@ -341,7 +341,7 @@ namespace PRIRINO.FINANCE
 				MessageBox.Show("คุณไม่สามารถพิมพ์ใบเสร็จรับเงินได้", "ผลการตรวจสอบ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			new frmRegisterFinanResume().ShowDialog();
+			using (frmRegisterFinanResume frm = new frmRegisterFinanResume()) frm.ShowDialog();
 		}
 
 		private void chkNormal_CheckedChanged(object sender, EventArgs e)
@@ -361,7 +361,7 @@ namespace PRIRINO.FINANCE
 
 		private void button11_Click(object sender, EventArgs e)
 		{
-			new frmRegisterFundAlert().ShowDialog();
+			using (frmRegisterFundAlert frm = new frmRegisterFundAlert()) frm.ShowDialog();
 		}
 
 		private void textBox42_TextChanged(object sender, EventArgs e)
@@ -378,7 +378,7 @@ namespace PRIRINO.FINANCE
 
 		private void button8_Click(object sender, EventArgs e)
 		{
-			new frmFinanCancelBill1("f").ShowDialog();
+			using (frmFinanCancelBill1 frm = new frmFinanCancelBill1("f")) frm.ShowDialog();
 		}
 	}
 }

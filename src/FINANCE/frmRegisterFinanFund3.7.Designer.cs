@@ -2113,7 +2113,7 @@ namespace PRIRINO.FINANCE
         private Label label59;
         private TextBox txtCredit;
         internal Label lblThaiMoney;
-        private DataGridView dgvRegister;
+        internal DataGridView dgvRegister;
         private Button btnSave;
         private Button btnPrint;
         private Button btnRefresh;

@@ -15,7 +15,7 @@ namespace PRIRINO.FINANCE
     {
         #region for information
         private IContainer components = null;
-        private DataTable dtReg = new DataTable();
+        internal DataTable dtReg = new DataTable();
         private bool bOkSaveBudget = true;
         private Stopwatch sw = new Stopwatch();
         private frmMainMenu2 frmM = new frmMainMenu2();
