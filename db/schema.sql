@@ -1,7 +1,7 @@
 -- PRIRINO database 'Register': the tables and views the program's code uses (T-SQL, batches split on GO).
 -- Dates kept as text are 'dd/MM/yyyy' in the Thai Buddhist era ('01/06/2553'); terms are 'n/yy' ('1/53').
 
--- Finance
+-- Finance; per, unlimit: a lump-sum receipt's (regcode 'i') spendable percent and '1' when it has no limit
 CREATE TABLE acconut (accno bigint IDENTITY(1,1) PRIMARY KEY, id_no char(11), myear char(4), term varchar(5),
  ed_cost decimal(12,2), t_crd decimal(12,2), p_crd decimal(12,2), hp_cost decimal(12,2), sport_cost decimal(12,2),
  lib_cost decimal(12,2), fee_cost decimal(12,2), act_cost decimal(12,2), new_std decimal(12,2), std_card decimal(12,2),
@@ -14,7 +14,7 @@ CREATE TABLE acconut (accno bigint IDENTITY(1,1) PRIMARY KEY, id_no char(11), my
  discount_amount decimal(12,2), sumcredit decimal(12,2), payment_type char(1), feeregistercash decimal(12,2),
  UserInfo varchar(50), UserInfo2 varchar(50), fundbath decimal(12,2), dr_cr decimal(12,2), cashwhere char(1),
  newstudent decimal(12,2), cdate datetime DEFAULT GETDATE(), cdate_bf_change datetime, billstat char(1) DEFAULT '1',
- canceldate varchar(30), user_remove varchar(20), cancel_log varchar(50))
+ canceldate varchar(30), user_remove varchar(20), cancel_log varchar(50), per int DEFAULT 100, unlimit char(1) DEFAULT '0')
 GO
 -- debtor bills waiting for loan-fund money: the same shape as acconut
 CREATE TABLE acconut_loan_fund (accno bigint IDENTITY(1,1) PRIMARY KEY, id_no char(11), myear char(4), term varchar(5),
@@ -162,14 +162,20 @@ GO
 -- id_no: admission year (2) + student type (1) + ..., 11 characters (frmTranscrip checks the length);
 -- sex 1 male, 2 female; id_olded -> old_ed, id_sch -> oldschool,
 -- minor -> program ('-' none); tel, add1, add2, zip, province_n, olded, olded2 (previous record no.), TransFlag,
--- remarktranscript, remark_register, finish_type, feeregistercash, isDocumentApply are read through the views
+-- remarktranscript, remark_register, finish_type, feeregistercash, isDocumentApply are read through the views;
+-- blood … Deform: the profile's personal and family details (frmStudent3ProfilePrint)
 CREATE TABLE student (id_no char(11) PRIMARY KEY, id_group varchar(10), status char(1) DEFAULT '9', pname nvarchar(30),
  name nvarchar(50), lname nvarchar(50), e_name nvarchar(100), idcard varchar(13), stdid_admission varchar(10),
  addyear varchar(10), cashspecperson varchar(10), sex smallint, bdate varchar(10), admdate varchar(10), tmndate varchar(10),
  dateComplete varchar(10), stts int, tel varchar(30), add1 nvarchar(200), add2 nvarchar(200), zip varchar(5),
  province_n nvarchar(50), id_olded varchar(10), olded nvarchar(100), olded2 nvarchar(50), id_sch varchar(10), minor varchar(10) DEFAULT '-',
  TransFlag char(1) DEFAULT '0', remarktranscript nvarchar(200), remark_register nvarchar(200), finish_type nvarchar(50),
- feeregistercash decimal(10,2) DEFAULT 0, isDocumentApply char(1) DEFAULT '0')
+ feeregistercash decimal(10,2) DEFAULT 0, isDocumentApply char(1) DEFAULT '0',
+ blood nvarchar(5), SchoolAddress nvarchar(200), oldend nvarchar(20), grade nvarchar(10), idend nvarchar(20), StdLoan nvarchar(50),
+ talent nvarchar(100), son_num nvarchar(5), son_stdnum nvarchar(5), FatFullName nvarchar(100), fat_status_id nvarchar(50),
+ fat_revenue_id nvarchar(50), fat_occup_id nvarchar(50), MotFullName nvarchar(100), mot_status_id nvarchar(50),
+ mot_revenue_id nvarchar(50), mot_occup_id nvarchar(50), ParFullName nvarchar(100), par_revenue_id nvarchar(50),
+ par_occup_id nvarchar(50), Deform nvarchar(100))
 GO
 -- teacher: the group's adviser (teacher.sname); flag2y '1' continuing programme
 CREATE TABLE stu_group (id_group varchar(10) PRIMARY KEY, detail nvarchar(100), id_type varchar(2), id_level varchar(2),
@@ -233,14 +239,16 @@ SELECT a.accno, a.id_no, s.pname, s.name, s.lname, s.idcard, a.toted_cost, a.fun
  CAST(a.cdate AS date) AS DateReport, a.payment_type, a.person, a.billstat, a.cashwhere
 FROM acconut_loan_fund a LEFT JOIN student s ON s.id_no = a.id_no
 GO
--- lump sum per budget year: cost = lump-sum receipts (code 'i'); totalUse = receipts paid from it (pay type '4')
+-- lump sum per budget year: cost = lump-sum receipts (code 'i'), CostUse = their spendable share (per %);
+-- totalUse = receipts paid from it (pay type '4')
 CREATE VIEW Ve_AccountBudget_View AS
 SELECT a.myear AS budget, a.id_no AS std_id,
  LTRIM(RTRIM(s.pname)) + LTRIM(RTRIM(s.name)) + ' ' + LTRIM(RTRIM(s.lname)) AS stdName,
- CAST(SUM(CASE WHEN a.regcode = 'i' THEN a.toted_cost ELSE 0 END) AS decimal(12,2)) AS cost, 100 AS per, '0' AS unlimit,
- CAST(SUM(CASE WHEN a.regcode = 'i' THEN a.toted_cost ELSE 0 END) AS decimal(12,2)) AS CostUse,
+ CAST(SUM(CASE WHEN a.regcode = 'i' THEN a.toted_cost ELSE 0 END) AS decimal(12,2)) AS cost,
+ MAX(CASE WHEN a.regcode = 'i' THEN a.per END) AS per, MAX(CASE WHEN a.regcode = 'i' THEN a.unlimit END) AS unlimit,
+ CAST(SUM(CASE WHEN a.regcode = 'i' THEN a.toted_cost * a.per / 100 ELSE 0 END) AS decimal(12,2)) AS CostUse,
  CAST(SUM(CASE WHEN a.regcode <> 'i' AND a.payment_type = '4' THEN a.toted_cost END) AS decimal(12,2)) AS totalUse,
- CAST(SUM(CASE WHEN a.regcode = 'i' THEN a.toted_cost ELSE 0 END)
+ CAST(SUM(CASE WHEN a.regcode = 'i' THEN a.toted_cost * a.per / 100 ELSE 0 END)
   - SUM(CASE WHEN a.regcode <> 'i' AND a.payment_type = '4' THEN a.toted_cost END) AS decimal(12,2)) AS CostBalance,
  MIN(CASE WHEN a.regcode = 'i' THEN a.cdate END) AS datestart, MAX(a.cdate) AS dateend
 FROM acconut a LEFT JOIN student s ON s.id_no = a.id_no
@@ -253,8 +261,9 @@ SELECT s.id_no, s.id_group, s.pname, s.name, s.lname, ISNULL(g.id_level, '') + '
  s.stdid_admission, s.idcard AS stdIDcard, g.id_type, s.status, s.tel, st.status_name, s.isDocumentApply
 FROM student s LEFT JOIN stu_group g ON g.id_group = s.id_group LEFT JOIN status st ON st.id_status = s.status
 GO
+-- the status-keeping payments (typecash '4')
 CREATE VIEW Ve_Transcript_Cash_Status AS
-SELECT accno, term, cdate, toted_cost, id_no FROM acconut WHERE billstat = '1'
+SELECT accno, term, cdate, toted_cost, id_no FROM acconut WHERE billstat = '1' AND regcode = '4'
 GO
 
 -- Registration: regis_costsum = credits x the fee code's rate (p_crd when the course has practice hours, else t_crd)
@@ -277,11 +286,13 @@ GO
 CREATE VIEW Ve_tables AS
 SELECT t.*, c.subjname1, c.crhr FROM tables t LEFT JOIN course c ON c.subjcode = t.subjcode
 GO
--- students registered per course, student type (3rd character of id_no) and programme, for planning sections
+-- students registered per course, student type (3rd character of id_no) and programme, for planning the sections
+-- of the next term (planTerm): 1/53 plans 2/53, 2/53 and 3/53 plan 1/54
 CREATE VIEW Ve_Tables_Print_Section_Finish AS
 SELECT r.subjcode, c.subjname1, c.crhr, CAST(COUNT(DISTINCT r.std_id) AS int) AS StdCount, c.faculty, c.p_hour,
  SUBSTRING(r.std_id, 3, 1) AS stdType, p.prg_tname, SUBSTRING(r.subjcode, 1, 3) AS subj_prog, r.tb_term AS regTerm,
- r.tb_term AS planTerm
+ CASE WHEN LEFT(r.tb_term, 1) = '1' THEN '2/' + SUBSTRING(r.tb_term, 3, 2)
+  ELSE '1/' + RIGHT('0' + CAST(CAST(SUBSTRING(r.tb_term, 3, 2) AS int) + 1 AS varchar(3)), 2) END AS planTerm
 FROM register r JOIN course c ON c.subjcode = r.subjcode LEFT JOIN student s ON s.id_no = r.std_id
  LEFT JOIN stu_group g ON g.id_group = s.id_group LEFT JOIN program p ON p.id_program = g.id_program
 WHERE r.reg_stat <> '0'

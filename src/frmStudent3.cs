@@ -545,24 +545,24 @@ namespace PRIRINO
 
 		/// <summary>
 		/// The student's row with the lookups, under the column names frmStudent3ProfilePrint reads
-		/// (row 0). What the database does not hold comes as an empty string.
+		/// (row 0).
 		/// </summary>
 		private static DataTable SelectStudent(string strId)
 		{
 			string strSql = "SELECT s.id_no,s.idcard";
 			strSql += ",ltrim(rtrim(s.id_group)) + ' (' + ISNULL(ltrim(rtrim(g.detail)),'') + ')' AS StdGroup";
 			strSql += ",ltrim(rtrim(s.pname)) + ltrim(rtrim(s.name)) + '  ' + ltrim(rtrim(s.lname)) AS FullName";
-			strSql += ",s.e_name,o.olded_tname,'' AS blood";
-			strSql += ",ltrim(rtrim(sc.pname)) + ltrim(rtrim(sc.name)) AS SchoolName,'' AS SchoolAddress";
-			strSql += ",'' AS oldend,'' AS grade,'' AS idend";
+			strSql += ",s.e_name,o.olded_tname,s.blood";
+			strSql += ",ltrim(rtrim(sc.pname)) + ltrim(rtrim(sc.name)) AS SchoolName,s.SchoolAddress";
+			strSql += ",s.oldend,s.grade,s.idend";
 			strSql += ",ISNULL(ltrim(rtrim(s.add1)),'') + ' ' + ISNULL(ltrim(rtrim(s.zip)),'') AS StdAddress";
 			strSql += ",gr.grad_tname,s.bdate,p.prg_tname,m.prg_tname AS MinorPrograme,t.poname AS TeacherGroup";
-			strSql += ",t.TotCredit,t.GPA,st.status_name,s.admdate,s.tmndate,'' AS StdLoan,s.stts";
-			strSql += ",'' AS talent,'' AS son_num,'' AS son_stdnum";
-			strSql += ",'' AS FatFullName,'' AS fat_status_id,'' AS fat_revenue_id,'' AS fat_occup_id";
-			strSql += ",'' AS MotFullName,'' AS mot_status_id,'' AS mot_revenue_id,'' AS mot_occup_id";
-			strSql += ",'' AS ParFullName,'' AS par_revenue_id,'' AS par_occup_id";
-			strSql += ",s.olded,s.olded2,'' AS Deform";
+			strSql += ",t.TotCredit,t.GPA,st.status_name,s.admdate,s.tmndate,s.StdLoan,s.stts";
+			strSql += ",s.talent,s.son_num,s.son_stdnum";
+			strSql += ",s.FatFullName,s.fat_status_id,s.fat_revenue_id,s.fat_occup_id";
+			strSql += ",s.MotFullName,s.mot_status_id,s.mot_revenue_id,s.mot_occup_id";
+			strSql += ",s.ParFullName,s.par_revenue_id,s.par_occup_id";
+			strSql += ",s.olded,s.olded2,s.Deform";
 			strSql += ",s.id_group,s.status,s.minor,s.id_olded,s.id_sch,g.detail";
 			strSql += " FROM student s";
 			strSql += " LEFT JOIN stu_group g ON g.id_group = s.id_group";

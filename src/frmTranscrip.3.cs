@@ -140,7 +140,8 @@ namespace PRIRINO
                         strq[1] = dtb.Rows[i]["stdFullName"].ToString().Trim();
                         try
                         {
-                            strq[2] = "ขาด " + Convert.ToInt32(dtb.Rows[i]["GradeNull"].ToString().Trim()).ToString() + " วิชา";
+                            int iNull = Convert.ToInt32(dtb.Rows[i]["GradeNull"].ToString().Trim());
+                            strq[2] = iNull == 0 ? "เกรดครบ" : "ขาด " + iNull.ToString() + " วิชา";
                         }
                         catch
                         {

@@ -187,7 +187,7 @@ namespace PRIRINO.Tests
         private Form TimetableForm(string faculty)
         {
             frmTablesPrintToFaculty f = Open(new frmTablesPrintToFaculty());
-            Find<MaskedTextBox>(f, "txtPlanTerm").Text = "1/53";
+            Find<MaskedTextBox>(f, "txtPlanTerm").Text = "2/53";
             Find<MaskedTextBox>(f, "txtAccTrem").Text = "1/53";
             Find<ComboBox>(f, "cboStdType").SelectedValue = "6";
             Find<ComboBox>(f, "cboFaculty").SelectedValue = faculty;
@@ -203,7 +203,7 @@ namespace PRIRINO.Tests
             Click(TimetableForm("5"), "btPrint");
             Assert.Equal(new[] { "T600001 50 01", "T600001 50 02" }, myReportDataSet.dts.dtsTablesPerFaculty.Rows.Cast<DataRow>()
                 .Select(r => r["subjcode"] + " " + r["StdCount"] + " " + r["section"]));
-            Assert.Contains("ตารางสอนภาค ฮ ทดสอบหก ภาคเรียนที่ 1/2553", shown);
+            Assert.Contains("ตารางสอนภาค ฮ ทดสอบหก ภาคเรียนที่ 2/2553", shown);
             Assert.Contains("คณะ คณะวิทยาศาสตร์และเทคโนโลยี", shown);
             Assert.Contains("T600001 | วิชาทดสอบหก หนึ่ง | 3(3-0-6) | 50 | 02", shown);
         }
@@ -214,7 +214,7 @@ namespace PRIRINO.Tests
             SeedRegistrations();
             Click(TimetableForm("5"), "button1");
             Assert.Equal(new[] { "T600001 01 50 5", "T600001 02 50 5", "T600002 01 40 1" }, Db.Table("SELECT subjcode, section, StdCount, faculty FROM tables_manage "
-                + "WHERE subjcode LIKE 'T6%' AND planTerm = '1/53' AND stdType = '6' ORDER BY subjcode, section").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray).Trim()));
+                + "WHERE subjcode LIKE 'T6%' AND planTerm = '2/53' AND regTerm = '1/53' AND stdType = '6' ORDER BY subjcode, section").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray).Trim()));
             myUserStatus.strUserLevel = "2";
             Assert.False(Find<Button>(TimetableForm("1"), "button1").Visible);
         }

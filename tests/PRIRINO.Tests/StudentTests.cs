@@ -24,9 +24,9 @@ namespace PRIRINO.Tests
             Db.Exec("INSERT INTO stu_group (id_group,detail,id_type,id_level,id_program,id_graduated) VALUES "
                 + "('G9A',N'หมู่ทดสอบเก้า ก','1','1','001','01'),('G9B',N'หมู่ทดสอบเก้า ข','1','1','001','01')");
             Db.Exec("INSERT INTO oldschool (id_sch,pname,name) VALUES ('S9001',N'โรงเรียน',N'ทดสอบเก้า')");
-            Db.Exec("INSERT INTO student (id_no,id_group,status,pname,name,lname,e_name,idcard,bdate) VALUES "
-                + "(@p0,'G9A','9',N'นาย',N'เก่า',N'ทดสอบเก้า','Mr. Old Test','1234567890999','01/02/2530'),"
-                + "(@p1,'G9A','9',N'นาย',N'ใหม่',N'ทดสอบเก้า','Mr. New Test','1234567890998','01/02/2530')", OldId, NewId);
+            Db.Exec("INSERT INTO student (id_no,id_group,status,pname,name,lname,e_name,idcard,bdate,blood,FatFullName,MotFullName) VALUES "
+                + "(@p0,'G9A','9',N'นาย',N'เก่า',N'ทดสอบเก้า','Mr. Old Test','1234567890999','01/02/2530','A',N'นายพ่อ เก่า',N'นางแม่ เก่า'),"
+                + "(@p1,'G9A','9',N'นาย',N'ใหม่',N'ทดสอบเก้า','Mr. New Test','1234567890998','01/02/2530','AB',N'นายพ่อ ทดสอบเก้า',N'นางแม่ ทดสอบเก้า')", OldId, NewId);
             Db.Exec("INSERT INTO register (tb_id,tb_term,std_id,subjcode,subjgroup,regis_credit,cash_stat,grade) VALUES "
                 + "('T9OLD1','1/52',@p0,'T900001','1',3,'1','A'),('T9OLD2','1/52',@p0,'T900002','2',2,'1','B+')", OldId);
         }
@@ -145,7 +145,7 @@ namespace PRIRINO.Tests
             string shown = Find<CrystalReportViewer>(p, "crystalReportViewer1").ReportText;
             p.Close();
             foreach (string s in new[] { "เลขประจำตัว  " + NewId, "รหัสหมู่เรียน  G9B (หมู่ทดสอบเก้า ข)", "นายใหม่  ทดสอบเก้า",
-                "โรงเรียนทดสอบเก้า", "สำเร็จการศึกษา", "1 กุมภาพันธ์ 2530" })
+                "โรงเรียนทดสอบเก้า", "สำเร็จการศึกษา", "1 กุมภาพันธ์ 2530", "Text13: AB", "Text53: นายพ่อ ทดสอบเก้า", "Text54: นางแม่ ทดสอบเก้า" })
                 Assert.Contains(s, shown);
 
             Click(f, "btLetter");

@@ -36,7 +36,7 @@ namespace PRIRINO.Tests
 
         static void Clean()
         {
-            foreach (string t in new[] { "register WHERE std_id", "register_del_grade_entries WHERE std_id", "log_printtranscript_err_ok WHERE stdid", "student WHERE id_no" })
+            foreach (string t in new[] { "register WHERE std_id", "register_del_grade_entries WHERE std_id", "log_printtranscript_err_ok WHERE stdid", "acconut WHERE id_no", "student WHERE id_no" })
                 Db.Exec("DELETE FROM " + t + " = @p0", S);
             foreach (string t in new[] { "tables", "log_user_confirm_grade_by_tables", "log_user_removeconfirm_grade_by_tables" })
                 Db.Exec("DELETE FROM " + t + " WHERE tb_id LIKE '531T1%'");
@@ -120,6 +120,8 @@ namespace PRIRINO.Tests
         public void ProgressTranscriptAveragesTheCountedGradesOnly()
         {
             string[] grades = { null, "A", "E", "W", "S" };
+            foreach (string r in new[] { "1/53 8500 1", "2/53 500 4" })
+                Db.Exec("INSERT INTO acconut (id_no, term, toted_cost, regcode, billstat) VALUES (@p0, @p1, @p2, @p3, '1')", S, r.Split(' ')[0], decimal.Parse(r.Split(' ')[1]), r.Split(' ')[2]);
             frmTranscrip f = Pick();
             for (int i = 1; i < grades.Length; i++)
                 Add(f, i < 3 ? "1/53" : "2/53", i, "1", grades[i]);
@@ -138,6 +140,8 @@ namespace PRIRINO.Tests
             Assert.Contains("Text50: จำนวนหน่วยกิต  =  " + earned, text);
             Assert.Contains("Text51: จำนวนค่าระดับ  =  " + points.ToString("0.00") + "  /  " + counted, text);
             Assert.Contains("Text52: ค่าคะแนนเฉลี่ย  =  " + (points / counted).ToString("0.00"), text);
+            // only the status-keeping payment (typecash 4)
+            Assert.Contains("Text46: มีการรักษาสภาพเทอม : 2/53(500.00);\r\n", text);
             DataTable t = myReportDataSet.dts.dtsTranscript1;
             Assert.Equal("1/2553|T100001|A|;1/2553|T100002||E;2/2553|T100003||W;2/2553|T100004||S", Rows(t, "term", "subjcode", "grade", "gradeMark"));
             Assert.Equal("หมวดวิชาศึกษาทั่วไป 9 หน่วยกิต", t.Rows[0]["subjgroup"]);
@@ -239,6 +243,8 @@ namespace PRIRINO.Tests
         {
             frmTranscrip f = Pick();
             Add(f, "1/53", 1, "1", "A");
+            Print(f, "btPrint3");
+            Assert.Equal("เกรดครบ", myReportDataSet.dts.dtsTranscrip_Detail_GradeCal_GPA_Print[0]["subj_null"]);
             Add(f, "1/53", 2, "1", "I");
             string text = Print(f, "btPrint3");
             Assert.Equal(S + "|นายทดสอบ  หนึ่ง|ขาด 1 วิชา|3|12.00||4.00", Rows(myReportDataSet.dts.dtsTranscrip_Detail_GradeCal_GPA_Print, "std_id", "name", "subj_null", "credit", "creditcal", "GPA", "GPAMark"));
