@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 
 namespace PRIRINO
 {
@@ -26,12 +27,17 @@ namespace PRIRINO
 		/// </summary>
 		public static void UpdateRoomReset(string strField, int Period, int PeriodEnd, string strRoom)
 		{
-			string strWhere = " where ltrim(rtrim(room))='" + strRoom.Trim().Replace("'", "''") + "'";
-			string strDay = myDBManager.serachOneStringByQuery("select " + strField.Trim() + " from room" + strWhere);
-			if (strDay.Length < 18)
-				return;
-			string strCol = strDay.Substring(0, Period - 1) + new string('-', PeriodEnd - Period + 1) + strDay.Substring(PeriodEnd);
-			myDBManager.UpdateNoMsg("room", strField.Trim(), strCol, strWhere);
+			using (SqlConnection conn = new SqlConnection(myConnect.ConnString))
+			{
+				conn.Open();
+				SqlCommand cmd = new SqlCommand("select " + strField.Trim() + " from room where ltrim(rtrim(room))=@room", conn);
+				cmd.Parameters.AddWithValue("@room", strRoom.Trim());
+				string strDay = Convert.ToString(cmd.ExecuteScalar());
+				string strCol = strDay.Substring(0, Period - 1) + new string('-', PeriodEnd - Period + 1) + strDay.Substring(PeriodEnd);
+				cmd.CommandText = "update room set " + strField.Trim() + "=@col where ltrim(rtrim(room))=@room";
+				cmd.Parameters.AddWithValue("@col", strCol);
+				cmd.ExecuteNonQuery();
+			}
 		}
 	}
 }

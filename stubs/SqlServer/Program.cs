@@ -77,7 +77,6 @@ static class Program
                 line += b.Count(ch => ch == '\n');
             }
         }
-        new NpgsqlCommand("select tsql.fix_identity(attrelid::regclass) from (select distinct attrelid from pg_attribute a join pg_class c on c.oid = a.attrelid where attidentity <> '' and c.relnamespace = 'public'::regnamespace) q", ses.Pg).ExecuteNonQuery();
         Console.WriteLine($"Loaded {string.Join(", ", files)} into database '{db}'" + (errors > 0 ? $" with {errors} error(s)" : ""));
         return errors > 0 ? 1 : 0;
     }
@@ -96,7 +95,7 @@ sealed class Session
     public List<string> Errors = new();
     readonly MemoryStream o = new();
     int packetSize = 4096, lastDone = -1; byte packetId;
-    bool inTx, noCount; long txId, txSeq;
+    bool inTx; long txId, txSeq;
     string database = "master";
 
     public Session(Stream s) { net = s; }
@@ -165,7 +164,7 @@ sealed class Session
             while (true)
             {
                 var m = Read(out var type, out var status);
-                if ((status & 0x08) != 0) { if (inTx) Simple("ROLLBACK"); inTx = false; nest = 0; noCount = false; }   // reset connection (pool reuse)
+                if ((status & 0x08) != 0) { if (inTx) Simple("ROLLBACK"); inTx = false; nest = 0; }   // reset connection (pool reuse)
                 switch (type)
                 {
                     case 0x12: PreLogin(); break;
@@ -239,19 +238,15 @@ sealed class Session
     // ---------- transactions ----------
     void Tm(byte[] m)
     {
-        int p = Headers(m), req = BinaryPrimitives.ReadUInt16LittleEndian(m.AsSpan(p)); p += 2;
-        string name = "";
-        if (req == 5) { p++; }
-        if (req is 5 or 7 or 8 or 9 && p < m.Length) name = Encoding.Unicode.GetString(m, p + 1, m[p] * 2);
-        string kind = req switch { 5 => "begin", 7 => "commit", 8 => "rollback", 9 => "save", _ => "nop" };
+        int req = BinaryPrimitives.ReadUInt16LittleEndian(m.AsSpan(Headers(m)));
+        string kind = req switch { 5 => "begin", 7 => "commit", 8 => "rollback", _ => "nop" };
         Errors.Clear();
-        TxOp(kind, name == "" ? null : name.ToLowerInvariant(), false);
+        TxOp(kind);
         if (Errors.Count == 0) Done(0xFD, 0, 0);
         Flush();
     }
-    readonly List<string> savepoints = new();
     int nest;   // @@TRANCOUNT - 1
-    void TxOp(string kind, string name, bool rpc)
+    void TxOp(string kind)
     {
         var id = BitConverter.GetBytes(txId);
         try
@@ -260,22 +255,18 @@ sealed class Session
             {
                 case "begin":
                     if (inTx) { nest++; return; }   // nested BEGIN TRAN: one PostgreSQL transaction
-                    Simple("BEGIN"); inTx = true; txId = ++txSeq + ((long)Environment.ProcessId << 32); savepoints.Clear();
+                    Simple("BEGIN"); inTx = true; txId = ++txSeq + ((long)Environment.ProcessId << 32);
                     Env(8, BitConverter.GetBytes(txId), Array.Empty<byte>(), true); break;
                 case "commit":
-                    if (!inTx) { Error(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.", 16, rpc); return; }
+                    if (!inTx) { Error(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION."); return; }
                     if (nest > 0) { nest--; return; }
                     inTx = false; Simple("COMMIT"); Env(9, Array.Empty<byte>(), id, true); break;
                 case "rollback":
-                    if (name != null && savepoints.Contains(name)) { Simple($"ROLLBACK TO SAVEPOINT {Tsql.Ident(name, true)}"); return; }
-                    if (!inTx) { Error(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.", 16, rpc); return; }
+                    if (!inTx) { Error(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION."); return; }
                     inTx = false; nest = 0; Simple("ROLLBACK"); Env(10, Array.Empty<byte>(), id, true); break;
-                case "save":
-                    if (!inTx) { Error(628, "Cannot issue SAVE TRANSACTION when there is no active transaction.", 16, rpc); return; }
-                    Simple($"SAVEPOINT {Tsql.Ident(name ?? "s", true)}"); savepoints.Add(name ?? "s"); break;
             }
         }
-        catch (PostgresException e) { SendError(e, rpc); }
+        catch (PostgresException e) { SendError(e, false); }
     }
 
     // ---------- batches and RPC ----------
@@ -296,30 +287,18 @@ sealed class Session
 
     bool Exec(Tsql.Stmt st, Dictionary<string, NpgsqlParameter> prm, bool rpc)
     {
-        byte done = rpc ? (byte)0xFF : (byte)0xFD;
         if (st.Then != null)
         {
             var cond = Tsql.Condition(st.T);
             var rows = Run(cond, prm, rpc, true);
             if (rows == null) return false;
-            foreach (var s in (int)rows[0][0] == 1 ? st.Then : st.Else) if (!Exec(s, prm, rpc)) return false;
+            if ((int)rows[0][0] == 1) foreach (var s in st.Then) if (!Exec(s, prm, rpc)) return false;
             return true;
         }
         Tsql.Tr tr;
         try { tr = Tsql.Translate(st.T); }
         catch (Exception e) when (e is FormatException or NotSupportedException or ArgumentException) { Error(102, e.Message, 16, rpc); return false; }
-        switch (tr.Kind)
-        {
-            case "nop": return true;
-            case "nocount": noCount = tr.Arg == "ON"; return true;
-            case "begin" or "commit" or "rollback" or "save":
-                int before = Errors.Count; TxOp(tr.Kind, tr.Arg, rpc);
-                if (Errors.Count > before) return false;
-                Done(done, 0, 0); return true;
-            case "identity":
-                tr.Sql = $"select tsql.fix_identity('{tr.Arg.Replace("'", "''")}')"; return Run(tr, prm, rpc, true) != null;
-        }
-        return Run(tr, prm, rpc, false) != null;
+        return tr.Kind == "nop" || Run(tr, prm, rpc, false) != null;
     }
 
     /// <summary>Runs one translated statement (inside a savepoint when a transaction is open) and writes its result.</summary>
@@ -370,10 +349,10 @@ sealed class Session
             long at = o.Length; int ld = lastDone;
             try { WriteResult(tr, rows, types, schema); }
             catch (Exception e) when (e is not IOException) { Console.Error.WriteLine(e); o.SetLength(at); lastDone = ld; Error(50000, e.Message, 16, rpc); return null; }
-            Done(done, noCount ? 0 : 0x10, rows.Count, 0xC1);
+            Done(done, 0x10, rows.Count, 0xC1);
         }
         else if (tr.Kind == "dml" && affected >= 0)
-            Done(done, noCount ? 0 : 0x10, affected, tr.Sql.StartsWith("insert") ? 0xC3 : tr.Sql.StartsWith("delete") ? 0xC4 : 0xC5);
+            Done(done, 0x10, affected, tr.Sql.StartsWith("insert") ? 0xC3 : tr.Sql.StartsWith("delete") ? 0xC4 : 0xC5);
         else Done(done, 0, 0);
         return rows;
     }
@@ -456,7 +435,7 @@ sealed class Session
     }
 
     // ---------- results ----------
-    enum T { Bit, Int, Flt, Dec, Str, Dt, Date, Time, Bin }
+    enum T { Int, Dec, Str, Dt, Date, Time }
     void WriteResult(Tsql.Tr tr, List<object[]> rows, string[] types, IList<Npgsql.Schema.NpgsqlDbColumn> schema)
     {
         int n = types.Length;
@@ -475,16 +454,12 @@ sealed class Session
             nullable[i] = !info.notNull || rows.Any(row => row[i] is DBNull);
             int flags = nullable[i] ? 1 : 0;
             U32(0); U16(flags);
-            var v0 = rows.Select(row => row[i]).FirstOrDefault(v => v is not DBNull);
-            if (ty == "boolean") { kinds[i] = T.Bit; lens[i] = 1; if (nullable[i]) { B(0x68); B(1); } else B(0x32); }
-            else if (ty is "smallint" or "integer" or "bigint")
+            if (ty is "smallint" or "integer" or "bigint")
             {
                 kinds[i] = T.Int; lens[i] = ty == "smallint" ? 2 : ty == "integer" ? 4 : 8;
                 if (nullable[i]) { B(0x26); B((byte)lens[i]); } else B(lens[i] switch { 2 => 0x34, 4 => 0x38, _ => 0x7F });
             }
-            else if (ty is "real" or "double precision")
-            { kinds[i] = T.Flt; lens[i] = ty == "real" ? 4 : 8; if (nullable[i]) { B(0x6D); B((byte)lens[i]); } else B(lens[i] == 4 ? (byte)0x3B : (byte)0x3E); }
-            else if (ty.StartsWith("numeric") || ty == "money")
+            else if (ty.StartsWith("numeric"))
             {
                 kinds[i] = T.Dec; lens[i] = tm > 0 ? Math.Min(tm, 38) : 38;
                 scales[i] = m.Success && m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : rows.Select(row => row[i] is decimal d ? d.Scale : 0).DefaultIfEmpty(0).Max();
@@ -494,11 +469,6 @@ sealed class Session
             else if (ty.StartsWith("timestamp")) { kinds[i] = T.Dt; if (nullable[i]) { B(0x6F); B(8); } else B(0x3D); }
             else if (ty == "date") { kinds[i] = T.Date; B(0x28); }
             else if (ty.StartsWith("time")) { kinds[i] = T.Time; B(0x29); B(7); }
-            else if (ty == "bytea")
-            {
-                kinds[i] = T.Bin; int max = rows.Select(row => row[i] is byte[] b ? b.Length : 0).DefaultIfEmpty(0).Max();
-                lens[i] = max > 8000 ? -1 : 8000; B(0xA5); U16(lens[i] < 0 ? 0xFFFF : 8000);
-            }
             else
             {
                 kinds[i] = T.Str;
@@ -519,7 +489,6 @@ sealed class Session
     {
         DateTime d => d.ToString("yyyy-MM-dd HH:mm:ss.fff"),
         IFormattable f => f.ToString(null, System.Globalization.CultureInfo.InvariantCulture),
-        Array a => "{" + string.Join(",", a.Cast<object>().Select(Str)) + "}",
         _ => v?.ToString() ?? ""
     };
 
@@ -528,17 +497,11 @@ sealed class Session
         bool nul = v is DBNull;
         switch (k)
         {
-            case T.Bit: if (nullable) B((byte)(nul ? 0 : 1)); if (!nul) B((bool)v ? (byte)1 : (byte)0); break;
             case T.Int:
                 if (nullable) B((byte)(nul ? 0 : len));
                 if (nul) break;
                 long l = Convert.ToInt64(v);
                 if (len == 2) U16((int)l); else if (len == 4) U32(l); else U64(l);
-                break;
-            case T.Flt:
-                if (nullable) B((byte)(nul ? 0 : len));
-                if (nul) break;
-                if (len == 4) Bytes(BitConverter.GetBytes(Convert.ToSingle(v))); else Bytes(BitConverter.GetBytes(Convert.ToDouble(v)));
                 break;
             case T.Dec:
                 if (nul) { B(0); break; }
@@ -566,9 +529,8 @@ sealed class Session
                 long t = v is TimeSpan ts ? ts.Ticks : v is TimeOnly to ? to.Ticks : ((DateTime)v).TimeOfDay.Ticks;
                 B(5); U32(t & 0xFFFFFFFF); B((byte)(t >> 32));
                 break;
-            case T.Bin:
             case T.Str:
-                byte[] data = nul ? null : k == T.Bin ? (byte[])v : Encoding.Unicode.GetBytes((string)v);
+                byte[] data = nul ? null : Encoding.Unicode.GetBytes((string)v);
                 if (len >= 0) { if (nul) U16(0xFFFF); else { U16(data.Length); Bytes(data); } break; }
                 if (nul) { U64(-1); break; }
                 U64(data.Length); if (data.Length > 0) { U32(data.Length); Bytes(data); } U32(0);
@@ -614,77 +576,49 @@ sealed class Session
         public ulong U64() { ulong v = BinaryPrimitives.ReadUInt64LittleEndian(m.AsSpan(P)); P += 8; return v; }
     }
 
-    static Encoding CodePage(byte[] coll)
-    {
-        int lcid = coll[0] | coll[1] << 8 | (coll[2] & 0x0F) << 16;
-        int cp = (lcid & 0xFFFF) switch { 0x041E => 874, 0x0411 => 932, 0x0804 => 936, 0x0412 => 949, 0x0404 => 950, 0x0419 => 1251, 0x0408 => 1253, 0x041F => 1254, 0x040D => 1255, 0x0401 => 1256, 0x042A => 1258, _ => 1252 };
-        return Encoding.GetEncoding(cp);
-    }
+    // varchar/char parameters come in the server's collation, Thai_CI_AS (code page 874)
+    static readonly Encoding Thai = Encoding.GetEncoding(874);
 
+    /// <summary>A parameter of the types SqlClient sends for the program's SqlDbType.Int, BigInt, Decimal, DateTime, Date,
+    /// Time, Char, VarChar and NVarChar.</summary>
     static (string, NpgsqlParameter) ReadParam(Rd r)
     {
         string name = r.Str(r.U8() * 2, Encoding.Unicode);
         r.U8();   // status
         int type = r.U8(); object v; var pt = NpgsqlDbType.Unknown;
-        DateTime Day(int days) => new DateTime(1, 1, 1).AddDays(days);
         long LE(byte[] b) { long x = 0; for (int i = b.Length - 1; i >= 0; i--) x = x << 8 | b[i]; return x; }
-        TimeSpan Time(byte[] b, int scale) => new TimeSpan(LE(b) * (long)Math.Pow(10, 7 - scale));
-        int Len(int fixedLen) => fixedLen > 0 ? fixedLen : r.U8();
-        int fl = type switch { 0x30 => 1, 0x32 => 1, 0x34 => 2, 0x38 => 4, 0x7F => 8, 0x3B => 4, 0x3E => 8, 0x3D => 8, 0x3A => 4, 0x3C => 8, 0x7A => 4, _ => 0 };
-        if (fl == 0 && type is 0x26 or 0x68 or 0x6D or 0x6E or 0x6F or 0x24) r.U8();   // max length
         switch (type)
         {
-            case 0x26 or 0x30 or 0x34 or 0x38 or 0x7F:
-                { int n = Len(fl); if (n == 0) { v = DBNull.Value; break; } var b = r.Take(n); long x = LE(b); v = n switch { 1 => (short)x, 2 => (short)x, 4 => (int)x, _ => x }; pt = n switch { 1 or 2 => NpgsqlDbType.Smallint, 4 => NpgsqlDbType.Integer, _ => NpgsqlDbType.Bigint }; break; }
-            case 0x68 or 0x32:
-                { int n = Len(fl); if (n == 0) { v = DBNull.Value; break; } v = r.U8() != 0; pt = NpgsqlDbType.Boolean; break; }
-            case 0x6D or 0x3B or 0x3E:
-                { int n = Len(fl); if (n == 0) { v = DBNull.Value; break; } var b = r.Take(n); v = n == 4 ? BitConverter.ToSingle(b) : BitConverter.ToDouble(b); pt = n == 4 ? NpgsqlDbType.Real : NpgsqlDbType.Double; break; }
-            case 0x6E or 0x3C or 0x7A:
+            case 0x26:   // INTN
+                { r.U8(); int n = r.U8(); if (n == 0) { v = DBNull.Value; break; } long x = LE(r.Take(n)); v = n == 4 ? (int)x : x; pt = n == 4 ? NpgsqlDbType.Integer : NpgsqlDbType.Bigint; break; }
+            case 0x6F:   // DATETIMN
                 {
-                    int n = Len(fl); if (n == 0) { v = DBNull.Value; break; }
-                    long x = n == 4 ? (int)r.U32() : ((long)(int)r.U32() << 32) | r.U32();
-                    v = x / 10000m; pt = NpgsqlDbType.Numeric; break;
+                    r.U8(); int n = r.U8(); if (n == 0) { v = DBNull.Value; break; }
+                    v = new DateTime(1900, 1, 1).AddDays((int)r.U32()).AddTicks((long)(r.U32() * (TimeSpan.TicksPerSecond / 300.0)));
+                    pt = NpgsqlDbType.Timestamp; break;
                 }
-            case 0x6F or 0x3D or 0x3A:
-                {
-                    int n = Len(fl); if (n == 0) { v = DBNull.Value; break; }
-                    DateTime d = n == 8 ? new DateTime(1900, 1, 1).AddDays((int)r.U32()).AddTicks((long)(r.U32() * (TimeSpan.TicksPerSecond / 300.0)))
-                                        : new DateTime(1900, 1, 1).AddDays(r.U16()).AddMinutes(r.U16());
-                    v = d; pt = NpgsqlDbType.Timestamp; break;
-                }
-            case 0x6A or 0x6C:
+            case 0x6C:   // NUMERICN
                 {
                     r.U8(); r.U8(); int scale = r.U8(); int n = r.U8();
                     if (n == 0) { v = DBNull.Value; break; }
                     int sign = r.U8(); var mag = new BigInteger(r.Take(n - 1), true);
                     v = (decimal)mag / (decimal)BigInteger.Pow(10, scale) * (sign == 0 ? -1 : 1); pt = NpgsqlDbType.Numeric; break;
                 }
-            case 0x28: { int n = r.U8(); v = n == 0 ? DBNull.Value : Day((int)LE(r.Take(3))); pt = NpgsqlDbType.Date; break; }
-            case 0x29: { int sc = r.U8(), n = r.U8(); v = n == 0 ? DBNull.Value : Time(r.Take(n), sc); pt = NpgsqlDbType.Time; break; }
-            case 0x2A or 0x2B:
+            case 0x28: { int n = r.U8(); v = n == 0 ? DBNull.Value : new DateTime(1, 1, 1).AddDays((int)LE(r.Take(3))); pt = NpgsqlDbType.Date; break; }
+            case 0x29: { int sc = r.U8(), n = r.U8(); v = n == 0 ? DBNull.Value : new TimeSpan(LE(r.Take(n)) * (long)Math.Pow(10, 7 - sc)); pt = NpgsqlDbType.Time; break; }
+            case 0xA7 or 0xAF or 0xE7:   // varchar, char, nvarchar
                 {
-                    int sc = r.U8(), n = r.U8(); if (n == 0) { v = DBNull.Value; break; }
-                    var t = Time(r.Take(n - 3 - (type == 0x2B ? 2 : 0)), sc); var d = Day((int)LE(r.Take(3))) + t;
-                    if (type == 0x2A) { v = d; pt = NpgsqlDbType.Timestamp; break; }
-                    v = new DateTimeOffset(d, TimeSpan.Zero); r.U16(); pt = NpgsqlDbType.TimestampTz; break;   // stored as UTC
-                }
-            case 0x24: { int n = r.U8(); v = n == 0 ? DBNull.Value : new Guid(r.Take(16)).ToString(); break; }
-            case 0xA7 or 0xAF or 0xE7 or 0xEF or 0xA5 or 0xAD:
-                {
-                    int max = r.U16(); Encoding enc = type is 0xE7 or 0xEF ? Encoding.Unicode : null;
-                    if (type is 0xA7 or 0xAF) enc = CodePage(r.Take(5)); else if (enc != null) r.Take(5);
+                    int max = r.U16(); r.Take(5);   // collation
+                    Encoding enc = type == 0xE7 ? Encoding.Unicode : Thai;
                     byte[] data;
-                    if (max == 0xFFFF)
+                    if (max == 0xFFFF)   // nvarchar(max): the statement text of sp_executesql when it is long
                     {
                         ulong total = r.U64();
                         if (total == ulong.MaxValue) data = null;
                         else { var ms = new MemoryStream(); long c; while ((c = r.U32()) > 0) ms.Write(r.Take((int)c)); data = ms.ToArray(); }
                     }
                     else { int n = r.U16(); data = n == 0xFFFF ? null : r.Take(n); }
-                    if (data == null) v = DBNull.Value;
-                    else if (enc == null) { v = data; pt = NpgsqlDbType.Bytea; }
-                    else v = enc.GetString(data);
+                    v = data == null ? DBNull.Value : enc.GetString(data);
                     break;
                 }
             default: throw new NotSupportedException($"Parameter type 0x{type:X2} is not supported.");

@@ -13,10 +13,10 @@ static class Tsql
         public bool IsOp(string o) => Kind == K.Op && Text == o;
         public bool IsName => Kind == K.Word || Kind == K.Quoted;
     }
-    public class Stmt { public List<Tok> T; public List<Stmt> Then, Else; }
+    public class Stmt { public List<Tok> T; public List<Stmt> Then; }
     public class Tr
     {
-        public string Sql, Kind = "ddl", Arg, View, ViewSelect;   // Kind: query, dml, ddl, nop, nocount, identity, begin, commit, rollback, save
+        public string Sql, Kind = "ddl", View, ViewSelect;   // Kind: query, dml, ddl, nop
         public List<string> Names, Params = new();
         public Dictionary<string, string> Lits;   // queries/DML: blank literals go as parameters, so '' can become 0 or 1900-01-01 (Session.EmptyToZero)
         public Dictionary<string, string> Spell = new(), Words = new();   // names as the DDL / the query spells them
@@ -50,7 +50,7 @@ static class Tsql
                 t.Add(new(K.Num, s[b..i])); continue;
             }
             string two = i + 1 < n ? s.Substring(i, 2) : "";
-            if (two is "<>" or "<=" or ">=" or "!=" or "!<" or "!>" or "||") { t.Add(new(K.Op, two)); i += 2; continue; }
+            if (two is "<>" or "<=" or ">=" or "!=") { t.Add(new(K.Op, two)); i += 2; continue; }
             t.Add(new(K.Op, c.ToString())); i++;
         }
         return t;
@@ -66,10 +66,9 @@ static class Tsql
         throw new FormatException("Unclosed quotation mark after the character string '" + sb + "'.");
     }
 
-    // ---- statement splitting (';' optional, IF/ELSE, BEGIN..END) ----
+    // ---- statement splitting (';' optional, IF) ----
     static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase)
-    { "SELECT", "INSERT", "UPDATE", "DELETE", "DROP", "CREATE", "ALTER", "IF", "DECLARE", "EXEC", "EXECUTE", "TRUNCATE",
-      "PRINT", "USE", "BEGIN", "COMMIT", "ROLLBACK", "SET", "SAVE", "ELSE", "END", "RETURN", "GRANT", "WHILE" };
+    { "SELECT", "INSERT", "UPDATE", "DELETE", "DROP", "CREATE", "IF" };
     public static List<Stmt> Parse(string sql)
     {
         var t = Lex(sql); int p = 0; var list = new List<Stmt>();
@@ -80,18 +79,10 @@ static class Tsql
     {
         while (p < t.Count && t[p].IsOp(";")) p++;
         if (p >= t.Count) return;
-        if (t[p].Is("BEGIN") && !(p + 1 < t.Count && (t[p + 1].Is("TRAN") || t[p + 1].Is("TRANSACTION"))))
-        {
-            p++;
-            while (p < t.Count && !t[p].Is("END")) { One(t, ref p, list); while (p < t.Count && t[p].IsOp(";")) p++; }
-            p++; return;
-        }
         int b = p++; Scan(t, ref p, b);
         if (!t[b].Is("IF")) { list.Add(new Stmt { T = t.GetRange(b, p - b) }); return; }
-        var st = new Stmt { T = t.GetRange(b + 1, p - b - 1), Then = new(), Else = new() };
+        var st = new Stmt { T = t.GetRange(b + 1, p - b - 1), Then = new() };
         One(t, ref p, st.Then);
-        int q = p; while (q < t.Count && t[q].IsOp(";")) q++;
-        if (q < t.Count && t[q].Is("ELSE")) { p = q + 1; One(t, ref p, st.Else); }
         list.Add(st);
     }
     static void Scan(List<Tok> t, ref int p, int b)
@@ -107,16 +98,7 @@ static class Tsql
             if (x.IsOp(";")) return;
             if (x.Kind != K.Word || !Starts.Contains(x.Text)) { if (x.Is("VALUES")) seenSel = true; continue; }
             var prev = t[p - 1];
-            bool start = x.U switch
-            {
-                "ELSE" or "END" => cases == 0,
-                "SELECT" => !(prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT") || prev.Is("AS")
-                              || (first is "INSERT" or "WITH" && !seenSel)),
-                "INSERT" or "UPDATE" or "DELETE" => !(prev.Is("ON") && first is "CREATE" or "ALTER"),
-                "SET" => first is not ("UPDATE" or "ALTER") && !prev.Is("DELETE") && !prev.Is("UPDATE"),
-                "DROP" or "CREATE" => first != "ALTER",
-                _ => true
-            };
+            bool start = !x.Is("SELECT") || !(prev.Is("AS") || (first == "INSERT" && !seenSel));
             if (x.Is("SELECT")) seenSel = true;
             if (start) return;
         }
@@ -150,41 +132,20 @@ static class Tsql
         r.Add((s, b)); return r;
     }
 
-    public static string TypeAt(List<Tok> t, ref int i, bool ddl)
+    /// <summary>The types of db/schema.sql and of the program's CAST / CONVERT.</summary>
+    public static string TypeAt(List<Tok> t, ref int i)
     {
-        string n = t[i++].Text.ToLowerInvariant(), a = null;
-        if (i < t.Count && t[i].IsOp("(")) { int m = Match(t, i); a = string.Concat(t.GetRange(i + 1, m - i - 1).Select(x => x.Text)).ToLowerInvariant(); i = m + 1; }
-        string len = a == null ? (ddl ? "(1)" : "") : "(" + a + ")";
+        string n = t[i++].Text.ToLowerInvariant(), len = "";
+        if (i < t.Count && t[i].IsOp("(")) { int m = Match(t, i); len = "(" + string.Concat(t.GetRange(i + 1, m - i - 1).Select(x => x.Text)) + ")"; i = m + 1; }
         switch (n)
         {
-            case "varchar" or "nvarchar": return a == "max" ? "text" : "varchar" + len;
-            case "char" or "nchar": return ddl || a != null ? "char" + len : "varchar";
-            case "int" or "integer": return "integer";
-            case "tinyint" or "smallint": return "smallint";
-            case "bigint": return "bigint";
-            case "bit": return "boolean";
-            case "decimal" or "numeric" or "dec": return "numeric" + (a == null ? "(18,0)" : len);
-            case "money": return "numeric(19,4)";
-            case "smallmoney": return "numeric(10,4)";
-            case "float": return a != null && int.Parse(a) <= 24 ? "real" : "double precision";
-            case "real": return "real";
+            case "varchar" or "nvarchar": return "varchar" + len;
+            case "int": return "integer";
+            case "decimal": return "numeric" + len;
             case "datetime": return "timestamp(3)";
-            case "smalldatetime": return "timestamp(0)";
-            case "datetime2": return "timestamp" + (a == null ? "" : "(" + Math.Min(6, int.Parse(a)) + ")");
-            case "datetimeoffset": return "timestamptz";
-            case "date": return "date";
-            case "time": return "time";
-            case "text" or "ntext" or "sysname": return n == "sysname" ? "varchar(128)" : "text";
-            case "image" or "varbinary" or "binary" or "timestamp" or "rowversion": return "bytea";
-            case "uniqueidentifier": return "uuid";
-            default: return n + len;
+            default: return n + len;   // char, smallint, bigint, date, time
         }
     }
-
-    static readonly Dictionary<int, string> Styles = new()
-    { [1] = "MM/DD/YY", [101] = "MM/DD/YYYY", [3] = "DD/MM/YY", [103] = "DD/MM/YYYY", [104] = "DD.MM.YYYY", [105] = "DD-MM-YYYY",
-      [8] = "HH24:MI:SS", [108] = "HH24:MI:SS", [111] = "YYYY/MM/DD", [112] = "YYYYMMDD", [23] = "YYYY-MM-DD",
-      [120] = "YYYY-MM-DD HH24:MI:SS", [121] = "YYYY-MM-DD HH24:MI:SS.MS", [126] = "YYYY-MM-DD\"T\"HH24:MI:SS.MS" };
 
     /// <summary>Translates the tokens t[a..b) as an expression / query fragment.</summary>
     public static string Expr(List<Tok> t, int a, int b, Tr r)
@@ -203,17 +164,8 @@ static class Tsql
                     else if (r.Lits != null && x.Text.Trim() == "") { var k = "@'" + r.Lits.Count; r.Lits[k] = x.Text; o.Add("$" + r.Param(k)); }
                     else o.Add(Lit(x.Text));
                     break;
-                case K.Num: last = o.Count; o.Add(x.Text.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? "'\\x" + x.Text[2..] + "'::bytea" : x.Text); break;
-                case K.Param:
-                    last = o.Count;
-                    if (!x.Text.StartsWith("@@")) { o.Add("$" + r.Param(x.Text)); break; }
-                    o.Add(x.Text.ToUpperInvariant() switch
-                    {
-                        "@@IDENTITY" => "lastval()", "@@VERSION" => "'Microsoft SQL Server 2022 (stand-in on PostgreSQL)'",
-                        "@@SPID" => "pg_backend_pid()", "@@ERROR" => "0", "@@SERVERNAME" => "'" + Environment.MachineName + "'",
-                        _ => throw new NotSupportedException(x.Text + " is not supported.")
-                    });
-                    break;
+                case K.Num: last = o.Count; o.Add(x.Text); break;
+                case K.Param: last = o.Count; o.Add("$" + r.Param(x.Text)); break;
                 case K.Op:
                     if (x.Text == "(") { open.Push(o.Count); depth++; o.Add("("); }
                     else if (x.Text == ")")
@@ -221,48 +173,28 @@ static class Tsql
                         if (limit.Remove(depth, out var n)) o.Add("limit " + n);
                         depth--; last = open.Count > 0 ? open.Pop() : o.Count; o.Add(")");
                     }
-                    else o.Add(x.Text switch { "!<" => ">=", "!>" => "<=", _ => x.Text });
+                    else o.Add(x.Text);
                     break;
                 default:
                     string u = x.U;
                     if (x.Kind == K.Word && i + 1 < b && t[i + 1].IsOp("("))
                     {
                         int m = Match(t, i + 1);
-                        if (u is "CAST" or "TRY_CAST" or "CONVERT" or "TRY_CONVERT")
+                        if (u is "CAST" or "CONVERT")   // CONVERT(type, e[, style 0])
                         {
-                            var args = Args(t, i + 2, m);
-                            string e, ty; int k, st = -1;
-                            if (u.EndsWith("CAST"))
+                            string e; int k;
+                            if (u == "CAST")
                             {
                                 int asAt = -1; for (int j = i + 2, d = 0; j < m; j++) { if (t[j].IsOp("(")) d++; else if (t[j].IsOp(")")) d--; else if (d == 0 && t[j].Is("AS")) asAt = j; }
                                 e = Expr(t, i + 2, asAt, r); k = asAt + 1;
                             }
-                            else { e = Expr(t, args[1].a, args[1].b, r); k = args[0].a; if (args.Count > 2) st = int.Parse(t[args[2].a].Text); }
-                            ty = TypeAt(t, ref k, false);
-                            last = o.Count;
-                            if (st >= 0 && Styles.TryGetValue(st, out var f) && (ty.StartsWith("varchar") || ty.StartsWith("char") || ty == "text"))
-                                o.Add($"cast(to_char({e}, '{f}') as {ty})");
-                            else if (st > 0 && Styles.TryGetValue(st, out f) && (ty.StartsWith("timestamp") || ty == "date"))
-                                o.Add($"cast(to_timestamp({e}, '{f}') as {ty})");
-                            else o.Add($"cast({e} as {ty})");
+                            else { var args = Args(t, i + 2, m); e = Expr(t, args[1].a, args[1].b, r); k = args[0].a; }
+                            last = o.Count; o.Add($"cast({e} as {TypeAt(t, ref k)})");
                             i = m; continue;
                         }
-                        if (u is "DATEADD" or "DATEDIFF" or "DATEPART" && t[i + 2].IsName)
-                        {
-                            open.Push(o.Count); depth++; o.Add(x.Text.ToLowerInvariant() + "('" + t[i + 2].Text.ToLowerInvariant() + "'");
-                            i += 2; continue;
-                        }
                         if (u == "ISNULL") { o.Add("coalesce"); continue; }
-                        if (u == "NEWID") { o.Add("gen_random_uuid"); continue; }
                     }
-                    if (u == "TOP")
-                    {
-                        string n; i++;
-                        if (t[i].IsOp("(")) { int m = Match(t, i); n = "(" + Expr(t, i + 1, m, r) + ")"; i = m; } else n = t[i].Kind == K.Param ? "$" + r.Param(t[i].Text) : t[i].Text;
-                        if (i + 1 < b && t[i + 1].Is("PERCENT")) i++; else limit[depth] = n;
-                        if (i + 2 < b && t[i + 1].Is("WITH") && t[i + 2].Is("TIES")) i += 2;
-                        continue;
-                    }
+                    if (u == "TOP") { limit[depth] = t[++i].Text; continue; }
                     if (u == "COLLATE")
                     {
                         var c = t[++i].Text;
@@ -287,21 +219,14 @@ static class Tsql
         return string.Join(" ", o);
     }
 
-    /// <summary>Removes dbo./database qualifiers and table hints.</summary>
+    /// <summary>Removes dbo. qualifiers.</summary>
     static List<Tok> Clean(List<Tok> t)
     {
         var r = new List<Tok>();
         for (int i = 0; i < t.Count; i++)
         {
-            var x = t[i];
-            if (x.IsName && i + 1 < t.Count && t[i + 1].IsOp("."))
-            {
-                if (x.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase)) { i++; continue; }
-                if (i + 2 < t.Count && (t[i + 2].IsOp(".") || (t[i + 2].IsName && t[i + 2].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase)))) { i += t[i + 2].IsOp(".") ? 2 : 3; continue; }
-            }
-            if ((x.Is("WITH") && i + 2 < t.Count && t[i + 1].IsOp("(") && t[i + 2].Is("NOLOCK")) || (x.IsOp("(") && i + 1 < t.Count && t[i + 1].Is("NOLOCK") && !(r.Count > 0 && r[^1].Is("WITH"))))
-            { i = Match(t, i + (x.IsOp("(") ? 0 : 1)); continue; }
-            r.Add(x);
+            if (t[i].Is("dbo") && i + 1 < t.Count && t[i + 1].IsOp(".")) { i++; continue; }
+            r.Add(t[i]);
         }
         return r;
     }
@@ -312,11 +237,11 @@ static class Tsql
         if (t.Count == 0 || !t[0].Is("SELECT")) return null;
         int i = 1;
         if (i < t.Count && (t[i].Is("DISTINCT") || t[i].Is("ALL"))) i++;
-        if (i < t.Count && t[i].Is("TOP")) { i++; i = t[i].IsOp("(") ? Match(t, i) + 1 : i + 1; if (i < t.Count && t[i].Is("PERCENT")) i++; if (i + 1 < t.Count && t[i].Is("WITH")) i += 2; }
+        if (i < t.Count && t[i].Is("TOP")) i += 2;
         var names = new List<string>(); int s = i, d = 0;
         for (; ; i++)
         {
-            bool end = i >= t.Count || (d == 0 && t[i].Kind == K.Word && t[i].U is "FROM" or "INTO" or "WHERE" or "GROUP" or "ORDER" or "UNION" or "HAVING" or "EXCEPT" or "INTERSECT" or "OPTION" or "FOR");
+            bool end = i >= t.Count || (d == 0 && t[i].Kind == K.Word && t[i].U is "FROM" or "INTO" or "WHERE" or "GROUP" or "ORDER" or "HAVING");
             if (!end && t[i].IsOp("(")) d++; else if (!end && t[i].IsOp(")")) d--;
             if (end || (d == 0 && t[i].IsOp(",")))
             {
@@ -335,28 +260,18 @@ static class Tsql
 
     static string Segment(List<Tok> t, int a, int b, Tr r, string rel)
     {
-        // a column definition or table constraint inside CREATE TABLE / ALTER TABLE ADD
+        // a column definition (name type [IDENTITY(1,1)] [PRIMARY KEY] [DEFAULT …]) or PRIMARY KEY (…) inside CREATE TABLE
         var x = new List<Tok>(); int i = a;
-        bool constraint = t[a].Kind == K.Word && t[a].U is "CONSTRAINT" or "PRIMARY" or "UNIQUE" or "FOREIGN" or "CHECK" or "INDEX";
-        if (!constraint)
+        if (!t[a].Is("PRIMARY"))
         {
             r.AddSpell(rel, t[i].Text); x.Add(t[i++]);
-            if (i < b && t[i].Is("AS")) { int m = Match(t, i + 1); return Expr(t, a, a + 1, r) + " generated always as " + Expr(t, i + 1, m + 1, r) + " stored"; }
-            x.Add(new(K.Raw, TypeAt(t, ref i, true)));
+            x.Add(new(K.Raw, TypeAt(t, ref i)));
         }
         for (; i < b; i++)
         {
-            var y = t[i];
-            if (y.Is("IDENTITY"))
-            {
-                string seed = "1", inc = "1";
-                if (i + 1 < b && t[i + 1].IsOp("(")) { int m = Match(t, i + 1); var g = Args(t, i + 2, m); seed = string.Concat(t.GetRange(g[0].a, g[0].b - g[0].a).Select(z => z.Text)); if (g.Count > 1) inc = string.Concat(t.GetRange(g[1].a, g[1].b - g[1].a).Select(z => z.Text)); i = m; }
-                x.Add(new(K.Raw, $"generated by default as identity (start with {seed} increment by {inc})"));
-            }
-            else if (y.Is("COLLATE") || (y.Is("ON") && i + 1 < b && !t[i + 1].Is("DELETE") && !t[i + 1].Is("UPDATE"))) i++;
-            else if (y.Is("WITH") && i + 1 < b && t[i + 1].IsOp("(")) i = Match(t, i + 1);
-            else if (y.Is("NOT") && i + 1 < b && t[i + 1].Is("FOR")) i += 2;
-            else if (!(y.Kind == K.Word && y.U is "CLUSTERED" or "NONCLUSTERED" or "ASC" or "DESC" or "ROWGUIDCOL" or "SPARSE")) x.Add(y);
+            if (!t[i].Is("IDENTITY")) { x.Add(t[i]); continue; }
+            i = Match(t, i + 1);
+            x.Add(new(K.Raw, "generated by default as identity"));
         }
         return Expr(x, 0, x.Count, r);
     }
@@ -365,84 +280,33 @@ static class Tsql
     {
         var t = Clean(raw); var r = new Tr();
         if (t.Count == 0) { r.Kind = "nop"; return r; }
-        string f = t[0].U, s1 = t.Count > 1 ? t[1].U : "";
+        string f = t[0].U;
         foreach (var x in t) if (x.IsName) r.Words.TryAdd(x.Text.ToLowerInvariant(), x.Text);
         switch (f)
         {
-            case "SELECT" or "WITH":
-                r.Names = f == "SELECT" ? SelectNames(t) : null;
-                int d = 0; bool into = false;
-                foreach (var x in t) { if (x.IsOp("(")) d++; else if (x.IsOp(")")) d--; else if (d == 0 && x.Is("INTO")) into = true; }
-                r.Kind = into ? "dml" : "query";
-                if (!into) r.Lits = new();
-                if (into) { int k = t.FindIndex(x => x.Is("INTO")); foreach (var nm in SelectNames(t, true)) r.AddSpell(Expr(t, k + 1, k + 2, r), nm); }
+            case "SELECT":
+                r.Names = SelectNames(t);
+                int d = 0, into = -1;
+                for (int k = 0; k < t.Count; k++) { if (t[k].IsOp("(")) d++; else if (t[k].IsOp(")")) d--; else if (d == 0 && t[k].Is("INTO")) into = k; }
+                if (into < 0) { r.Kind = "query"; r.Lits = new(); break; }
+                r.Kind = "dml";
+                foreach (var nm in SelectNames(t, true)) r.AddSpell(Expr(t, into + 1, into + 2, r), nm);
                 break;
-            case "INSERT":
-                if (s1 != "INTO") t.Insert(1, new(K.Word, "INTO"));
-                r.Kind = "dml"; r.Lits = new(); break;
-            case "DELETE":
-                if (s1 != "FROM") t.Insert(1, new(K.Word, "FROM"));
-                r.Kind = "dml"; r.Lits = new(); break;
-            case "UPDATE": r.Kind = "dml"; r.Lits = new(); break;
-            case "TRUNCATE" or "DROP": break;
-            case "CREATE" or "ALTER":
-                int i = 1;
-                if (t[i].Is("OR") && t[i + 1].Is("ALTER")) { i += 2; f = "ALTER"; }
-                var what = t[i].U;
-                if (what is "VIEW" or "PROC" or "PROCEDURE" or "FUNCTION" && f == "ALTER")
-                { r.Sql = "create or replace " + Expr(t, i, t.Count, r); return r; }
-                if (what == "TABLE" && f == "CREATE")
+            case "INSERT" or "DELETE" or "UPDATE": r.Kind = "dml"; r.Lits = new(); break;
+            case "DROP": break;
+            case "CREATE":
+                if (t[1].Is("TABLE"))
                 {
-                    int k = i + 1; while (!t[k].IsOp("(")) k++;
+                    int k = 2; while (!t[k].IsOp("(")) k++;
                     int m = Match(t, k);
-                    var name = Expr(t, i + 1, k, r);
-                    r.Sql = (name.StartsWith("\"#") ? "create temp table " : "create table ") + name + " (" +
-                            string.Join(", ", Args(t, k + 1, m).Select(g => Segment(t, g.a, g.b, r, name))) + ")";
+                    var name = Expr(t, 2, k, r);
+                    r.Sql = "create table " + name + " (" + string.Join(", ", Args(t, k + 1, m).Select(g => Segment(t, g.a, g.b, r, name))) + ")";
                     return r;
                 }
-                if (what == "TABLE" && f == "ALTER")
-                {
-                    int k = i + 2; var name = Expr(t, i + 1, k, r);
-                    if (t[k].Is("ADD") && t[k + 1].Is("CONSTRAINT") && t[k + 3].Is("DEFAULT") || t[k].Is("ADD") && t[k + 1].Is("DEFAULT"))
-                    {
-                        int dfl = t[k + 1].Is("DEFAULT") ? k + 1 : k + 3, fr = t.FindLastIndex(x => x.Is("FOR"));
-                        r.Sql = $"alter table {name} alter column {Expr(t, fr + 1, fr + 2, r)} set default {Expr(t, dfl + 1, fr, r)}"; return r;
-                    }
-                    if (t[k].Is("ADD"))
-                    { r.Sql = $"alter table {name} " + string.Join(", ", Args(t, k + 1, t.Count).Select(g => "add " + Segment(t, g.a, g.b, r, name))); return r; }
-                    if (t[k].Is("ALTER") && t[k + 1].Is("COLUMN"))
-                    {
-                        int j = k + 3; var col = Expr(t, k + 2, k + 3, r); var ty = TypeAt(t, ref j, true);
-                        bool nn = j + 1 < t.Count && t[j].Is("NOT");
-                        r.Sql = $"alter table {name} alter column {col} type {ty}, alter column {col} {(nn ? "set" : "drop")} not null"; return r;
-                    }
-                }
-                if (what is "INDEX" or "UNIQUE" or "CLUSTERED" or "NONCLUSTERED")
-                {
-                    int k = t.FindIndex(x => x.IsOp("(")); var x2 = t.Take(Match(t, k) + 1).Where(x => !(x.Is("CLUSTERED") || x.Is("NONCLUSTERED"))).ToList();
-                    r.Sql = Expr(x2, 0, x2.Count, r); return r;
-                }
-                int sel = t.FindIndex(x => x.Is("SELECT"));
-                if (what == "VIEW" && sel > 0 && t[sel - 1].Is("AS"))
-                {
-                    r.View = Expr(t, i + 1, i + 2, r).Trim('"'); r.ViewSelect = Expr(t, sel, t.Count, r);
-                    foreach (var nm in SelectNames(t.GetRange(sel, t.Count - sel), true)) r.AddSpell(r.View, nm);
-                }
-                if (what == "VIEW" && t.Skip(i).TakeWhile(x => !x.Is("AS")).Any(x => x.Is("WITH")))
-                    t = t.Where((x, j) => !(j > i && (x.Is("SCHEMABINDING") || (x.Is("WITH") && j + 1 < t.Count && t[j + 1].Is("SCHEMABINDING"))))).ToList();
+                int sel = t.FindIndex(x => x.Is("SELECT"));   // CREATE VIEW v AS SELECT …
+                r.View = Expr(t, 2, 3, r).Trim('"'); r.ViewSelect = Expr(t, sel, t.Count, r);
+                foreach (var nm in SelectNames(t.GetRange(sel, t.Count - sel), true)) r.AddSpell(r.View, nm);
                 break;
-            case "SET":
-                r.Kind = "nop";
-                if (s1 == "NOCOUNT") { r.Kind = "nocount"; r.Arg = t[2].U; }
-                else if (s1 == "IDENTITY_INSERT" && t[^1].Is("OFF")) { r.Kind = "identity"; r.Arg = Expr(t, 2, t.Count - 1, r); }
-                else if (t.Count > 1 && t[1].Kind == K.Param) throw new NotSupportedException("Variables are not supported by this server.");
-                return r;
-            case "USE" or "PRINT" or "GO" or "GRANT": r.Kind = "nop"; return r;
-            case "BEGIN" or "COMMIT" or "ROLLBACK" or "SAVE":
-                r.Kind = f == "BEGIN" ? "begin" : f.ToLowerInvariant();
-                int n = s1 is "TRAN" or "TRANSACTION" or "WORK" ? 2 : 1;
-                if (n < t.Count) r.Arg = t[n].Text.ToLowerInvariant();
-                return r;
             default: throw new NotSupportedException($"Statement '{t[0].Text}' is not supported by this server.");
         }
         r.Sql = Expr(t, 0, t.Count, r);

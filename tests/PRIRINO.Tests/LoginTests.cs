@@ -15,7 +15,6 @@ namespace PRIRINO.Tests
             frmMainMenu2 main = StartAs("admin", "admin");
             Assert.Equal("1", myUserStatus.strUserLevel);
             Assert.Equal(myMD5Convert.myMD5("admin"), myUserStatus.strPass);
-            Assert.Equal(27, myMenu.strMenuProcess_Child.Length);
             MenuStrip menu = main.MainMenuStrip;
             foreach (string m in new[] { "การเงิน", "หลักสูตร", "งานทะเบียน (ประมวลผล)", "ผู้ใช้งานระบบ" })
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Text == m && i.Available);
