@@ -23,7 +23,7 @@ namespace PRIRINO
 		}
 
 		/// <summary>
-		/// Frees the slots Period..PeriodEnd of the room on the day column strField.
+		/// Frees the slots Period..PeriodEnd of the room on the day column strField, when the room has a row.
 		/// </summary>
 		public static void UpdateRoomReset(string strField, int Period, int PeriodEnd, string strRoom)
 		{
@@ -33,6 +33,9 @@ namespace PRIRINO
 				SqlCommand cmd = new SqlCommand("select " + strField.Trim() + " from room where ltrim(rtrim(room))=@room", conn);
 				cmd.Parameters.AddWithValue("@room", strRoom.Trim());
 				string strDay = Convert.ToString(cmd.ExecuteScalar());
+				// a section that had no room (no row in room) has no slots to free
+				if (strDay.Length == 0)
+					return;
 				string strCol = strDay.Substring(0, Period - 1) + new string('-', PeriodEnd - Period + 1) + strDay.Substring(PeriodEnd);
 				cmd.CommandText = "update room set " + strField.Trim() + "=@col where ltrim(rtrim(room))=@room";
 				cmd.Parameters.AddWithValue("@col", strCol);

@@ -226,6 +226,14 @@ namespace PRIRINO.Tests
             Assert.Equal("R7C", Cell("SELECT room FROM tables WHERE tb_id = '" + Id1 + "'"));
             Assert.Equal("-------89012------", Cell("SELECT mon FROM room WHERE room = 'R7C'"));
             Assert.Equal(Busy, Cell("SELECT mon FROM room WHERE room = 'R7A'"));
+            // a section without a room gets one
+            Click(f, "btnPanelExit");
+            AddSection("2", "-", "8.00", "10.30", "textBox19", "");
+            Edit(1);
+            Set("textBox19", "R7B");
+            Click(f, "btnUpdateRoom");
+            Assert.Equal("R7B", Cell("SELECT room FROM tables WHERE tb_id = '" + "531T70000100102" + "'"));
+            Assert.Equal("-234------1-------", Cell("SELECT mon FROM room WHERE room = 'R7B'"));
         }
 
         [Fact]
