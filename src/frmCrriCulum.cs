@@ -1570,10 +1570,10 @@ namespace PRIRINO
 			this.dgvData.Size = new Size(970, 496);
 			this.dgvData.TabIndex = 8;
 			this.dgvData.RowHeaderMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.dgvData_RowHeaderMouseDoubleClick);
-			this.dgvData.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.dgvData_RowHeaderMouseDoubleClick);
+			this.dgvData.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) this.dgvData_RowHeaderMouseDoubleClick(s, e); };
 			this.dgvData.KeyDown += new KeyEventHandler(this.FunctionKeyForm);
 			this.dgvData.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dgvData_RowHeaderMouseClick);
-			this.dgvData.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dgvData_RowHeaderMouseClick);
+			this.dgvData.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) this.dgvData_RowHeaderMouseClick(s, e); };
 			// 
 			// panel19
 			// 
@@ -2614,7 +2614,7 @@ namespace PRIRINO
 			this.dataGridView1.Size = new Size(646, 76);
 			this.dataGridView1.TabIndex = 34;
 			this.dataGridView1.RowHeaderMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.dataGridView1_RowHeaderMouseDoubleClick);
-			this.dataGridView1.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.dataGridView1_RowHeaderMouseDoubleClick);
+			this.dataGridView1.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) this.dataGridView1_RowHeaderMouseDoubleClick(s, e); };
 			// 
 			// panel56
 			// 

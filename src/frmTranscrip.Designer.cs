@@ -354,7 +354,7 @@ namespace PRIRINO
             dgvReg.TabIndex = 6;
             dgvReg.CellMouseClick += new DataGridViewCellMouseEventHandler(dgvReg_CellMouseClick);
             dgvReg.RowHeaderMouseDoubleClick += new DataGridViewCellMouseEventHandler(dgvReg_RowHeaderMouseDoubleClick);
-            dgvReg.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(dgvReg_RowHeaderMouseDoubleClick);
+            dgvReg.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) dgvReg_RowHeaderMouseDoubleClick(s, e); };
             // 
             // panel22
             // 
@@ -1887,7 +1887,7 @@ namespace PRIRINO
             dgvData.Size = new Size(100, 100);
             dgvData.TabIndex = 81;
             dgvData.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgvData_RowHeaderMouseClick);
-            dgvData.CellMouseClick += new DataGridViewCellMouseEventHandler(dgvData_RowHeaderMouseClick);
+            dgvData.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) dgvData_RowHeaderMouseClick(s, e); };
             // 
             // panel15
             // 

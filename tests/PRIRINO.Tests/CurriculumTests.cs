@@ -118,6 +118,10 @@ namespace PRIRINO.Tests
                 Click(f, "button6");
             }
             DataGridView g = Find<DataGridView>(f, "dataGridView1");
+            // header cells (row -1) pick no row
+            CellClick(g, -1, 2);
+            CellClick(Find<DataGridView>(f, "dgvData"), -1);
+            CellClick(Find<DataGridView>(f, "dgvData"), -1, 2);
             CellClick(g, g.Rows.Cast<DataGridViewRow>().First(r => "T600002".Equals(r.Cells[0].Value)).Index, 2);
             Find<TextBox>(f, "textBox2").Text = "2";
             Click(f, "button6");

@@ -108,12 +108,14 @@ namespace PRIRINO.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Clicks (clicks = 2: double-clicks) a cell of the grid's row as the mouse does, through the grid's own events.</summary>
+        /// <summary>Clicks (clicks = 2: double-clicks) a cell of the grid's row (-1: a column header) as the mouse does, through the grid's own
+        /// events; raised from Mono's event list because Mono's OnCellMouseClick takes no header row.</summary>
         protected static void CellClick(DataGridView grid, int row, int clicks = 1)
         {
             DataGridViewCellMouseEventArgs e = new DataGridViewCellMouseEventArgs(0, row, 0, 0, new MouseEventArgs(MouseButtons.Left, clicks, 0, 0, 0));
-            typeof(DataGridView).GetMethod(clicks == 2 ? "OnCellMouseDoubleClick" : "OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { e });
+            object key = typeof(DataGridView).GetField(clicks == 2 ? "CellMouseDoubleClickEvent" : "CellMouseClickEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+            ((DataGridViewCellMouseEventHandler)events[key])?.Invoke(grid, e);
             Application.DoEvents();
         }
 

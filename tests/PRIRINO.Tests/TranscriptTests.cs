@@ -101,6 +101,9 @@ namespace PRIRINO.Tests
             frmTranscrip f = Pick();
             Add(f, "2/52", 1, "1", "A");
             Assert.Equal("A", Db.Scalar("SELECT grade FROM register WHERE std_id = @p0 AND cash_stat = '1'", S));
+            // header cells (row -1) pick no row
+            CellClick(Find<DataGridView>(f, "dgvData"), -1);
+            CellClick(Find<DataGridView>(f, "dgvReg"), -1, 2);
             CellClick(Find<DataGridView>(f, "dgvReg"), 0, 2);
             Find<ComboBox>(f, "cboGrade").SelectedValue = "B";
             Click(f, "btSave");
