@@ -118,7 +118,7 @@ namespace PRIRINO.FINANCE
 
         /// <summary>
         /// ยกเลิกรายการที่เลือก: billstat '0', canceldate, user_remove, cancel_log และคืนรายการลงทะเบียนที่ใบนี้ชำระ
-        /// (register cash_stat/accno, registercash id_cash) เป็นยังไม่ชำระ เพื่อให้ชำระใหม่ได้
+        /// (register cash_stat/accno, registercash id_cash) เป็นยังไม่ชำระ หรือคืนใบแจ้งหนี้ที่ยังเปิดอยู่ เพื่อให้ชำระใหม่ได้
         /// </summary>
         private void btnCancelBill_Click(object sender, EventArgs e)
         {
@@ -156,13 +156,24 @@ namespace PRIRINO.FINANCE
                     iRows = cmd.ExecuteNonQuery();
                     if (iRows > 0)
                     {
-                        // the payment set cash_stat '1' (receipt) or '9' (fund bill) and the bill's accno
-                        cmd.CommandText = "UPDATE register SET cash_stat='0',accno='0' WHERE accno=@regaccno AND std_id=@std_id AND cash_stat=@cash_stat";
-                        cmd.Parameters.Add("@regaccno", SqlDbType.VarChar).Value = strAccno;
+                        // the payment set cash_stat '1' (receipt) or '9' (fund bill) and the bill's accno;
+                        // a receipt made from a debtor bill (cashwhere '6') gives them back to the student's open bill of the term
                         cmd.Parameters.Add("@std_id", SqlDbType.Char).Value = row["id_no"].ToString().Trim();
+                        cmd.Parameters.Add("@term", SqlDbType.VarChar).Value = row["term"].ToString().Trim();
+                        object oBill = null;
+                        if (strTable == "acconut" && row["cashwhere"].ToString().Trim() == "6")
+                        {
+                            cmd.CommandText = "SELECT MAX(accno) FROM acconut_loan_fund WHERE id_no=@std_id AND term=@term AND billstat='1'";
+                            oBill = cmd.ExecuteScalar();
+                        }
+                        string strBill = oBill == null || oBill == DBNull.Value ? "0" : oBill.ToString();
+                        cmd.CommandText = "UPDATE register SET cash_stat=@new_stat,accno=@bill WHERE accno=@regaccno AND std_id=@std_id AND cash_stat=@cash_stat";
+                        cmd.Parameters.Add("@new_stat", SqlDbType.Char).Value = strBill == "0" ? "0" : "9";
+                        cmd.Parameters.Add("@bill", SqlDbType.VarChar).Value = strBill;
+                        cmd.Parameters.Add("@regaccno", SqlDbType.VarChar).Value = strAccno;
                         cmd.Parameters.Add("@cash_stat", SqlDbType.Char).Value = strTable == "acconut" ? "1" : "9";
                         cmd.ExecuteNonQuery();
-                        cmd.CommandText = "UPDATE registercash SET id_cash='0' WHERE id_cash=@regaccno AND std_id=@std_id";
+                        cmd.CommandText = "UPDATE registercash SET id_cash=@bill WHERE id_cash=@regaccno AND std_id=@std_id";
                         cmd.ExecuteNonQuery();
                     }
                 }
