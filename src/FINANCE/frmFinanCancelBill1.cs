@@ -31,24 +31,6 @@ namespace PRIRINO.FINANCE
             btnCancelBill.Text = "ยกเลิก" + strBillName;
         }
 
-        private static DataTable Query(string strSql, params SqlParameter[] pars)
-        {
-            DataTable dt = new DataTable();
-            using (SqlConnection conn = new SqlConnection(myConnect.ConnString))
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(strSql, conn);
-                cmd.Parameters.AddRange(pars);
-                dt.Load(cmd.ExecuteReader());
-            }
-            return dt;
-        }
-
-        private static string FullName(DataRow row)
-        {
-            return (row["pname"].ToString().Trim() + " " + row["name"].ToString().Trim() + " " + row["lname"].ToString().Trim()).Trim();
-        }
-
         private static decimal Money(object value)
         {
             return value == DBNull.Value ? 0m : Convert.ToDecimal(value);
@@ -96,7 +78,7 @@ namespace PRIRINO.FINANCE
             strSql += " ORDER BY a.accno";
             try
             {
-                dtData = Query(strSql, pars);
+                dtData = frmRegisterFinanAlert.Query(strSql, pars);
             }
             catch (Exception ex)
             {
@@ -108,7 +90,7 @@ namespace PRIRINO.FINANCE
             foreach (DataRow row in dtData.Rows)
             {
                 dTotal += Money(row["toted_cost"]);
-                dgvBill.Rows.Add(row["accno"].ToString(), row["id_no"].ToString().Trim(), FullName(row),
+                dgvBill.Rows.Add(row["accno"].ToString(), row["id_no"].ToString().Trim(), frmRegisterFinanAlert.FullName(row),
                     row["term"].ToString().Trim(), Money(row["toted_cost"]).ToString("#,##0.00"),
                     row["cdate"] == DBNull.Value ? "" : Convert.ToDateTime(row["cdate"]).ToString("dd/MM/yyyy HH:mm"),
                     row["person"].ToString().Trim(), row["cashwhere"].ToString().Trim());
@@ -204,7 +186,7 @@ namespace PRIRINO.FINANCE
             DataTable dt;
             try
             {
-                dt = Query(strSql, new SqlParameter("@canceldate", SqlDbType.VarChar) { Value = dtpDate.Value.ToString("d/M/yyyy") + " %" });
+                dt = frmRegisterFinanAlert.Query(strSql, new SqlParameter("@canceldate", SqlDbType.VarChar) { Value = dtpDate.Value.ToString("d/M/yyyy") + " %" });
             }
             catch (Exception ex)
             {
@@ -223,7 +205,7 @@ namespace PRIRINO.FINANCE
                 DataRow row = dt.Rows[i];
                 dTotal += Money(row["toted_cost"]);
                 myReportDataSet.dts.dtsRptFinanCancelBill.Rows.Add(new object[] {
-                    (i + 1).ToString(), row["accno"].ToString(), row["id_no"].ToString().Trim(), FullName(row),
+                    (i + 1).ToString(), row["accno"].ToString(), row["id_no"].ToString().Trim(), frmRegisterFinanAlert.FullName(row),
                     Money(row["toted_cost"]), row["cashwhere"].ToString().Trim(), row["user_remove"].ToString().Trim() });
             }
             using (finanReportCancelPrint frm = new finanReportCancelPrint(dtpDate.Value.ToString("D"), dTotal.ToString("#,##0.00"),

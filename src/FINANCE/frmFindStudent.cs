@@ -71,7 +71,7 @@ namespace PRIRINO.FINANCE
             dgvBill.Rows.Clear();
             foreach (DataRow row in dtData.Rows)
             {
-                dgvBill.Rows.Add(row["accno"].ToString(), row["id_no"].ToString().Trim(), FullName(row),
+                dgvBill.Rows.Add(row["accno"].ToString(), row["id_no"].ToString().Trim(), frmRegisterFinanAlert.FullName(row),
                     row["term"].ToString().Trim(), row["typename"].ToString().Trim(),
                     (row["toted_cost"] == DBNull.Value ? 0m : Convert.ToDecimal(row["toted_cost"])).ToString("#,##0.00"),
                     row["cdate"] == DBNull.Value ? "" : Convert.ToDateTime(row["cdate"]).ToString("dd/MM/yyyy HH:mm"),
@@ -81,11 +81,6 @@ namespace PRIRINO.FINANCE
             {
                 MessageBox.Show("ไม่พบข้อมูลใบเสร็จ...!!!", "ผลการค้นหา", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-        }
-
-        private static string FullName(DataRow row)
-        {
-            return (row["pname"].ToString().Trim() + " " + row["name"].ToString().Trim() + " " + row["lname"].ToString().Trim()).Trim();
         }
 
         private void btnReprint_Click(object sender, EventArgs e)
@@ -106,18 +101,11 @@ namespace PRIRINO.FINANCE
             // changes resets the payment form, so the second call fills the amounts again.
             owner.ShowDataAccounutPrint(strAccno);
             // The subjects and credits shown and printed are the register rows this receipt paid.
-            SqlCommand cmd = new SqlCommand("SELECT subjcode,section,group_tname,subjname1,credit AS regis_credit,t_hour AS regis_credit_t,p_hour AS regis_credit_p"
+            owner.dtReg = frmRegisterFinanAlert.Query("SELECT subjcode,section,group_tname,subjname1,credit AS regis_credit,t_hour AS regis_credit_t,p_hour AS regis_credit_p"
                 + ",crhr,teacher1,date_start1,time_start1,time_end1,tb_id,tb_term,std_id FROM Ve_Register"
-                + " WHERE std_id = @std_id AND accno = @accno AND cash_stat = '1' ORDER BY subjcode");
-            cmd.Parameters.Add("@std_id", SqlDbType.Char).Value = row["id_no"].ToString().Trim();
-            cmd.Parameters.Add("@accno", SqlDbType.VarChar).Value = strAccno;
-            owner.dtReg = new DataTable();
-            using (SqlConnection conn = new SqlConnection(myConnect.ConnString))
-            {
-                conn.Open();
-                cmd.Connection = conn;
-                owner.dtReg.Load(cmd.ExecuteReader());
-            }
+                + " WHERE std_id = @std_id AND accno = @accno AND cash_stat = '1' ORDER BY subjcode",
+                new SqlParameter("@std_id", SqlDbType.Char) { Value = row["id_no"].ToString().Trim() },
+                new SqlParameter("@accno", SqlDbType.VarChar) { Value = strAccno });
             owner.dgvRegister.Rows.Clear();
             foreach (DataRow r in owner.dtReg.Rows)
                 owner.dgvRegister.Rows.Add(r["subjcode"], r["section"], r["group_tname"], r["subjname1"], r["crhr"], r["teacher1"],
@@ -126,7 +114,7 @@ namespace PRIRINO.FINANCE
             owner.SumAllRegister();
             owner.ShowDataAccounutPrint(strAccno);
             owner.textBox1.Text = row["id_no"].ToString().Trim();
-            owner.textBox2.Text = FullName(row);
+            owner.textBox2.Text = frmRegisterFinanAlert.FullName(row);
             owner.textBox4.Text = row["id_group"].ToString().Trim();
             owner.textBox33.Text = row["typename"].ToString().Trim();
             owner.textBox43.Text = strAccno;

@@ -18,7 +18,7 @@ namespace PRIRINO.FINANCE
             this.Text = "ตรวจสอบนักศึกษาค้างชำระค่าลงทะเบียน";
         }
 
-        protected static DataTable Query(string strSql, params SqlParameter[] pars)
+        internal static DataTable Query(string strSql, params SqlParameter[] pars)
         {
             DataTable dt = new DataTable();
             using (SqlConnection conn = new SqlConnection(myConnect.ConnString))
@@ -31,7 +31,7 @@ namespace PRIRINO.FINANCE
             return dt;
         }
 
-        protected static string FullName(DataRow row)
+        internal static string FullName(DataRow row)
         {
             return (row["pname"].ToString().Trim() + " " + row["name"].ToString().Trim() + " " + row["lname"].ToString().Trim()).Trim();
         }

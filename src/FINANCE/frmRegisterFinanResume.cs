@@ -78,7 +78,7 @@ namespace PRIRINO.FINANCE
                 decimal dCost = row["toted_cost"] == DBNull.Value ? 0m : Convert.ToDecimal(row["toted_cost"]);
                 dTotal += dCost;
                 dgvData.Rows.Add(row["accno"].ToString(), row["id_no"].ToString().Trim(),
-                    (row["pname"].ToString().Trim() + " " + row["name"].ToString().Trim() + " " + row["lname"].ToString().Trim()).Trim(),
+                    frmRegisterFinanAlert.FullName(row),
                     row["term"].ToString().Trim(), row["typename"].ToString().Trim(), dCost.ToString("#,##0.00"),
                     row["cdate"] == DBNull.Value ? "" : Convert.ToDateTime(row["cdate"]).ToString("HH:mm"), row["person"].ToString().Trim());
             }
