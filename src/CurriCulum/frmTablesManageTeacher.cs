@@ -208,6 +208,9 @@ namespace PRIRINO.CurriCulum
             // before the query runs.
             com.Parameters.AddWithValue("@stdType", cboStdType.SelectedValue.ToString().Trim());
 			dr = com.ExecuteReader();
+            strID = "";
+            btDel.Enabled = false;
+            btDelSection.Enabled = false;
 			if(dr.HasRows)
 			{
 				dt = new DataTable();

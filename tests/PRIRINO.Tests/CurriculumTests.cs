@@ -170,6 +170,15 @@ namespace PRIRINO.Tests
             Click(f, "btSearchTeach");
             Click(f, "btSave");
             Assert.Equal(new[] { "01 T6สมชาย 0 50", "02  0 50" }, Sections());
+            // A new search picks no section: a delete before a row is picked changes nothing.
+            foreach (string course in new[] { "T600002", "T600001" })
+            {
+                Find<TextBox>(f, "txtSubjCode").Text = course;
+                Click(f, "btSearch");
+                Click(f, "btDel");
+            }
+            Assert.Equal(new[] { "01 T6สมชาย 0 50", "02  0 50" }, Sections());
+            CellClick(Find<DataGridView>(f, "dgv"), 0);
             Click(f, "btDel");
             Click(f, "btDelSection");
             Assert.Equal(new[] { "01  9 50", "02  0 50" }, Sections());
