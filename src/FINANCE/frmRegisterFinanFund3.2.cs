@@ -197,7 +197,7 @@ internal void SumAllRegister()
             // checkbox puts the first row's accno in textBox43 and iAccNo. The loan checkbox puts
             // it only in textBox52. Every other case sets all three to "0". If no checkbox is
             // ticked, the previous values are kept.
-            if (cboPay_Type.SelectedValue.ToString().Trim() == "1") 
+            if (cboPay_Type.SelectedValue.ToString().Trim() == "1" || cboPay_Type.SelectedValue.ToString().Trim() == "4") 
             {                    
                 textBox43.Text = "0";
                 iAccNo = "0";
@@ -642,12 +642,12 @@ internal void SumAllRegister()
     /// </summary>
     private void ShowDataRegisterCash()
     {
+        SqlConnection YourConnection = new SqlConnection();
         try
         {
 
             string sP = id_Cash;
 
-            SqlConnection YourConnection = new SqlConnection();
             YourConnection.ConnectionString = myConnect.ConnString;
             
             // The connection was just created and never opened, so this branch never runs.
@@ -734,6 +734,10 @@ internal void SumAllRegister()
         {
             System.Windows.Forms.MessageBox.Show("Sql Command ไม่ถูกต้อง");
 
+        }
+        finally
+        {
+            YourConnection.Dispose();
         }
     }
 
