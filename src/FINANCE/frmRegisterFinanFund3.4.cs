@@ -236,6 +236,7 @@ namespace PRIRINO.FINANCE
             // to the third does nothing. Pasting longer text also skips the lookup.
             if (textBox45.TextLength == 3)
             {
+                SqlConnection nConn = null;
                 try
                 {
                     string iTable = "cash_person";
@@ -244,7 +245,7 @@ namespace PRIRINO.FINANCE
                     string iField_Name = "name";
                     string iWord = textBox45.Text;
 
-                    SqlConnection nConn = new SqlConnection();
+                    nConn = new SqlConnection();
                     nConn.ConnectionString = myConnect.ConnString;
                     // A newly constructed connection is always closed, so this branch never runs.
                     if (nConn.State == ConnectionState.Open)
@@ -300,6 +301,10 @@ namespace PRIRINO.FINANCE
                     MessageBox.Show("Sql Command ไม่ถูกต้อง");
 
                 }
+                finally
+                {
+                    if (nConn != null) nConn.Dispose();
+                }
             }
         }
 
@@ -309,9 +314,10 @@ namespace PRIRINO.FINANCE
         /// </summary>
         private void FunctionGetDate()
         {
+            SqlConnection nConn = null;
             try
             {
-                SqlConnection nConn = new SqlConnection();
+                nConn = new SqlConnection();
                 nConn.ConnectionString = myConnect.ConnString;
                 if (nConn.State == ConnectionState.Open)
                 {
@@ -349,6 +355,10 @@ namespace PRIRINO.FINANCE
             catch (Exception ex)
             {
                 MessageBox.Show("Sql Command ไม่ถูกต้อง " + ex);
+            }
+            finally
+            {
+                if (nConn != null) nConn.Dispose();
             }
         }
         // end class
