@@ -7,9 +7,10 @@ namespace PRIRINO.FINANCE
     {
         private void ShowAcctermCash(string IDCash)
         {
+            System.Data.SqlClient.SqlConnection conn = null;
             try
             {
-                var conn = new System.Data.SqlClient.SqlConnection { ConnectionString = myConnect.ConnString };
+                conn = new System.Data.SqlClient.SqlConnection { ConnectionString = myConnect.ConnString };
                 if (conn.State == System.Data.ConnectionState.Open) { System.Windows.Forms.MessageBox.Show("connection open"); conn.Close(); }
                 conn.Open();
                 var cmd = new System.Data.SqlClient.SqlCommand();
@@ -62,7 +63,7 @@ namespace PRIRINO.FINANCE
                                 dtFees.Load(readFees);
                                 iFees = Convert.ToDouble(dtFees.Rows[0]["InvoiceTotal"].ToString());
                             }
-                            else { System.Windows.Forms.MessageBox.Show("เลขที่นั่งสอบไม่ถูกต้องกรุณาติดต่อฝ่ายคอมพิวเตอร์"); return; }
+                            else { readFees.Close(); System.Windows.Forms.MessageBox.Show("เลขที่นั่งสอบไม่ถูกต้องกรุณาติดต่อฝ่ายคอมพิวเตอร์"); return; }
                             if (iFees == 2900) { textBox27.Text = "50"; }
                             else if (iFees == 0) { textBox27.Text = "200"; }
                             readFees.Close();
@@ -84,6 +85,10 @@ namespace PRIRINO.FINANCE
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowAll Cash Sql Command ไม่ถูกต้อง " + ex); ClearTextCash();
+            }
+            finally
+            {
+                if (conn != null) conn.Dispose();
             }
             System.Windows.Forms.MessageBox.Show("เริ่มต้นคำนวนเงินใหม่");
             SumAllRegister();
