@@ -464,7 +464,7 @@ namespace PRIRINO
 
         private void FuncIdCashStdType1_3()
         {
-            if (txtTerm.Text.Substring(0, 1) == "1")
+            if (txtTerm.Text.StartsWith("1", StringComparison.Ordinal))
             {
                 ShowAllCash(txtAddYear1.Text.Trim());
                 label53.Text = "ใช้รหัสการชำระเงินจากหมู่เรียน";
@@ -479,7 +479,7 @@ namespace PRIRINO
 
                 label67.Text = "ระบบได้เลือกใช้รหัสชำระเงิน 1";
             }
-            else if (txtTerm.Text.Substring(0, 1) == "2")
+            else if (txtTerm.Text.StartsWith("2", StringComparison.Ordinal))
             {
                 ShowAllCash(txtAddYear2.Text.Trim());
                 label53.Text = "ใช้รหัสการชำระเงินจากหมู่เรียน";
@@ -494,7 +494,7 @@ namespace PRIRINO
 
                 label67.Text = "ระบบได้เลือกใช้รหัสชำระเงิน 2";
             }
-            else if (txtTerm.Text.Substring(0, 1) == "3")
+            else if (txtTerm.Text.StartsWith("3", StringComparison.Ordinal))
             {
                 string sqlBy;
                 DataTable dtBy;

@@ -63,9 +63,9 @@ namespace PRIRINO
                 }
                 else
                 {
-                    // Throws if txtTerm is empty. A term starting with anything other than 1, 2 or
-                    // 3 shows an error and clears the form.
-                    if (txtTerm.Text.Substring(0, 1) == "1")
+                    // A term that is empty or starts with anything other than 1, 2 or 3 shows an
+                    // error and clears the form.
+                    if (txtTerm.Text.StartsWith("1", System.StringComparison.Ordinal))
                     {
 
                         // The same three-way choice is repeated in the outer else below, for a
@@ -84,7 +84,7 @@ namespace PRIRINO
                         txtCashSpec3.BackColor = System.Drawing.Color.White;
                         label67.Text = "ระบบได้เลือกใช้รหัสชำระเงิน 1";
                     }
-                    else if (txtTerm.Text.Substring(0, 1) == "2")
+                    else if (txtTerm.Text.StartsWith("2", System.StringComparison.Ordinal))
                     {
                         ShowAllCash(txtAddYear2.Text.Trim());
 
@@ -99,7 +99,7 @@ namespace PRIRINO
                         txtCashSpec3.BackColor = System.Drawing.Color.White;
                         label67.Text = "ระบบได้เลือกใช้รหัสชำระเงิน 2";
                     }
-                    else if (txtTerm.Text.Substring(0, 1) == "3")
+                    else if (txtTerm.Text.StartsWith("3", System.StringComparison.Ordinal))
                     {
                         ShowAllCash(txtAddYear3.Text.Trim());
 
@@ -125,7 +125,7 @@ namespace PRIRINO
             else
             {
                 //รหัสชำระตามหมู่เรียน
-                if (txtTerm.Text.Substring(0, 1) == "1")
+                if (txtTerm.Text.StartsWith("1", System.StringComparison.Ordinal))
                 {
 
                     ShowAllCash(txtAddYear1.Text.Trim());
@@ -141,7 +141,7 @@ namespace PRIRINO
                     txtCashSpec3.BackColor = System.Drawing.Color.White;
                     label67.Text = "ระบบได้เลือกใช้รหัสชำระเงิน 1";
                 }
-                else if (txtTerm.Text.Substring(0, 1) == "2")
+                else if (txtTerm.Text.StartsWith("2", System.StringComparison.Ordinal))
                 {
                     ShowAllCash(txtAddYear2.Text.Trim());
 
@@ -156,7 +156,7 @@ namespace PRIRINO
                     txtCashSpec3.BackColor = System.Drawing.Color.White;
                     label67.Text = "ระบบได้เลือกใช้รหัสชำระเงิน 2";
                 }
-                else if (txtTerm.Text.Substring(0, 1) == "3")
+                else if (txtTerm.Text.StartsWith("3", System.StringComparison.Ordinal))
                 {
                     ShowAllCash(txtAddYear3.Text.Trim());
 
