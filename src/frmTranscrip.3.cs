@@ -418,7 +418,7 @@ namespace PRIRINO
                 {
                     if (this.chkThai.Checked)
                     {
-                        new frmTranscripFullPrintThaiView(this.label19.Text.Trim(), this.textBox1.Text.Trim(), this.txtStdName.Text.Trim(), this.textBox3.Text.Trim(), this.textBox4.Text.Trim(), this.textBox5.Text.Trim(), this.textBox11.Text.Trim(), this.textBox6.Text.Trim(), this.textBox7.Text.Trim(), this.label64.Text.Trim(), this.textBox9.Text.Trim(), this.txtTotalCredit_O.Text.Trim(), this.lblCredit.Text.Trim(), this.lblLevel.Text.Trim(), this.lblAvg.Text.Trim(), this.textBox10.Text.Trim(), Convert.ToDateTime(this.txtDate.Text.Trim()).ToString("d MMMM yyyy").Trim(), this.strOled.ToString().Trim(), autoPrint, this.lblRenark.Text.Trim(), this.txtTotalCredit_E.Text.Trim()).ShowDialog();
+                        using (frmTranscripFullPrintThaiView viewFrm = new frmTranscripFullPrintThaiView(this.label19.Text.Trim(), this.textBox1.Text.Trim(), this.txtStdName.Text.Trim(), this.textBox3.Text.Trim(), this.textBox4.Text.Trim(), this.textBox5.Text.Trim(), this.textBox11.Text.Trim(), this.textBox6.Text.Trim(), this.textBox7.Text.Trim(), this.label64.Text.Trim(), this.textBox9.Text.Trim(), this.txtTotalCredit_O.Text.Trim(), this.lblCredit.Text.Trim(), this.lblLevel.Text.Trim(), this.lblAvg.Text.Trim(), this.textBox10.Text.Trim(), Convert.ToDateTime(this.txtDate.Text.Trim()).ToString("d MMMM yyyy").Trim(), this.strOled.ToString().Trim(), autoPrint, this.lblRenark.Text.Trim(), this.txtTotalCredit_E.Text.Trim())) viewFrm.ShowDialog();
                     }
                     if (this.chkEng.Checked)
                     {

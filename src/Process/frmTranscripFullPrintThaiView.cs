@@ -170,6 +170,15 @@ namespace PRIRINO.Process
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (frmcrystalReportViewer1 != null))
+            {
+                ReportDocument rptDoc = frmcrystalReportViewer1.ReportSource as ReportDocument;
+                if (rptDoc != null)
+                {
+                    rptDoc.Close();
+                    rptDoc.Dispose();
+                }
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -28,6 +28,12 @@ namespace CrystalDecisions.CrystalReports.Engine
             data = dataSet == null ? null : dataSet.Copy();
         }
 
+        // Closes the report: its data is let go.
+        public virtual void Close()
+        {
+            data = null;
+        }
+
         // The printer is a device: the report goes as a UTF-8 text file into the folder
         // "printed" beside the program. Copies, collation and page range do not apply to it.
         public virtual void PrintToPrinter(int nCopies, bool collated, int startPageN, int endPageN)
