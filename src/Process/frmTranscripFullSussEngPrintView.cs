@@ -152,6 +152,7 @@ namespace PRIRINO.Process
             this.WindowState = FormWindowState.Maximized;
 
             PRIRINO.rpt.rptTranscriptFullSussEng ResourceReport = new PRIRINO.rpt.rptTranscriptFullSussEng();
+            this.FormClosed += delegate { ResourceReport.Close(); ResourceReport.Dispose(); };
 
             // The institution's name and address come from static values on myName rather than
             // from the constructor.
