@@ -49,6 +49,10 @@ namespace PRIRINO
 			{
 				components.Dispose();
 			}
+			if (disposing && Conn != null)
+			{
+				Conn.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 
@@ -339,6 +343,7 @@ namespace PRIRINO
 					dateTimePicker1.Text = Convert.ToDateTime(myData.Rows[0][0].ToString().Trim()).ToString("d");
 				}
 				dr.Close();
+				myConn.Close();
 			}
 			catch(Exception ex)
 			{	
@@ -467,6 +472,7 @@ namespace PRIRINO
 				MessageBox.Show("ไม่พบข้อมูล");
 
 				dtData.Rows.Clear();
+				myReportDataSet.dts.dtsFinanReport1.Rows.Clear();
 				dgv1.DataSource=null;				 
 				label2.Text="จำนวนทั้งหมด 0 รายการ";
 				label3.Text = "0.00";
