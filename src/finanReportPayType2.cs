@@ -141,6 +141,7 @@ namespace PRIRINO
 					this.dateTimePicker1.Text = global::System.Convert.ToDateTime(dataTable.Rows[0][0].ToString().Trim()).ToString("d");
 				}
 				sqlDataReader.Close();
+				sqlConnection.Close();
 			}
 			catch (global::System.Exception ex)
 			{
@@ -190,9 +191,7 @@ namespace PRIRINO
 			// in Load returned no rows and no data source was bound.
 			this.com.Parameters.AddWithValue("@paymentType", this.cboStdType.SelectedValue.ToString().Trim());
 			global::System.Data.SqlClient.SqlDataReader sqlDataReader = this.com.ExecuteReader();
-			// When nothing matches, the grid, count and total are reset, but the report table
-			// still holds the previous result, so printing afterwards shows old rows under the new
-			// heading.
+			// When nothing matches, the grid, count, total and report table are all reset.
 			if (sqlDataReader.HasRows)
 			{
 				this.dtData.Rows.Clear();
@@ -270,6 +269,7 @@ namespace PRIRINO
 			{
 				global::System.Windows.Forms.MessageBox.Show("ไม่พบข้อมูล");
 				this.dtData.Rows.Clear();
+				myReportDataSet.dts.dtsRptFinanPayType.Rows.Clear();
 				this.dgv1.DataSource = null;
 				this.label2.Text = "จำนวนทั้งหมด 0 รายการ";
 				this.label3.Text = "0.00";
