@@ -382,9 +382,10 @@ namespace PRIRINO
             this.label3.Text = "0.00";
             // Only the date lookup is inside this try. A failure in the student type query above
             // is not caught here.
+            SqlConnection connection = null;
             try
             {
-                SqlConnection connection = new SqlConnection();
+                connection = new SqlConnection();
                 connection.ConnectionString = myConnect.ConnString;
                 if (connection.State == ConnectionState.Open)
                 {
@@ -414,6 +415,13 @@ namespace PRIRINO
             catch (Exception exception)
             {
                 MessageBox.Show("Sql Command ไม่ถูกต้อง " + exception);
+            }
+            finally
+            {
+                if (connection != null)
+                {
+                    connection.Dispose();
+                }
             }
         }
 
