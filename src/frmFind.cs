@@ -100,6 +100,11 @@ namespace PRIRINO
             myConnect.Close();
         }
 
+        private void btExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -250,6 +255,7 @@ namespace PRIRINO
             btExit.Text = "ปิดหน้านี้";
             btExit.TextAlign = ContentAlignment.MiddleRight;
             btExit.UseVisualStyleBackColor = true;
+            btExit.Click += new EventHandler(btExit_Click);
 
             // frmFind
             AutoScaleDimensions = new SizeF(6F, 13F);
