@@ -1227,6 +1227,7 @@ namespace PRIRINO
 			ShowDataOnTextBox();
 			// This sets Edit mode without unlocking the fields; btEdit_Click does the unlocking.
 			strOperate = "Edit";
+			textBox1.ReadOnly = true;
 			textBox2.Focus();
 			textBox2.SelectAll();
 
