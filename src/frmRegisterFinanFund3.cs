@@ -42,7 +42,7 @@ namespace PRIRINO . FINANCE
             strQuery += ",(CASE WHEN totalUse is null THEN 0.00 ELSE totalUse END) AS totalUse";
             // With no CostBalance recorded, the balance falls back to the full usable amount,
             // because nothing has been spent.
-            strQuery += ",(CASE WHEN CostBalance is null THEN CostUse ELSE CostBalance END) AS CostBalance";
+            strQuery += ",(CASE WHEN CostBalance is null THEN (CASE WHEN CostUse is null THEN 0.00 ELSE CostUse END) ELSE CostBalance END) AS CostBalance";
             strQuery += ",datestart,dateend";
             strQuery += " FROM Ve_AccountBudget_View";
             // The view is filtered on both the budget code and the student ID. Only Rows[0] is
