@@ -44,6 +44,16 @@ namespace PRIRINO
             {
                 this.components.Dispose();
             }
+            if (disposing && (this.frmcrystalReportViewer1 != null))
+            {
+                ReportDocument document = this.frmcrystalReportViewer1.ReportSource as ReportDocument;
+                if (document != null)
+                {
+                    this.frmcrystalReportViewer1.ReportSource = null;
+                    document.Close();
+                    document.Dispose();
+                }
+            }
             base.Dispose(disposing);
         }
 
