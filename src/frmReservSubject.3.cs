@@ -174,7 +174,7 @@ namespace PRIRINO {
                                                 return;
                                             }
                                             // ตรวจสอบเวลาในตารางหน้า > เวลาในตารางหลัง & (>= ตรวจสอบ)
-                                            if (tbSTimeDou2[i] < iSTimeDou1[n] && tbETimeDou2[i] == iSTimeDou2[n]) {
+                                            if (tbSTimeDou2[i] <= iSTimeDou1[n] && tbETimeDou2[i] == iSTimeDou2[n]) {
                                                 MessageBox.Show("เวลาในตารางวัน " + iSTime1[n] + " เวลา "
                                                                 + iSTimeDou1[n] + " ถึง " + iSTimeDou2[n]
                                                                 + "\nวันที่คุณเลือกคือวัน " + tbDay2[i]

@@ -498,7 +498,7 @@ namespace PRIRINO
                                         return;
                                     }
 
-                                    if (array9[i3] < array4[i4] && array10[i3] == array5[i4])
+                                    if (array9[i3] <= array4[i4] && array10[i3] == array5[i4])
                                     {
                                         MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;

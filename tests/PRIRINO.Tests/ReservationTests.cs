@@ -28,13 +28,7 @@ namespace PRIRINO.Tests
                 Db.Exec("INSERT INTO student (id_no,id_group,status,pname,name,lname,idcard,addyear,cashspecperson)"
                     + " VALUES (@p0,'T8G1',@p1,N'นาย',N'ทดสอบ',N'จองวิชา','1234567890123','','0')", s.Split(','));
             foreach (string c in new[] { "01,จ,9.00,12.00,0", "02,อ,9.00,12.00,2", "03,จ,10.00,13.00,0" })
-            {
-                string[] v = c.Split(',');
-                Db.Exec("INSERT INTO course (subjcode,subjname1,credit,t_hour,p_hour,o_hour,crhr) VALUES (@p0,N'วิชาทดสอบ',3,2,@p1,5,'3(2-2-5)')", "T8RES" + v[0], int.Parse(v[4]));
-                Db.Exec("INSERT INTO tables (tb_id,tb_term,subjcode,id_type,section,teacher1,date_start1,time_start1,time_end1,date_start2,time_start2,time_end2,"
-                    + "date_start3,time_start3,time_end3,credit_limit,std_max,std_curr,room) VALUES (@p0,'1/53',@p1,'8','01',N'อ.ทดสอบ',@p2,@p3,@p4,'-','-','-','-','-','-',3,40,0,'T8R1')",
-                    "T8-" + v[0], "T8RES" + v[0], v[1], v[2], v[3]);
-            }
+                AddSection(c);
             Db.Exec("INSERT INTO config_datecash (term,id_type,datecash) VALUES ('1/53','8','15/07/2553')");
         }
 
@@ -43,6 +37,16 @@ namespace PRIRINO.Tests
             base.Dispose();
             Clean();
             myConfigSystem.ShowConfigSystem();
+        }
+
+        /// <summary>A 3-credit course T8RESnn and its section T8-nn from "nn,day,start,end,practice hours".</summary>
+        private static void AddSection(string c)
+        {
+            string[] v = c.Split(',');
+            Db.Exec("INSERT INTO course (subjcode,subjname1,credit,t_hour,p_hour,o_hour,crhr) VALUES (@p0,N'วิชาทดสอบ',3,2,@p1,5,'3(2-2-5)')", "T8RES" + v[0], int.Parse(v[4]));
+            Db.Exec("INSERT INTO tables (tb_id,tb_term,subjcode,id_type,section,teacher1,date_start1,time_start1,time_end1,date_start2,time_start2,time_end2,"
+                + "date_start3,time_start3,time_end3,credit_limit,std_max,std_curr,room) VALUES (@p0,'1/53',@p1,'8','01',N'อ.ทดสอบ',@p2,@p3,@p4,'-','-','-','-','-','-',3,40,0,'T8R1')",
+                "T8-" + v[0], "T8RES" + v[0], v[1], v[2], v[3]);
         }
 
         private static void Clean()
@@ -185,6 +189,9 @@ namespace PRIRINO.Tests
             Click(f, "btnSearch");
             Reserve(f, "T8-01");
             Reserve(f, "T8-03");
+            Assert.StartsWith("เวลาในตารางวัน จ เวลา 9 ถึง 12", Messages.Last());
+            AddSection("04,จ,9.00,12.00,0");
+            Reserve(f, "T8-04");
             Assert.StartsWith("เวลาในตารางวัน จ เวลา 9 ถึง 12", Messages.Last());
             Reserve(f, "T8-01");
             Assert.Equal("คุณได้ทำรายการจองวิชาเรียนซ้ำ", Messages.Last());
