@@ -429,15 +429,17 @@ namespace PRIRINO
                     // Comparing case-sensitively with COLLATE means only a timetable id with the
                     // exact same letter case has its seat freed.
                     minusCurr.Append(" WHERE tb_id COLLATE Latin1_General_CS_AS = @tb_id");
-                    SqlConnection conn = myConnect.connect();
-                    SqlCommand sqlComm = new SqlCommand
+                    using (SqlConnection conn = myConnect.connect())
+                    using (SqlCommand sqlComm = new SqlCommand
                     {
                         CommandText = minusCurr.ToString(),
                         CommandType = CommandType.Text,
                         Connection = conn
-                    };
-                    sqlComm.Parameters.Add("@tb_id", SqlDbType.VarChar).Value = recordID.ToString().Trim();
-                    sqlComm.ExecuteNonQuery();
+                    })
+                    {
+                        sqlComm.Parameters.Add("@tb_id", SqlDbType.VarChar).Value = recordID.ToString().Trim();
+                        sqlComm.ExecuteNonQuery();
+                    }
                     // Every deleted subject is logged with the workstation IP and the logged-in
                     // user. The subject group is always "-" and reg_stat is always "1".
                     ExecuteWithParameters("INSERT INTO register_del(tb_id,tb_term,std_id,subjcode,remote_reg,user_reg,subjgroup,reg_stat)" +
