@@ -404,9 +404,8 @@ namespace PRIRINO
                     // The first character of the term text ("1/56" gives "1") picks which of the
                     // group's three fee codes applies. Terms 1, 2 and 3 map to addyear, addyear2
                     // and addyear3. Any other first character, such as a term typed as "56/1",
-                    // shows the error and clears the form. An empty term text makes Substring
-                    // throw before any branch runs.
-                    if (cboTerm.Text.Substring(0, 1) == "1")
+                    // shows the error and clears the form, as does an empty term text.
+                    if (cboTerm.Text.StartsWith("1", StringComparison.Ordinal))
                     {
                         ShowAllCash(dt.Rows[i]["addyear"].ToString().Trim());
                         textBox25.Text = "0";
@@ -419,7 +418,7 @@ namespace PRIRINO
                         txtCashSpec3.BackColor = Color.White;
                         label67.Text = "ระบบได้เลือกใช้รหัสชำระเงิน 1";
                     }
-                    else if (cboTerm.Text.Substring(0, 1) == "2")
+                    else if (cboTerm.Text.StartsWith("2", StringComparison.Ordinal))
                     {
                         ShowAllCash(dt.Rows[i]["addyear2"].ToString().Trim());
                         textBox25.Text = "0";
@@ -432,7 +431,7 @@ namespace PRIRINO
                         txtCashSpec3.BackColor = Color.White;
                         label67.Text = "ระบบได้เลือกใช้รหัสชำระเงิน 2";
                     }
-                    else if (cboTerm.Text.Substring(0, 1) == "3")
+                    else if (cboTerm.Text.StartsWith("3", StringComparison.Ordinal))
                     {
                         ShowAllCash(dt.Rows[i]["addyear3"].ToString().Trim());
                         textBox25.Text = "0";
@@ -519,12 +518,11 @@ namespace PRIRINO
         private void ShowAllCash2()
         {
             // Only records with reg_stat '2' for this term, student and registration number are
-            // read. The student is taken from the search box, not from the selected row. After a
-            // pick from the multi-row grid, the box may hold a name or a group, so nothing
-            // matches.
+            // read. The student is taken from the loaded student id, which both a single-match
+            // search and a pick from the multi-row grid set.
             string strSQL = "SELECT f12,sumtotal FROM registercash";
             strSQL = strSQL + " WHERE term = '" + SqlText(cboTerm.Text.Trim()) + "'";
-            strSQL = strSQL + " AND std_id = '" + SqlText(this.txtSearch.Text.Trim()) + "'";
+            strSQL = strSQL + " AND std_id = '" + SqlText(this.textBox1.Text.Trim()) + "'";
             strSQL = strSQL + " AND reg_no = '" + SqlText(this.lblRegNo.Text.Trim()) + "'";
             strSQL = strSQL + " AND reg_stat = '2'";
             System.Data.DataTable dt = myDBManager.SelectQuery(strSQL);
@@ -608,8 +606,11 @@ namespace PRIRINO
             }
             else
             {
-                // A pick from the grid does not set IDCard, strStdAdmis or addyeartype. Those keep
-                // the values from any earlier single-match search.
+                // A pick from the grid sets IDCard, strStdAdmis and addyeartype from the hidden
+                // columns before the group lookup reads addyeartype.
+                this.IDCard = this.dgvStudent[7, index].Value.ToString().Trim();
+                this.strStdAdmis = this.dgvStudent[8, index].Value.ToString().Trim();
+                this.addyeartype = this.dgvStudent[9, index].Value.ToString().Trim();
                 this.textBox1.Text = this.dgvStudent[0, index].Value.ToString().Trim();
                 this.textBox3.Text = this.dgvStudent[1, index].Value.ToString().Trim();
                 this.textBox7.Text = this.dgvStudent[2, index].Value.ToString().Trim();
