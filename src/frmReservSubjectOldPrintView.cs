@@ -249,7 +249,7 @@ namespace PRIRINO
 
 			CrystalDecisions.CrystalReports.Engine.TextObject txtTerm;
 			txtTerm = (CrystalDecisions.CrystalReports.Engine.TextObject)cr.Section5.ReportObjects["Text71"];
-			txtTerm.Text = "ภาคเรียน/Term(Ref.1) " + myConfigSystem.sysDefaultTerm.ToString().Trim();
+			txtTerm.Text = "ภาคเรียน/Term(Ref.1) " + imTerm.ToString().Trim();
 
 			CrystalDecisions.CrystalReports.Engine.TextObject txtIDNO;
 			txtIDNO = (CrystalDecisions.CrystalReports.Engine.TextObject)cr.Section5.ReportObjects["Text72"];
@@ -293,6 +293,16 @@ namespace PRIRINO
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && this.frmcrystalReportViewer1 != null)
+			{
+				CrystalDecisions.CrystalReports.Engine.ReportDocument rd = this.frmcrystalReportViewer1.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+				if (rd != null)
+				{
+					this.frmcrystalReportViewer1.ReportSource = null;
+					rd.Close();
+					rd.Dispose();
+				}
+			}
 			if (disposing && this.components != null)
 			{
 				this.components.Dispose();

@@ -322,10 +322,7 @@ namespace PRIRINO
             tStd_name.Text = "ชื่อ-สกุลนักศึกษา(Name) " + imStd_name.Trim();
 
             TextObject txtterm = (TextObject)myReport1.Section5.ReportObjects["Text71"];
-            // The term printed here comes from myConfigSystem.sysDefaultTerm, not from the term
-            // passed in, so it can differ from toTerm and from the term used in the deadline
-            // lookup.
-            txtterm.Text = "ภาคเรียน/Term(Ref.1) " + myConfigSystem.sysDefaultTerm.Trim();
+            txtterm.Text = "ภาคเรียน/Term(Ref.1) " + imTerm.Trim();
 
             TextObject tstd_id = (TextObject)myReport1.Section5.ReportObjects["Text72"];
             tstd_id.Text = "รหัสประจำตัว/ID_NO(Ref.1) " + imStd_id.Trim();
