@@ -444,6 +444,7 @@ namespace PRIRINO {
                                                                                 textBox18.Text, lblThaiMoney.Text, IDCard,
                                                                                 textBox8.Text.Trim(), textBox11.Text.Trim());
                 myfrmView.ShowDialog();
+                myfrmView.Dispose();
             }
         }
 

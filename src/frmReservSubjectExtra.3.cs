@@ -157,6 +157,7 @@ namespace PRIRINO
 
                         );
                     frmPrintView.ShowDialog();
+                    frmPrintView.Dispose();
                 }
             }
         }

@@ -54,6 +54,16 @@ namespace PRIRINO
             {
                 components.Dispose();
             }
+            if (disposing && frmcrystalReportViewer1 != null)
+            {
+                ReportDocument doc = frmcrystalReportViewer1.ReportSource as ReportDocument;
+                if (doc != null)
+                {
+                    frmcrystalReportViewer1.ReportSource = null;
+                    doc.Close();
+                    doc.Dispose();
+                }
+            }
             base.Dispose(disposing);
         }
 
