@@ -301,7 +301,7 @@ namespace PRIRINO
                         {
                             flag2 = false;
                         }
-                        if ((num == num4) && (num2 == num5))
+                        if ((num <= num4) && (num2 >= num5))
                         {
                             flag2 = false;
                         }

@@ -247,10 +247,12 @@ namespace PRIRINO.Tests
             Set("textBox29", "10.00");
             Set("textBox30", "11.00");
             Click(f, "button11");
-            Set("textBox29", "12.00");
+            Set("textBox29", "8.00");
             Set("textBox30", "13.00");
             Click(f, "button11");
-            Assert.Equal(new[] { "ห้องนี้ได้ถูกจองในเวลาดังกล่าวแล้ว", "จัดได้" }, Messages.Skip(Messages.Count - 2));
+            Set("textBox29", "12.00");
+            Click(f, "button11");
+            Assert.Equal(new[] { "ห้องนี้ได้ถูกจองในเวลาดังกล่าวแล้ว", "ห้องนี้ได้ถูกจองในเวลาดังกล่าวแล้ว", "จัดได้" }, Messages.Skip(Messages.Count - 3));
 
             Set("textBox34", "R7B");
             Set("textBox31", "15/10/2553");
