@@ -220,9 +220,9 @@ namespace PRIRINO
             // The stopwatch covers the whole query and binding. ShowTime stops it and shows the
             // result.
             sw.Reset(); sw.Start();
+            SqlConnection sqlConn = new SqlConnection();
             try
             {
-                SqlConnection sqlConn = new SqlConnection();
                 sqlConn.ConnectionString = myConnect.ConnString;
                 //ถ้าconnection เป็น Open เป็นจริง แสดงว่า connection กำลังเปิดใช้งาน เด๋วจะปิดการใช้งาน
                 if (sqlConn.State == ConnectionState.Open)
@@ -306,6 +306,10 @@ namespace PRIRINO
             {
                 //ถ้า Sql Command ไม่ถูกต้อง
                 MessageBox.Show("Sql Command ไม่ถูกต้อง  " + ex.Message.ToString());
+            }
+            finally
+            {
+                sqlConn.Dispose();
             }
             ShowTime();
         }
@@ -765,6 +769,10 @@ namespace PRIRINO
             // instead.
             myTextBoxControl.ClearTextBox(gBoxData);
             OperateDataState = "Insert";
+            textBox2.Enabled = true;
+            textBox3.ReadOnly = false;
+            textBox4.ReadOnly = false;
+            textBox5.ReadOnly = false;
             textBox1.BackColor = Color.White;
             textBox1.Focus();
             label47.Text = "เพิ่มข้อมูล";
