@@ -32,6 +32,8 @@ namespace PRIRINO
                     if (this.radioButton1.Checked && (Convert.ToInt32(this.strSaveTerm.ToString().Substring(2, 2) + this.strSaveTerm.ToString().Substring(0, 1)) >= 0x213))
                     {
                         MessageBox.Show("ไม่อนุญาติให้ทำรายการตั้งแต่ 1/53 เป็นต้นไป ...!!!", "ผลการบันทึกข้อมูล", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                        myTran.Rollback();
+                        myConnect.Close();
                         return;
                     }
                     myStr.Remove(0, myStr.Length);
@@ -436,7 +438,7 @@ namespace PRIRINO
                         {
                             try
                             {
-                                strDateBirth = (Convert.ToInt32(this.textBox3.Text.Trim()) - 0x21b).ToString();
+                                strDateBirth = (Convert.ToInt32(this.textBox3.Text.Trim()) - 0x21f).ToString();
                             }
                             catch
                             {
@@ -527,7 +529,7 @@ namespace PRIRINO
                         {
                             try
                             {
-                                strDateBirth = (Convert.ToInt32(this.textBox3.Text.Trim()) - 0x21b).ToString();
+                                strDateBirth = (Convert.ToInt32(this.textBox3.Text.Trim()) - 0x21f).ToString();
                             }
                             catch
                             {

@@ -174,6 +174,11 @@ namespace PRIRINO.Tests
             Assert.Equal("หมวดวิชาศึกษาทั่วไป 3 หน่วยกิต|T100001|วิชาทดสอบ 1|||1/2553;หมวดวิชาศึกษาทั่วไป 3 หน่วยกิต|||3|A|", Rows(myReportDataSet.dts.dtsTranscriptFull, cols));
             Assert.Equal("General Education 3 CREDITS|T100001|Test Course 1|||1/2010;General Education 3 CREDITS|||3|A|", Rows(myReportDataSet.dts.dtsTranscriptFullEng, cols));
             Assert.Contains("Text26: February 1, 1990", text);
+            // A birth date known only by its Buddhist-era year prints the same year.
+            Db.Exec("UPDATE student SET bdate = '00/00/2533' WHERE id_no = @p0", S);
+            Again(f);
+            Find<Control>(f, "txtDate").Text = "15/03/54";
+            Assert.Contains("Text26: 1990", Print(f, "btPrint2"));
         }
 
         [Fact]
