@@ -462,6 +462,15 @@ namespace PRIRINO
                 MessageBox.Show("ไม่สามารถพิมพ์ใบรับรองคุณวุฒิได้เนื่องจาก ยังไม่ได้บันทึกเลข อบ. ...!!!", "ผลการค้นหาข้อมูล", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 return;
             }
+            try
+            {
+                DateTime clsTmnDate = Convert.ToDateTime(this.lblTmnDate.Text.Trim());
+            }
+            catch
+            {
+                MessageBox.Show("ไม่สามารถพิมพ์ใบรับรองคุณวุฒิได้เนื่องจาก ไม่มีวันที่สำเร็จการศึกษา ...!!!", "ผลการค้นหาข้อมูล", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                return;
+            }
             bool bln=false;
             if (this.chkAutoPrint.Checked == true)
             {
