@@ -458,8 +458,8 @@ namespace PRIRINO
 
 		private void ShowDataGrid()
 		{
+			SqlConnection oSQLConnect = new SqlConnection();
 			try {
-				SqlConnection oSQLConnect = new SqlConnection();
 				oSQLConnect.ConnectionString = myConnect.ConnString;
 				if (oSQLConnect.State == ConnectionState.Open) {
 					MessageBox.Show("connection open");
@@ -505,6 +505,8 @@ namespace PRIRINO
 				// Any failure while connecting, querying or formatting the grid ends up here as a
 				// message box; the grid is left as it was.
 				MessageBox.Show("Sql Command ไม่ถูกต้อง  " + ex.Message.ToString());
+			} finally {
+				oSQLConnect.Dispose();
 			}
 		}
 
@@ -539,8 +541,8 @@ namespace PRIRINO
 		private void CoutDataTablesSerach()
 		{
 			_iCountDataTable = 0;
-			for (int i = 0; i <= DgvShowData.Rows.Count; i++) {
-				_iCountDataTable += 1;
+			for (int i = 0; i < DgvShowData.Rows.Count; i++) {
+				if (!DgvShowData.Rows[i].IsNewRow) _iCountDataTable += 1;
 			}
 			// The label shows the count stored in _iCountDataTable.
 			Label7.Text = "ข้อมูลที่ทำการค้นหา " + Convert.ToString(_iCountDataTable) + " รายการ";
@@ -614,6 +616,9 @@ namespace PRIRINO
 		{
 			string iFormsName = this.iChkFrm;
 			string iTextBoxName = this.iChkTextName;
+			if (DgvShowData.CurrentRow == null || DgvShowData.CurrentRow.IsNewRow || DgvShowData.CurrentRow.Cells[0].Value == null) {
+				return;
+			}
 
 			// **** frmFaculty
 			if ((iFormsName == "frmFaculty")) {
@@ -806,7 +811,7 @@ namespace PRIRINO
 				}
 			}
 
-			// Closes on every double-click, including when no form and field pair matched.
+			// Closes on every double-click on a data row, including when no form and field pair matched.
 			this.Close();
 		}
 
