@@ -44,7 +44,8 @@ namespace PRIRINO
 		{
 			try
 			{
-				System.Data.SqlClient.SqlConnection myconn = new System.Data.SqlClient.SqlConnection();
+				using (System.Data.SqlClient.SqlConnection myconn = new System.Data.SqlClient.SqlConnection())
+				{
 				myconn.ConnectionString = myConnect.ConnString;
 
 				if (myconn.State == ConnectionState.Open)
@@ -77,7 +78,8 @@ namespace PRIRINO
 				mycmd.CommandType = CommandType.Text;
 				mycmd.CommandText = cmdtxt;
 				mycmd.Connection = myconn;
-				SqlDataReader mydataread = mycmd.ExecuteReader();
+				using (SqlDataReader mydataread = mycmd.ExecuteReader())
+				{
 
 				// With no rows, the grid stays empty and Label7 keeps its designer text.
 				if (mydataread.HasRows)
@@ -103,6 +105,8 @@ namespace PRIRINO
                     DgvShowData.Columns[5].Width = 50;
                     DgvShowData.Columns[6].Width = 50;
                 }
+				}
+				}
 			}
 			catch (Exception ex)
 			{
