@@ -73,6 +73,7 @@ namespace PRIRINO
                 if (sqldataReader.HasRows)
                 {
                     dt.Load(sqldataReader);
+                    result = dt.Rows[0][0].ToString();
                     sqldataReader.Close();
                     myConnect.close();
                     return result;
@@ -104,6 +105,7 @@ namespace PRIRINO
             catch (Exception e)
             {
                 MessageBox.Show(e.ToString().Trim());
+                if (!ds.Tables.Contains(table)) ds.Tables.Add(table);
                 ds.Tables[table].Rows.Clear();
             }
 
@@ -132,10 +134,14 @@ namespace PRIRINO
                     {
                         result = dr.GetString(0);
                     }
+                    dr.Close();
+                    myConnect.close();
                     return result;
                 }
                 else
                 {
+                    dr.Close();
+                    myConnect.close();
                     return "";
                 }
 
@@ -370,6 +376,7 @@ namespace PRIRINO
 
                 if (v == 1)
                 {
+                    sqldbTran.Commit();
                     MessageBox.Show("บันทึก การจัดตาราง เรียบร้อยแล้ว ...!!!", "ผลการบันทึกข้อมูล", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
        
                     return true;
