@@ -8,7 +8,7 @@ using Xunit;
 namespace PRIRINO.Tests
 {
     /// <summary>
-    /// Subject reservation (jobs 24–28): frmReservSubject, frmReservSubjectExtra, their confirm
+    /// Subject reservation: frmReservSubject, frmReservSubjectExtra, their confirm
     /// dialogs and the pay-in slip. Group T8G1 (student type 8, fee code T81: 100 a theory credit,
     /// 200 a practice credit, 1,000 fixed, special fee 500); three 3-credit sections in 1/53:
     /// T8-01 Mon 9–12, T8-02 Tue 9–12 (practice), T8-03 Mon 10–13.

@@ -62,7 +62,7 @@ namespace PRIRINO.Tests
         }
     }
 
-    /// <summary>Jobs 35–43: a student's results entered through frmTranscrip, and its prints.</summary>
+    /// <summary>A student's results entered through frmTranscrip, and its prints.</summary>
     public class TranscriptTests : TranscriptData
     {
         /// <summary>Opens frmTranscrip, finds the class group and picks its student.</summary>
@@ -269,7 +269,7 @@ namespace PRIRINO.Tests
         }
     }
 
-    /// <summary>Jobs 44–45: grade-submission confirmation per section, and graduation documents.</summary>
+    /// <summary>Grade-submission confirmation per section, and graduation documents.</summary>
     public class GraduationTests : TranscriptData
     {
         const string Tb = "531T100001 010";
