@@ -38,12 +38,11 @@ namespace PRIRINO
             }
             else if (this.textBox6.Text.Trim() != this.strTeacherED.ToString().Trim())
             {
-                int iX1 = this.iX1;
-                int num2 = (this.iX2 - this.iX1) + 1;
+                int iPeriods = (this.iX2 - this.iX1) + 1;
                 string collection = "";
-                string str3 = "ผู้สอนเดิมชื่อ   : " + this.strTeacherED + "\nผู้สอนใหม่ชื่อ   : " + this.textBox6.Text.Trim() + "\nวันสอน : " + this.strDay + "\nเริ่มคาบ " + this.iX1.ToString() + " - " + this.iX2.ToString() + "\n     " + this.textBox11.Text + " - " + this.textBox12.Text + "\nจำนวนคาบ " + num2.ToString() + " คาบ";
-                MessageBox.Show(str3);
-                bool flag = false;
+                string strChange = "ผู้สอนเดิมชื่อ   : " + this.strTeacherED + "\nผู้สอนใหม่ชื่อ   : " + this.textBox6.Text.Trim() + "\nวันสอน : " + this.strDay + "\nเริ่มคาบ " + this.iX1.ToString() + " - " + this.iX2.ToString() + "\n     " + this.textBox11.Text + " - " + this.textBox12.Text + "\nจำนวนคาบ " + iPeriods.ToString() + " คาบ";
+                MessageBox.Show(strChange);
+                bool bFree = false;
                 string query = "select mon,tue,wed,thr,fri,sat,sun from teacher where ltrim(rtrim(sname))='" + SqlText(this.textBox6.Text.Trim()) + "'";
                 DataTable dT = new DataTable();
                 dT = myDBManager.SelectQuery(query);
@@ -52,37 +51,37 @@ namespace PRIRINO
                     if (this.strDay == "จ")
                     {
                         collection = "mon";
-                        flag = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["mon"].ToString().Trim(), iX1 - 1, num2);
+                        bFree = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["mon"].ToString().Trim(), iX1 - 1, iPeriods);
                     }
                     if (this.strDay == "อ")
                     {
                         collection = "tue";
-                        flag = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["tue"].ToString().Trim(), iX1 - 1, num2);
+                        bFree = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["tue"].ToString().Trim(), iX1 - 1, iPeriods);
                     }
                     if (this.strDay == "พ")
                     {
                         collection = "wed";
-                        flag = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["wed"].ToString().Trim(), iX1 - 1, num2);
+                        bFree = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["wed"].ToString().Trim(), iX1 - 1, iPeriods);
                     }
                     if (this.strDay == "พฤ")
                     {
                         collection = "thr";
-                        flag = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["thr"].ToString().Trim(), iX1 - 1, num2);
+                        bFree = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["thr"].ToString().Trim(), iX1 - 1, iPeriods);
                     }
                     if (this.strDay == "ศ")
                     {
                         collection = "fri";
-                        flag = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["fri"].ToString().Trim(), iX1 - 1, num2);
+                        bFree = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["fri"].ToString().Trim(), iX1 - 1, iPeriods);
                     }
                     if (this.strDay == "ส")
                     {
                         collection = "sat";
-                        flag = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["sat"].ToString().Trim(), iX1 - 1, num2);
+                        bFree = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["sat"].ToString().Trim(), iX1 - 1, iPeriods);
                     }
                     if (this.strDay == "อา")
                     {
                         collection = "sun";
-                        flag = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["sun"].ToString().Trim(), iX1 - 1, num2);
+                        bFree = myTableManageTeacher.CheckTeacherTime(dT.Rows[0]["sun"].ToString().Trim(), iX1 - 1, iPeriods);
                     }
                 }
                 else
@@ -90,11 +89,11 @@ namespace PRIRINO
                     MessageBox.Show("ไม่ พบข้อมูลอาจารย์ กรุณาตรวจสอบว่าห้องที่ท่านระบุมีในฐานข้อมูลหรือไม่", "ผลการตรวจสอบห้อง", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     return;
                 }
-                if (!flag)
+                if (!bFree)
                 {
                     MessageBox.Show("อาจารย์ท่านนี้ไม่ว่างในช่วงเวลา ที่ท่านเลือก", "ผลการตรวจสอบห้อง", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 }
-                else if (MessageBox.Show("คุณต้องการเปลี่ยนแปลง รายการข้อมูล \n " + str3 + "\n\n ใช่หรือไม่", "ยืนยัน", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                else if (MessageBox.Show("คุณต้องการเปลี่ยนแปลง รายการข้อมูล \n " + strChange + "\n\n ใช่หรือไม่", "ยืนยัน", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     myTableManageTeacher.UpdateTeacherDayReset(collection, iX1, iX2, this.strTeacherED);
                     myTableManageTeacher.UpdateTeacherDayX(collection, iX1, iX2, this.textBox6.Text.Trim());
@@ -129,8 +128,8 @@ namespace PRIRINO
             else if (this.textBox19.Text.Trim() != this.strRoomED.ToString().Trim())
             {
                 string collection = "";
-                string str3 = " ห้องเรียนเดิม    : " + this.strRoomED.ToString().Trim() + "\nห้องเรียนใหม่   : " + this.textBox19.Text.Trim() + "\nวันสอน : " + this.strDay + "\nเริ่มคาบ " + this.iX1.ToString() + " - " + this.iX2.ToString() + "\n     " + this.textBox11.Text + " - " + this.textBox12.Text + "\nจำนวนคาบ " + (((this.iX2 - this.iX1) + 1)).ToString() + " คาบ";
-                bool flag = false;
+                string strChange = " ห้องเรียนเดิม    : " + this.strRoomED.ToString().Trim() + "\nห้องเรียนใหม่   : " + this.textBox19.Text.Trim() + "\nวันสอน : " + this.strDay + "\nเริ่มคาบ " + this.iX1.ToString() + " - " + this.iX2.ToString() + "\n     " + this.textBox11.Text + " - " + this.textBox12.Text + "\nจำนวนคาบ " + (((this.iX2 - this.iX1) + 1)).ToString() + " คาบ";
+                bool bFree = false;
                 string query = "select mon,tue,wed,thr,fri,sat,sun from room where room='" + SqlText(this.textBox19.Text.Trim()) + "'";
                 DataTable dT = new DataTable();
                 dT = myDBManager.SelectQuery(query);
@@ -139,37 +138,37 @@ namespace PRIRINO
                     if (this.strDay == "จ")
                     {
                         collection = "mon";
-                        flag = myCheckRoomTables.CheckRoom(dT.Rows[0]["mon"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
+                        bFree = myCheckRoomTables.CheckRoom(dT.Rows[0]["mon"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
                     }
                     if (this.strDay == "อ")
                     {
                         collection = "tue";
-                        flag = myCheckRoomTables.CheckRoom(dT.Rows[0]["tue"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
+                        bFree = myCheckRoomTables.CheckRoom(dT.Rows[0]["tue"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
                     }
                     if (this.strDay == "พ")
                     {
                         collection = "wed";
-                        flag = myCheckRoomTables.CheckRoom(dT.Rows[0]["wed"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
+                        bFree = myCheckRoomTables.CheckRoom(dT.Rows[0]["wed"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
                     }
                     if (this.strDay == "พฤ")
                     {
                         collection = "thr";
-                        flag = myCheckRoomTables.CheckRoom(dT.Rows[0]["thr"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
+                        bFree = myCheckRoomTables.CheckRoom(dT.Rows[0]["thr"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
                     }
                     if (this.strDay == "ศ")
                     {
                         collection = "fri";
-                        flag = myCheckRoomTables.CheckRoom(dT.Rows[0]["fri"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
+                        bFree = myCheckRoomTables.CheckRoom(dT.Rows[0]["fri"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
                     }
                     if (this.strDay == "ส")
                     {
                         collection = "sat";
-                        flag = myCheckRoomTables.CheckRoom(dT.Rows[0]["sat"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
+                        bFree = myCheckRoomTables.CheckRoom(dT.Rows[0]["sat"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
                     }
                     if (this.strDay == "อา")
                     {
                         collection = "sun";
-                        flag = myCheckRoomTables.CheckRoom(dT.Rows[0]["sun"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
+                        bFree = myCheckRoomTables.CheckRoom(dT.Rows[0]["sun"].ToString().Trim(), this.iX1, (this.iX2 - this.iX1) + 1);
                     }
                 }
                 else
@@ -177,40 +176,38 @@ namespace PRIRINO
                     MessageBox.Show("ไม่ พบข้อมูลห้อง กรุณาตรวจสอบว่าห้องที่ท่านระบุมีในฐานข้อมูลหรือไม่", "ผลการตรวจสอบห้อง", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     return;
                 }
-                if (!flag)
+                if (!bFree)
                 {
                     MessageBox.Show("ห้องนี้ได้ถูกจองในเวลาดังกล่าวแล้ว", "ผลการตรวจสอบห้อง", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 }
-                else if (MessageBox.Show("คุณต้องการเปลี่ยนแปลง รายการข้อมูล \n " + str3 + "\n\n ใช่หรือไม่", "ยืนยัน", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                else if (MessageBox.Show("คุณต้องการเปลี่ยนแปลง รายการข้อมูล \n " + strChange + "\n\n ใช่หรือไม่", "ยืนยัน", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
-                    string str4 = "";
-                    string str5 = "";
-                    string str6 = "";
-                    int num = this.iX1;
-                    int num2 = this.iX2;
+                    string strBefore = "";
+                    string strPeriods = "";
+                    string strAfter = "";
                     string roomDay = myDBManager.serachOneStringByQuery("select " + collection + " from room where ltrim(rtrim(room))='" + SqlText(this.textBox19.Text.Trim()) + "'");
                     if (roomDay.Length > 0)
                     {
-                        if (num > 1)
+                        if (iX1 > 1)
                         {
-                            str4 = roomDay.Substring(0, num - 1);
+                            strBefore = roomDay.Substring(0, iX1 - 1);
                         }
-                        if (num2 < 0x12)
+                        if (iX2 < 0x12)
                         {
-                            str6 = roomDay.Substring(num2, 0x12 - num2);
+                            strAfter = roomDay.Substring(iX2, 0x12 - iX2);
                         }
-                        for (int i = num; i <= num2; i++)
+                        for (int i = iX1; i <= iX2; i++)
                         {
                             if (i < 10)
                             {
-                                str5 = str5 + i.ToString();
+                                strPeriods = strPeriods + i.ToString();
                             }
                             if (i > 9)
                             {
-                                str5 = str5 + i.ToString().Substring(1, 1);
+                                strPeriods = strPeriods + i.ToString().Substring(1, 1);
                             }
                         }
-                        string txtData = str4 + str5 + str6;
+                        string txtData = strBefore + strPeriods + strAfter;
                         myDBManager.UpdateNoMsg("room", collection, txtData, " where ltrim(rtrim(room))='" + SqlText(this.textBox19.Text.Trim()) + "'");
                     }
                     myCheckRoomTables.UpdateRoomReset(collection, iX1, iX2, this.strRoomED.ToString().Trim());
@@ -255,9 +252,9 @@ namespace PRIRINO
                 command.ExecuteNonQuery();
                 transaction.Commit();
                 MessageBox.Show("บันทึกเรียบร้อย ...!!!", "ผลการบันทึกข้อมูล", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
-                int num = this.currRow;
+                int iRow = this.currRow;
                 this.ShowDgvData(sender, e);
-                this.currRow = num;
+                this.currRow = iRow;
                 this.currRow++;
                 this.ShowPosition(this.currRow);
                 this.currRow--;
@@ -280,34 +277,34 @@ namespace PRIRINO
         {
             try
             {
-                bool flag2 = true;
+                bool bFree = true;
                 string query = "select room,test_timestart,test_timeend from tables where test_room='" + SqlText(this.textBox27.Text.Trim()) + "'";
                 query = query + " and test_idday ='" + SqlText(this.textBox28.Text.Trim()) + "'";
                 DataTable dT = new DataTable();
                 dT = myDBManager.SelectQuery(query);
                 if (dT != null)
                 {
-                    double num = Convert.ToDouble(this.textBox29.Text.Trim());
-                    double num2 = Convert.ToDouble(this.textBox30.Text.Trim());
+                    double dStart = Convert.ToDouble(this.textBox29.Text.Trim());
+                    double dEnd = Convert.ToDouble(this.textBox30.Text.Trim());
                     for (int i = 0; i <= (dT.Rows.Count - 1); i++)
                     {
-                        double num4 = Convert.ToDouble(dT.Rows[i]["test_timestart"].ToString().Trim());
-                        double num5 = Convert.ToDouble(dT.Rows[i]["test_timeend"].ToString().Trim());
-                        if ((num2 > num4) && (num2 < num5))
+                        double dBookedStart = Convert.ToDouble(dT.Rows[i]["test_timestart"].ToString().Trim());
+                        double dBookedEnd = Convert.ToDouble(dT.Rows[i]["test_timeend"].ToString().Trim());
+                        if ((dEnd > dBookedStart) && (dEnd < dBookedEnd))
                         {
-                            flag2 = false;
+                            bFree = false;
                         }
-                        if ((num > num4) && (num < num5))
+                        if ((dStart > dBookedStart) && (dStart < dBookedEnd))
                         {
-                            flag2 = false;
+                            bFree = false;
                         }
-                        if ((num <= num4) && (num2 >= num5))
+                        if ((dStart <= dBookedStart) && (dEnd >= dBookedEnd))
                         {
-                            flag2 = false;
+                            bFree = false;
                         }
                     }
                 }
-                if (!flag2)
+                if (!bFree)
                 {
                     MessageBox.Show("ห้องนี้ได้ถูกจองในเวลาดังกล่าวแล้ว", "ผลการตรวจสอบห้อง", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 }
