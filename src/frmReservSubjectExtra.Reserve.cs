@@ -305,16 +305,16 @@ namespace PRIRINO
             DataTable dataTable = myDBManager.SelectQuery(text);
             if (dataTable != null)
             {
-                bool flag = false;
+                bool bPaid = false;
                 for (int i = 0; i <= dataTable.Rows.Count - 1; i++)
                 {
                     if (cboTerm.Text.Trim() == dataTable.Rows[i]["tb_term"].ToString().Trim())
                     {
-                        flag = true;
+                        bPaid = true;
                     }
                 }
 
-                if (!flag)
+                if (!bPaid)
                 {
                     MessageBox.Show("นักศึกษารายนี้ยังไม่ได้ชำระเงินในเทอมนี้ ระบบไม่อนุญาติให้จองรายวิชาเพิ่ม!!!", "คำเตือน",
                         MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -347,47 +347,48 @@ namespace PRIRINO
             }
             else
             {
-                // Index 0 to 2 stands for sessions 1 to 3. array, array2 and array3 hold the day,
-                // start and end of an existing registration, and array4 and array5 are the same
-                // times as numbers. array6 to array8 hold the chosen section's day, start and end,
-                // and array9 and array10 are its times as numbers.
-                string[] array = new string[3];
-                string[] array2 = new string[3];
-                string[] array3 = new string[3];
-                double[] array4 = new double[3];
-                double[] array5 = new double[3];
-                string[] array6 = new string[3];
-                string[] array7 = new string[3];
-                string[] array8 = new string[3];
-                double[] array9 = new double[3];
-                double[] array10 = new double[3];
+                // Index 0 to 2 stands for sessions 1 to 3. strRegDay, strRegStart and strRegEnd
+                // hold the day, start and end of an existing registration, and dRegStart and
+                // dRegEnd are the same times as numbers. strSelDay, strSelStart and strSelEnd hold
+                // the chosen section's day, start and end, and dSelStart and dSelEnd are its times
+                // as numbers.
+                string[] strRegDay = new string[3];
+                string[] strRegStart = new string[3];
+                string[] strRegEnd = new string[3];
+                double[] dRegStart = new double[3];
+                double[] dRegEnd = new double[3];
+                string[] strSelDay = new string[3];
+                string[] strSelStart = new string[3];
+                string[] strSelEnd = new string[3];
+                double[] dSelStart = new double[3];
+                double[] dSelEnd = new double[3];
                 itbIDReserv = DGVTables.CurrentRow.Cells[0].Value.ToString().Trim();
                 itbSubjCode = DGVTables.CurrentRow.Cells[2].Value.ToString().Trim();
                 // DGVTables keeps day, start and end for the three sessions in cells 9 to 17, in
                 // that order.
-                array6[0] = DGVTables.CurrentRow.Cells[9].Value.ToString().Trim();
-                array7[0] = DGVTables.CurrentRow.Cells[10].Value.ToString().Trim();
-                array8[0] = DGVTables.CurrentRow.Cells[11].Value.ToString().Trim();
-                array6[1] = DGVTables.CurrentRow.Cells[12].Value.ToString().Trim();
-                array7[1] = DGVTables.CurrentRow.Cells[13].Value.ToString().Trim();
-                array8[1] = DGVTables.CurrentRow.Cells[14].Value.ToString().Trim();
-                array6[2] = DGVTables.CurrentRow.Cells[15].Value.ToString().Trim();
-                array7[2] = DGVTables.CurrentRow.Cells[16].Value.ToString().Trim();
-                array8[2] = DGVTables.CurrentRow.Cells[17].Value.ToString().Trim();
+                strSelDay[0] = DGVTables.CurrentRow.Cells[9].Value.ToString().Trim();
+                strSelStart[0] = DGVTables.CurrentRow.Cells[10].Value.ToString().Trim();
+                strSelEnd[0] = DGVTables.CurrentRow.Cells[11].Value.ToString().Trim();
+                strSelDay[1] = DGVTables.CurrentRow.Cells[12].Value.ToString().Trim();
+                strSelStart[1] = DGVTables.CurrentRow.Cells[13].Value.ToString().Trim();
+                strSelEnd[1] = DGVTables.CurrentRow.Cells[14].Value.ToString().Trim();
+                strSelDay[2] = DGVTables.CurrentRow.Cells[15].Value.ToString().Trim();
+                strSelStart[2] = DGVTables.CurrentRow.Cells[16].Value.ToString().Trim();
+                strSelEnd[2] = DGVTables.CurrentRow.Cells[17].Value.ToString().Trim();
                 for (int i = 0; i <= 2; i++)
                 {
-                    if (array7[i] == "-")
+                    if (strSelStart[i] == "-")
                     {
-                        array7[i] = "0";
+                        strSelStart[i] = "0";
                     }
 
-                    if (array8[i] == "-")
+                    if (strSelEnd[i] == "-")
                     {
-                        array8[i] = "0";
+                        strSelEnd[i] = "0";
                     }
 
-                    array9[i] = Convert.ToDouble(array7[i]);
-                    array10[i] = Convert.ToDouble(array8[i]);
+                    dSelStart[i] = Convert.ToDouble(strSelStart[i]);
+                    dSelEnd[i] = Convert.ToDouble(strSelEnd[i]);
                 }
 
                 // Only rows in the selected term are compared. Earlier terms cannot clash or count
@@ -396,51 +397,50 @@ namespace PRIRINO
                 {
                     if (cboTerm.Text.Trim() == dtIsRegisterAll.Rows[i]["tb_term"].ToString().Trim())
                     {
-                        var text2 = dtIsRegisterAll.Rows[i]["tb_id"].ToString().Trim();
-                        var text3 = dtIsRegisterAll.Rows[i]["tb_term"].ToString().Trim();
-                        var text4 = dtIsRegisterAll.Rows[i]["subjcode"].ToString();
-                        array[0] = dtIsRegisterAll.Rows[i]["date_start1"].ToString().Trim();
-                        array[1] = dtIsRegisterAll.Rows[i]["date_start2"].ToString().Trim();
-                        array[2] = dtIsRegisterAll.Rows[i]["date_start3"].ToString().Trim();
-                        array2[0] = dtIsRegisterAll.Rows[i]["time_start1"].ToString().Trim();
-                        array3[0] = dtIsRegisterAll.Rows[i]["time_end1"].ToString().Trim();
-                        array2[1] = dtIsRegisterAll.Rows[i]["time_start2"].ToString().Trim();
-                        array3[1] = dtIsRegisterAll.Rows[i]["time_end2"].ToString().Trim();
-                        array2[2] = dtIsRegisterAll.Rows[i]["time_start3"].ToString().Trim();
-                        array3[2] = dtIsRegisterAll.Rows[i]["time_end3"].ToString().Trim();
+                        string strRegTbId = dtIsRegisterAll.Rows[i]["tb_id"].ToString().Trim();
+                        string strRegSubjCode = dtIsRegisterAll.Rows[i]["subjcode"].ToString();
+                        strRegDay[0] = dtIsRegisterAll.Rows[i]["date_start1"].ToString().Trim();
+                        strRegDay[1] = dtIsRegisterAll.Rows[i]["date_start2"].ToString().Trim();
+                        strRegDay[2] = dtIsRegisterAll.Rows[i]["date_start3"].ToString().Trim();
+                        strRegStart[0] = dtIsRegisterAll.Rows[i]["time_start1"].ToString().Trim();
+                        strRegEnd[0] = dtIsRegisterAll.Rows[i]["time_end1"].ToString().Trim();
+                        strRegStart[1] = dtIsRegisterAll.Rows[i]["time_start2"].ToString().Trim();
+                        strRegEnd[1] = dtIsRegisterAll.Rows[i]["time_end2"].ToString().Trim();
+                        strRegStart[2] = dtIsRegisterAll.Rows[i]["time_start3"].ToString().Trim();
+                        strRegEnd[2] = dtIsRegisterAll.Rows[i]["time_end3"].ToString().Trim();
                         for (int i2 = 0; i2 <= 2; i2++)
                         {
                             // Existing rows may hold "-" or an empty string for an unused session.
                             // Both become 0 so the parse succeeds.
-                            if (array2[i2] == "-")
+                            if (strRegStart[i2] == "-")
                             {
-                                array2[i2] = "0";
+                                strRegStart[i2] = "0";
                             }
 
-                            if (array2[i2] == "")
+                            if (strRegStart[i2] == "")
                             {
-                                array2[i2] = "0";
+                                strRegStart[i2] = "0";
                             }
 
-                            if (array3[i2] == "-")
+                            if (strRegEnd[i2] == "-")
                             {
-                                array3[i2] = "0";
+                                strRegEnd[i2] = "0";
                             }
 
-                            if (array3[i2] == "")
+                            if (strRegEnd[i2] == "")
                             {
-                                array3[i2] = "0";
+                                strRegEnd[i2] = "0";
                             }
 
-                            array4[i2] = Convert.ToDouble(array2[i2]);
-                            array5[i2] = Convert.ToDouble(array3[i2]);
+                            dRegStart[i2] = Convert.ToDouble(strRegStart[i2]);
+                            dRegEnd[i2] = Convert.ToDouble(strRegEnd[i2]);
                         }
 
                         for (int i3 = 0; i3 <= 2; i3++)
                         {
                             // Reserving the same section (tb_id) again, or the same subject code
                             // in another section, is rejected before any time check.
-                            if (itbIDReserv == text2)
+                            if (itbIDReserv == strRegTbId)
                             {
                                 MessageBox.Show("คุณได้ทำรายการจองวิชาเรียนซ้ำ", "ผลการตรวจสอบ", MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
@@ -449,7 +449,7 @@ namespace PRIRINO
                                 return;
                             }
 
-                            if (itbSubjCode == text4)
+                            if (itbSubjCode == strRegSubjCode)
                             {
                                 MessageBox.Show("คุณได้ทำรายการจองวิชาเรียนซ้ำ", "ผลการตรวจสอบ", MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
@@ -459,11 +459,11 @@ namespace PRIRINO
                             }
 
                             // Sessions are compared only when both fall on the same day string.
-                            if (array6[i3] != "-")
+                            if (strSelDay[i3] != "-")
                             {
                                 for (int i4 = 0; i4 <= 2; i4++)
                                 {
-                                    if (array6[i3] != array[i4])
+                                    if (strSelDay[i3] != strRegDay[i4])
                                     {
                                         continue;
                                     }
@@ -474,33 +474,33 @@ namespace PRIRINO
                                     // 10-11 is rejected, while a chosen 11-12 right after an
                                     // existing 10-11 passes, because touching ends are not strict
                                     // overlaps.
-                                    if (array9[i3] > array4[i4] && array9[i3] < array5[i4])
+                                    if (dSelStart[i3] > dRegStart[i4] && dSelStart[i3] < dRegEnd[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + strRegDay[i4] + " เวลา " + dRegStart[i4] + " ถึง " + dRegEnd[i4] + "\nวันที่คุณเลือกคือวัน " + strSelDay[i3] + " เวลา " + dSelStart[i3] + " ถึง " + dSelEnd[i3], "ผิดพลาดตารางเรียน No. : " + strRegTbId, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
 
-                                    if (array10[i3] > array4[i4] && array10[i3] < array5[i4])
+                                    if (dSelEnd[i3] > dRegStart[i4] && dSelEnd[i3] < dRegEnd[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + strRegDay[i4] + " เวลา " + dRegStart[i4] + " ถึง " + dRegEnd[i4] + "\nวันที่คุณเลือกคือวัน " + strSelDay[i3] + " เวลา " + dSelStart[i3] + " ถึง " + dSelEnd[i3], "ผิดพลาดตารางเรียน No. : " + strRegTbId, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
 
-                                    if (array9[i3] < array4[i4] && array10[i3] > array5[i4])
+                                    if (dSelStart[i3] < dRegStart[i4] && dSelEnd[i3] > dRegEnd[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + strRegDay[i4] + " เวลา " + dRegStart[i4] + " ถึง " + dRegEnd[i4] + "\nวันที่คุณเลือกคือวัน " + strSelDay[i3] + " เวลา " + dSelStart[i3] + " ถึง " + dSelEnd[i3], "ผิดพลาดตารางเรียน No. : " + strRegTbId, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
 
-                                    if (array9[i3] == array4[i4] && array10[i3] > array5[i4])
+                                    if (dSelStart[i3] == dRegStart[i4] && dSelEnd[i3] > dRegEnd[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + strRegDay[i4] + " เวลา " + dRegStart[i4] + " ถึง " + dRegEnd[i4] + "\nวันที่คุณเลือกคือวัน " + strSelDay[i3] + " เวลา " + dSelStart[i3] + " ถึง " + dSelEnd[i3], "ผิดพลาดตารางเรียน No. : " + strRegTbId, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
 
-                                    if (array9[i3] <= array4[i4] && array10[i3] == array5[i4])
+                                    if (dSelStart[i3] <= dRegStart[i4] && dSelEnd[i3] == dRegEnd[i4])
                                     {
-                                        MessageBox.Show("เวลาในตารางวัน " + array[i4] + " เวลา " + array4[i4] + " ถึง " + array5[i4] + "\nวันที่คุณเลือกคือวัน " + array6[i3] + " เวลา " + array9[i3] + " ถึง " + array10[i3], "ผิดพลาดตารางเรียน No. : " + text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show("เวลาในตารางวัน " + strRegDay[i4] + " เวลา " + dRegStart[i4] + " ถึง " + dRegEnd[i4] + "\nวันที่คุณเลือกคือวัน " + strSelDay[i3] + " เวลา " + dSelStart[i3] + " ถึง " + dSelEnd[i3], "ผิดพลาดตารางเรียน No. : " + strRegTbId, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
                                 }
@@ -568,23 +568,23 @@ namespace PRIRINO
         /// </summary>
         public void SumSubjGroupBasic()
         {
-            int num = 0;
+            int intsum = 0;
             int i = 0;
             for (; i < DGVIsRegister.Rows.Count; i++)
             {
                 string st = mySubjGroupBasic.ChkSubjGroupBasic(DGVIsRegister.Rows[i].Cells[20].Value.ToString().Trim());
-                num += Convert.ToInt32(st);
+                intsum += Convert.ToInt32(st);
             }
 
-            lblSumGE.Text = num.ToString("0");
-            int num2 = 0;
+            lblSumGE.Text = intsum.ToString("0");
+            int intCredit = 0;
             for (i = 0; i < DGVIsRegister.Rows.Count; i++)
             {
-                int num3 = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[13].Value.ToString().Trim());
-                num2 += num3;
+                int myValueCredit = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[13].Value.ToString().Trim());
+                intCredit += myValueCredit;
             }
 
-            lblSumCredit.Text = num2.ToString("0");
+            lblSumCredit.Text = intCredit.ToString("0");
         }
 
         /// <summary>
@@ -596,36 +596,36 @@ namespace PRIRINO
         /// </summary>
         public void SumAllRegister()
         {
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
+            int intsumCredit = 0;
+            int intsumCredit_t = 0;
+            int intsumCredit_p = 0;
             for (int i = 0; i <= DGVIsRegister.Rows.Count - 1; i++)
             {
-                int num4 = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[13].Value.ToString().Trim());
-                num += num4;
-                int num5 = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[15].Value.ToString().Trim());
-                if (num5 == 0)
+                int mySumCredit = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[13].Value.ToString().Trim());
+                intsumCredit += mySumCredit;
+                int myCheckFEE = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[15].Value.ToString().Trim());
+                if (myCheckFEE == 0)
                 {
-                    int num6 = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[13].Value.ToString().Trim());
-                    num2 += num6;
+                    int mySumCreditGE_t = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[13].Value.ToString().Trim());
+                    intsumCredit_t += mySumCreditGE_t;
                 }
-                else if (num5 != 0)
+                else if (myCheckFEE != 0)
                 {
-                    int num7 = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[13].Value.ToString().Trim());
-                    num3 += num7;
+                    int mySumCreditGE_p = Convert.ToInt32(DGVIsRegister.Rows[i].Cells[13].Value.ToString().Trim());
+                    intsumCredit_p += mySumCreditGE_p;
                 }
             }
 
-            textBox13.Text = num.ToString("#,##0");
-            textBox16.Text = num2.ToString("#,##0");
-            textBox17.Text = num3.ToString("#,##0");
-            var valueOrDefault = Convert.ToDouble(textBox21.Text) + Convert.ToDouble(textBox22.Text) + Convert.ToDouble(textBox23.Text) + Convert.ToDouble(textBox24.Text) + Convert.ToDouble(textBox25.Text) + Convert.ToDouble(textBox26.Text);
-            valueOrDefault += Convert.ToDouble(textBox27.Text) + Convert.ToDouble(textBox28.Text) + Convert.ToDouble(textBox29.Text) + Convert.ToDouble(textBox30.Text) + Convert.ToDouble(textBox31.Text) + Convert.ToDouble(textBox32.Text);
-            CalSumCredit_t = iCost_t * num2;
-            CalSumCredit_p = iCost_p * num3;
+            textBox13.Text = intsumCredit.ToString("#,##0");
+            textBox16.Text = intsumCredit_t.ToString("#,##0");
+            textBox17.Text = intsumCredit_p.ToString("#,##0");
+            double txtCashTotal = Convert.ToDouble(textBox21.Text) + Convert.ToDouble(textBox22.Text) + Convert.ToDouble(textBox23.Text) + Convert.ToDouble(textBox24.Text) + Convert.ToDouble(textBox25.Text) + Convert.ToDouble(textBox26.Text);
+            txtCashTotal += Convert.ToDouble(textBox27.Text) + Convert.ToDouble(textBox28.Text) + Convert.ToDouble(textBox29.Text) + Convert.ToDouble(textBox30.Text) + Convert.ToDouble(textBox31.Text) + Convert.ToDouble(textBox32.Text);
+            CalSumCredit_t = iCost_t * intsumCredit_t;
+            CalSumCredit_p = iCost_p * intsumCredit_p;
             textBox19.Text = CalSumCredit_t.ToString("#,##0.00");
             textBox20.Text = CalSumCredit_p.ToString("#,##0.00");
-            CalSumAllRegis = CalSumCredit_t + CalSumCredit_p + valueOrDefault;
+            CalSumAllRegis = CalSumCredit_t + CalSumCredit_p + txtCashTotal;
             textBox18.Text = CalSumAllRegis.ToString("#,##0.00");
             myTextThaiConvert myTextThaiConvert = new myTextThaiConvert();
             // The words are parsed back from the formatted total text, for example "1,250.00".
