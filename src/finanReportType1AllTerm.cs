@@ -53,25 +53,25 @@ namespace PRIRINO
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string str = myConnect.ConnString;
+            string constring = myConnect.ConnString;
             this.Conn = new SqlConnection();
             if (this.Conn.State == ConnectionState.Open)
             {
                 this.Conn.Close();
             }
-            this.Conn.ConnectionString = str;
+            this.Conn.ConnectionString = constring;
             this.Conn.Open();
             this.com = new SqlCommand();
-            string str2 = "SELECT accno,id_no,t_crd,p_crd,own,expect,ed_cost,new_std";
-            str2 = str2 + ",hp_cost,lib_cost,sport_cost,fee_cost,act_cost,std_card,insure,gen";
-            str2 = str2 + ",agent,tmn_cost,status,fine,dorm,sheet,etc,newstudent,toted_cost,cashwhere";
+            string strSql = "SELECT accno,id_no,t_crd,p_crd,own,expect,ed_cost,new_std";
+            strSql = strSql + ",hp_cost,lib_cost,sport_cost,fee_cost,act_cost,std_card,insure,gen";
+            strSql = strSql + ",agent,tmn_cost,status,fine,dorm,sheet,etc,newstudent,toted_cost,cashwhere";
             // Both date bounds are inclusive. The third character of id_no is compared with the
             // id_type picked in cboStdType. Only rows with billstat '1' are listed.
-            str2 = (((((str2 + " FROM Ve_acconut") + " WHERE DateReport >= @DateFrom") + " AND DateReport <= @DateTo") + " AND SUBSTRING(id_no,3,1) = @StdType") + " AND term = @Term") + " AND billstat = '1'";
-            str2 = str2 + " ORDER BY accno";
+            strSql = (((((strSql + " FROM Ve_acconut") + " WHERE DateReport >= @DateFrom") + " AND DateReport <= @DateTo") + " AND SUBSTRING(id_no,3,1) = @StdType") + " AND term = @Term") + " AND billstat = '1'";
+            strSql = strSql + " ORDER BY accno";
             this.com = new SqlCommand();
             this.com.CommandType = CommandType.Text;
-            this.com.CommandText = str2;
+            this.com.CommandText = strSql;
             this.com.Connection = this.Conn;
             this.com.Parameters.AddWithValue("@DateFrom", CultureInfoFormat.FinanceDateFormatEng(this.txtSearch.Text.Trim()));
             this.com.Parameters.AddWithValue("@DateTo", CultureInfoFormat.FinanceDateFormatEng(this.dateTimePicker1.Text.Trim()));
@@ -121,79 +121,55 @@ namespace PRIRINO
                 // The report table is a shared static dataset. It is cleared first so it holds
                 // only this run's rows when the print form reads it.
                 myReportDataSet.dts.dtsFinanReport1.Rows.Clear();
-                string[] values = new string[0x1a];
-                double num = 0.0;
+                double sTotal = 0.0;
                 for (int i = 0; i <= (this.dtData.Rows.Count - 1); i++)
                 {
-                    num += Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim());
-                    // The increment and decrement make str3 a 1-based running number for the
+                    sTotal += Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim());
+                    // The increment and decrement make sNo a 1-based running number for the
                     // report without moving the loop index. Row index 0 gives "1" and row index
                     // 999 gives "1,000". The surrounding reads must still use the unchanged i.
                     i++;
-                    string str3 = i.ToString("#,##0");
+                    string sNo = i.ToString("#,##0");
                     i--;
-                    double num3 = Convert.ToDouble(this.dtData.Rows[i]["t_crd"].ToString().Trim());
-                    double num4 = Convert.ToDouble(this.dtData.Rows[i]["p_crd"].ToString().Trim());
-                    double num5 = Convert.ToDouble(this.dtData.Rows[i]["own"].ToString().Trim());
-                    double num6 = Convert.ToDouble(this.dtData.Rows[i]["expect"].ToString().Trim());
-                    double num7 = Convert.ToDouble(this.dtData.Rows[i]["ed_cost"].ToString().Trim());
-                    double num8 = Convert.ToDouble(this.dtData.Rows[i]["new_std"].ToString().Trim());
-                    double num9 = Convert.ToDouble(this.dtData.Rows[i]["hp_cost"].ToString().Trim());
-                    double num10 = Convert.ToDouble(this.dtData.Rows[i]["lib_cost"].ToString().Trim());
-                    double num11 = Convert.ToDouble(this.dtData.Rows[i]["sport_cost"].ToString().Trim());
-                    double num12 = Convert.ToDouble(this.dtData.Rows[i]["fee_cost"].ToString().Trim());
-                    double num13 = Convert.ToDouble(this.dtData.Rows[i]["act_cost"].ToString().Trim());
-                    double num14 = Convert.ToDouble(this.dtData.Rows[i]["std_card"].ToString().Trim());
-                    double num15 = Convert.ToDouble(this.dtData.Rows[i]["insure"].ToString().Trim());
-                    double num16 = Convert.ToDouble(this.dtData.Rows[i]["gen"].ToString().Trim());
-                    double num17 = Convert.ToDouble(this.dtData.Rows[i]["agent"].ToString().Trim());
-                    double num18 = Convert.ToDouble(this.dtData.Rows[i]["tmn_cost"].ToString().Trim());
-                    double num19 = Convert.ToDouble(this.dtData.Rows[i]["status"].ToString().Trim());
-                    double num20 = Convert.ToDouble(this.dtData.Rows[i]["fine"].ToString().Trim());
-                    double num21 = Convert.ToDouble(this.dtData.Rows[i]["dorm"].ToString().Trim());
-                    double num22 = Convert.ToDouble(this.dtData.Rows[i]["sheet"].ToString().Trim());
-                    double num23 = Convert.ToDouble(this.dtData.Rows[i]["etc"].ToString().Trim());
-                    double num24 = Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim());
-                    double num25 = Convert.ToDouble(this.dtData.Rows[i]["newstudent"].ToString().Trim());
-                    string str4 = this.dtData.Rows[i]["accno"].ToString().Trim();
-                    string str5 = this.dtData.Rows[i]["id_no"].ToString().Trim();
-                    string str6 = num3.ToString("#,##0");
-                    string str7 = num4.ToString("#,##0");
-                    string str8 = num5.ToString("#,##0");
-                    string str9 = num6.ToString("#,##0");
-                    string str10 = num7.ToString("#,##0");
-                    string str11 = num8.ToString("#,##0");
-                    string str12 = num9.ToString("#,##0");
-                    string str13 = num10.ToString("#,##0");
-                    string str14 = num11.ToString("#,##0");
-                    string str15 = num12.ToString("#,##0");
-                    string str16 = num13.ToString("#,##0");
-                    string str17 = num14.ToString("#,##0");
-                    string str18 = num15.ToString("#,##0");
-                    string str19 = num16.ToString("#,##0");
-                    string str20 = num17.ToString("#,##0");
-                    string str21 = num18.ToString("#,##0");
-                    string str22 = num19.ToString("#,##0");
-                    string str23 = num20.ToString("#,##0");
-                    string str24 = num21.ToString("#,##0");
-                    string str25 = num22.ToString("#,##0");
-                    string str26 = num23.ToString("#,##0");
-                    string str27 = num24.ToString("#,##0.00");
-                    string str28 = this.dtData.Rows[i]["cashwhere"].ToString().Trim();
+                    double sTcrd = Convert.ToDouble(this.dtData.Rows[i]["t_crd"].ToString().Trim());
+                    double sPcrd = Convert.ToDouble(this.dtData.Rows[i]["p_crd"].ToString().Trim());
+                    double sOwn = Convert.ToDouble(this.dtData.Rows[i]["own"].ToString().Trim());
+                    double sExpect = Convert.ToDouble(this.dtData.Rows[i]["expect"].ToString().Trim());
+                    double sEd_cost = Convert.ToDouble(this.dtData.Rows[i]["ed_cost"].ToString().Trim());
+                    double sNew_std = Convert.ToDouble(this.dtData.Rows[i]["new_std"].ToString().Trim());
+                    double sHp_cost = Convert.ToDouble(this.dtData.Rows[i]["hp_cost"].ToString().Trim());
+                    double sLib_cost = Convert.ToDouble(this.dtData.Rows[i]["lib_cost"].ToString().Trim());
+                    double sSport_cost = Convert.ToDouble(this.dtData.Rows[i]["sport_cost"].ToString().Trim());
+                    double sFee_cost = Convert.ToDouble(this.dtData.Rows[i]["fee_cost"].ToString().Trim());
+                    double sAct_cost = Convert.ToDouble(this.dtData.Rows[i]["act_cost"].ToString().Trim());
+                    double sStd_card = Convert.ToDouble(this.dtData.Rows[i]["std_card"].ToString().Trim());
+                    double sInsure = Convert.ToDouble(this.dtData.Rows[i]["insure"].ToString().Trim());
+                    double sGen = Convert.ToDouble(this.dtData.Rows[i]["gen"].ToString().Trim());
+                    double sAgent = Convert.ToDouble(this.dtData.Rows[i]["agent"].ToString().Trim());
+                    double sTmn_cost = Convert.ToDouble(this.dtData.Rows[i]["tmn_cost"].ToString().Trim());
+                    double sStatus = Convert.ToDouble(this.dtData.Rows[i]["status"].ToString().Trim());
+                    double sFine = Convert.ToDouble(this.dtData.Rows[i]["fine"].ToString().Trim());
+                    double sDorm = Convert.ToDouble(this.dtData.Rows[i]["dorm"].ToString().Trim());
+                    double sSheet = Convert.ToDouble(this.dtData.Rows[i]["sheet"].ToString().Trim());
+                    double sEtc = Convert.ToDouble(this.dtData.Rows[i]["etc"].ToString().Trim());
+                    double sToted_cost = Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim());
+                    double sNewstudent = Convert.ToDouble(this.dtData.Rows[i]["newstudent"].ToString().Trim());
+                    string sNo2 = this.dtData.Rows[i]["accno"].ToString().Trim();
+                    string sId_no = this.dtData.Rows[i]["id_no"].ToString().Trim();
+                    string sSWhere = this.dtData.Rows[i]["cashwhere"].ToString().Trim();
                     // The order of these values must match the column order of dtsFinanReport1,
-                    // not the SELECT order. cashwhere (str28) goes before newstudent (num25) here,
-                    // although the query lists newstudent first. str3, str4 and str5 are strings;
-                    // the fees are the raw doubles, not the formatted strN copies.
+                    // not the SELECT order. cashwhere (sSWhere) goes before newstudent (sNewstudent)
+                    // here, although the query lists newstudent first. sNo, sNo2 and sId_no are
+                    // strings; the fees are the raw doubles.
                     myReportDataSet.dts.dtsFinanReport1.Rows.Add(new object[] { 
-                        str3, str4, str5, num3, num4, num5, num6, num7, num8, num9, 
-                        num10, num11, num12, num13, num14, num15, num16, num17, num18, num19, 
-                        num20, num21, num22, num23, num24, str28, num25
+                        sNo, sNo2, sId_no, sTcrd, sPcrd, sOwn, sExpect, sEd_cost, sNew_std, sHp_cost, 
+                        sLib_cost, sSport_cost, sFee_cost, sAct_cost, sStd_card, sInsure, sGen, sAgent, sTmn_cost, sStatus, 
+                        sFine, sDorm, sSheet, sEtc, sToted_cost, sSWhere, sNewstudent
                      });
-                    Array.Clear(values, 0, values.Length);
                 }
                 // The print dialog reads its total from this label, so printing shows the total
                 // from the last summary run. It does not recalculate from the current inputs.
-                this.label3.Text = num.ToString("#,##0.00");
+                this.label3.Text = sTotal.ToString("#,##0.00");
             }
             else
             {
@@ -218,21 +194,21 @@ namespace PRIRINO
         {
             // The report title is built from the display text of the student type and the term
             // text, not from the values used in the query.
-            string str = "รายการชำระเงินแยกประเภท (" + this.cboStdType.Text.Trim() + ") ทุกรายการ  ประจำเทอม : " + this.txtTerm.Text.Trim();
-            string str2 = "";
+            string xHeader = "รายการชำระเงินแยกประเภท (" + this.cboStdType.Text.Trim() + ") ทุกรายการ  ประจำเทอม : " + this.txtTerm.Text.Trim();
+            string xsDate = "";
             // Two different picker dates give a "from ... to ..." period line. Equal dates give a
             // single date. ToString("D") uses the current culture's long date format.
             if (this.txtSearch.Text.Trim() != this.dateTimePicker1.Text.Trim())
             {
-                str2 = Convert.ToDateTime(this.txtSearch.Text.Trim()).ToString("D") + " ถึงวันที่ " + Convert.ToDateTime(this.dateTimePicker1.Text.Trim()).ToString("D");
+                xsDate = Convert.ToDateTime(this.txtSearch.Text.Trim()).ToString("D") + " ถึงวันที่ " + Convert.ToDateTime(this.dateTimePicker1.Text.Trim()).ToString("D");
             }
             else if (this.txtSearch.Text.Trim() == this.dateTimePicker1.Text.Trim())
             {
-                str2 = Convert.ToDateTime(this.txtSearch.Text.Trim()).ToString("D");
+                xsDate = Convert.ToDateTime(this.txtSearch.Text.Trim()).ToString("D");
             }
             // The period, the total label text and the title go to the print form. The report rows
             // come from the shared dataset filled by the summary.
-            new finanReport1Print(str2, this.label3.Text, str).ShowDialog();
+            new finanReport1Print(xsDate, this.label3.Text, xHeader).ShowDialog();
         }
 
         /// <summary>
@@ -347,18 +323,18 @@ namespace PRIRINO
         private void finanReport1_Load(object sender, EventArgs e)
         {
             base.WindowState = FormWindowState.Maximized;
-            string str = myConnect.ConnString;
+            string constring = myConnect.ConnString;
             this.Conn = new SqlConnection();
             if (this.Conn.State == ConnectionState.Open)
             {
                 this.Conn.Close();
             }
-            this.Conn.ConnectionString = str;
+            this.Conn.ConnectionString = constring;
             this.Conn.Open();
             this.com = new SqlCommand();
-            string str2 = "SELECT id_type,type_name FROM stu_type";
+            string strSql = "SELECT id_type,type_name FROM stu_type";
             this.com.CommandType = CommandType.Text;
-            this.com.CommandText = str2;
+            this.com.CommandText = strSql;
             this.com.Connection = this.Conn;
             SqlDataReader reader = this.com.ExecuteReader();
             if (reader.HasRows)
@@ -396,9 +372,9 @@ namespace PRIRINO
                 SqlCommand command = new SqlCommand();
                 // The server date, not the local clock, supplies the default, so the first range
                 // is today's date as seen by the database.
-                str2 = "SELECT getdate()";
+                strSql = "SELECT getdate()";
                 command.CommandType = CommandType.Text;
-                command.CommandText = str2;
+                command.CommandText = strSql;
                 command.Connection = connection;
                 reader = command.ExecuteReader();
                 if (reader.HasRows)
