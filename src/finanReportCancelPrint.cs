@@ -75,14 +75,14 @@ namespace PRIRINO
             // lookup fails when the report loads.
             TextObject reportObject = (TextObject) bill.Section2.ReportObjects["txtMyName"];
             reportObject.Text = myName.strMyName;
-            TextObject obj3 = (TextObject) bill.Section2.ReportObjects["Text3"];
-            obj3.Text = "ประจำวันที่ " + this.iDate;
-            TextObject obj4 = (TextObject) bill.Section2.ReportObjects["Text2"];
-            obj4.Text = this.strHeader.ToString();
-            TextObject obj5 = (TextObject) bill.Section2.ReportObjects["Text14"];
-            obj5.Text = this.dt.Rows[0][0].ToString().Trim();
-            TextObject obj6 = (TextObject) bill.Section2.ReportObjects["Text5"];
-            obj6.Text = this.strType.ToString();
+            TextObject txtDate = (TextObject) bill.Section2.ReportObjects["Text3"];
+            txtDate.Text = "ประจำวันที่ " + this.iDate;
+            TextObject txtHeader = (TextObject) bill.Section2.ReportObjects["Text2"];
+            txtHeader.Text = this.strHeader.ToString();
+            TextObject txtPrintTime = (TextObject) bill.Section2.ReportObjects["Text14"];
+            txtPrintTime.Text = this.dt.Rows[0][0].ToString().Trim();
+            TextObject txtType = (TextObject) bill.Section2.ReportObjects["Text5"];
+            txtType.Text = this.strType.ToString();
             // The data source is set after the header texts, from a shared static dataset that the
             // caller must fill before opening this form.
             bill.SetDataSource(myReportDataSet.dts);

@@ -219,51 +219,51 @@ namespace PRIRINO
 				myReportDataSet.dts.dtsRptFinanPayType.Rows.Clear();
 				// Ten slots match the ten values written per row, in the column order of
 				// dtsRptFinanPayType.
-				string[] array = new string[10];
-				double num = 0.0;
+				string[] values = new string[10];
+				double sTotal = 0.0;
 				for (int i = 0; i <= this.dtData.Rows.Count - 1; i++)
 				{
 					// The grand total sums toted_cost from the raw values, so it is not affected
 					// by the "#,##0" rounding applied to the printed amount; e.g. 1,250.50 and
 					// 749.50 total 2,000.00 on screen while the rows print as 1,251 and 750.
-					num += global::System.Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim());
-					array[0] = this.dtData.Rows[i]["accno"].ToString().Trim();
-					array[1] = this.dtData.Rows[i]["id_no"].ToString().Trim();
-					array[2] = this.dtData.Rows[i]["FullName"].ToString().Trim();
-					array[3] = global::System.Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim()).ToString("#,##0");
-					array[4] = this.dtData.Rows[i]["fundbath"].ToString().Trim();
+					sTotal += global::System.Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim());
+					values[0] = this.dtData.Rows[i]["accno"].ToString().Trim();
+					values[1] = this.dtData.Rows[i]["id_no"].ToString().Trim();
+					values[2] = this.dtData.Rows[i]["FullName"].ToString().Trim();
+					values[3] = global::System.Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim()).ToString("#,##0");
+					values[4] = this.dtData.Rows[i]["fundbath"].ToString().Trim();
 					// A positive dr_cr goes to slot 5 and a negative one to slot 6, leaving the
 					// other slot null; only an exact zero fills both with "0.00".
 					if (global::System.Convert.ToDouble(this.dtData.Rows[i]["dr_cr"].ToString().Trim()) > 0.0)
 					{
-						array[5] = global::System.Convert.ToDouble(this.dtData.Rows[i]["dr_cr"].ToString().Trim()).ToString("#,##0");
+						values[5] = global::System.Convert.ToDouble(this.dtData.Rows[i]["dr_cr"].ToString().Trim()).ToString("#,##0");
 					}
 					else if (global::System.Convert.ToDouble(this.dtData.Rows[i]["dr_cr"].ToString().Trim()) < 0.0)
 					{
-						array[6] = global::System.Convert.ToDouble(this.dtData.Rows[i]["dr_cr"].ToString().Trim()).ToString("#,##0");
+						values[6] = global::System.Convert.ToDouble(this.dtData.Rows[i]["dr_cr"].ToString().Trim()).ToString("#,##0");
 					}
 					else
 					{
-						array[5] = "0.00";
-						array[6] = "0.00";
+						values[5] = "0.00";
+						values[6] = "0.00";
 					}
 					if (global::System.Convert.ToDouble(this.dtData.Rows[i]["fine"].ToString().Trim()) != 0.0)
 					{
-						array[7] = "มีค่าปรับ " + global::System.Convert.ToDouble(this.dtData.Rows[i]["fine"].ToString().Trim()).ToString("#,##0");
+						values[7] = "มีค่าปรับ " + global::System.Convert.ToDouble(this.dtData.Rows[i]["fine"].ToString().Trim()).ToString("#,##0");
 					}
 					else
 					{
-						array[7] = "";
+						values[7] = "";
 					}
-					array[8] = this.dtData.Rows[i]["idcard"].ToString().Trim();
-					array[9] = this.dtData.Rows[i]["term"].ToString().Trim();
-					myReportDataSet.dts.dtsRptFinanPayType.Rows.Add(array);
+					values[8] = this.dtData.Rows[i]["idcard"].ToString().Trim();
+					values[9] = this.dtData.Rows[i]["term"].ToString().Trim();
+					myReportDataSet.dts.dtsRptFinanPayType.Rows.Add(values);
 					// The buffer is reused for every row, so it is cleared after each Add; without
 					// this a row with a nonzero dr_cr would carry the previous row's value in the
 					// slot it does not set.
-					global::System.Array.Clear(array, 0, array.Length);
+					global::System.Array.Clear(values, 0, values.Length);
 				}
-				this.label3.Text = num.ToString("#,##0.00");
+				this.label3.Text = sTotal.ToString("#,##0.00");
 			}
 			else
 			{

@@ -65,14 +65,14 @@ namespace PRIRINO
             this.Conn.ConnectionString = connectionString;
             this.Conn.Open();
             this.com = new SqlCommand();
-            string str2 = "SELECT accno,id_no";
-            str2 = ((str2 + ",ltrim(rtrim(pname)) + ltrim(rtrim(name)) + '  ' + ltrim(rtrim(lname)) AS FullName") + ",toted_cost,fundbath,dr_cr,fine,idcard,term") + " FROM Ve_Rpt_Finan_Paytype";
-            str2 = (((str2 + " WHERE DateReport >= @DateFrom") + " AND DateReport <= @DateTo") + " AND payment_type = @PaymentType") + " AND person = @Person";
-            str2 = (str2 + " AND billstat = '1'") + " AND cashwhere <> '8'";
-            str2 = str2 + " ORDER BY accno";
+            string strSql = "SELECT accno,id_no";
+            strSql = ((strSql + ",ltrim(rtrim(pname)) + ltrim(rtrim(name)) + '  ' + ltrim(rtrim(lname)) AS FullName") + ",toted_cost,fundbath,dr_cr,fine,idcard,term") + " FROM Ve_Rpt_Finan_Paytype";
+            strSql = (((strSql + " WHERE DateReport >= @DateFrom") + " AND DateReport <= @DateTo") + " AND payment_type = @PaymentType") + " AND person = @Person";
+            strSql = (strSql + " AND billstat = '1'") + " AND cashwhere <> '8'";
+            strSql = strSql + " ORDER BY accno";
             this.com = new SqlCommand();
             this.com.CommandType = CommandType.Text;
-            this.com.CommandText = str2;
+            this.com.CommandText = strSql;
             this.com.Connection = this.Conn;
             // Both ends of the range are inclusive. The dates come from the pickers' displayed
             // text, so they depend on the current culture's short date format.
@@ -109,13 +109,13 @@ namespace PRIRINO
                 this.dgv1.Columns[7].Visible = false;
                 myReportDataSet.dts.dtsRptFinanPayType.Rows.Clear();
                 string[] values = new string[10];
-                double num = 0.0;
+                double sTotal = 0.0;
                 for (int i = 0; i <= (this.dtData.Rows.Count - 1); i++)
                 {
                     // The grand total adds the unrounded amounts, but each row's text uses "#,##0"
                     // and drops the decimals. For 1234.4 + 10.4, the rows show "1,234" and "10",
                     // while label3 shows "1,244.80".
-                    num += Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim());
+                    sTotal += Convert.ToDouble(this.dtData.Rows[i]["toted_cost"].ToString().Trim());
                     values[0] = this.dtData.Rows[i]["accno"].ToString().Trim();
                     values[1] = this.dtData.Rows[i]["id_no"].ToString().Trim();
                     values[2] = this.dtData.Rows[i]["FullName"].ToString().Trim();
@@ -153,7 +153,7 @@ namespace PRIRINO
                     // up in the other column.
                     Array.Clear(values, 0, values.Length);
                 }
-                this.label3.Text = num.ToString("#,##0.00");
+                this.label3.Text = sTotal.ToString("#,##0.00");
             }
             else
             {
@@ -175,8 +175,8 @@ namespace PRIRINO
 
         private void button2_Click(object sender, EventArgs e)
         {
-            string str = "รายการรับเงินทุน  " + this.cboStdType.Text.Trim();
-            string str2 = "ผู้รับชำระ : " + this.cboPerson.Text.Trim();
+            string pHeader1 = "รายการรับเงินทุน  " + this.cboStdType.Text.Trim();
+            string pHeader2 = "ผู้รับชำระ : " + this.cboPerson.Text.Trim();
             string paraDTime = "";
             // A single day prints as one long date ("D"). A range prints as "from ... to ...". The
             // else-if always holds when it is reached.
@@ -190,7 +190,7 @@ namespace PRIRINO
             }
             // The total passed to the print form is label3's text, so it reflects the last search,
             // not the current picker values.
-            new finanReportPayTypePrint(paraDTime, this.label3.Text, str, str2).ShowDialog();
+            new finanReportPayTypePrint(paraDTime, this.label3.Text, pHeader1, pHeader2).ShowDialog();
         }
 
         /// <summary>
@@ -301,13 +301,13 @@ namespace PRIRINO
             this.Conn.ConnectionString = connectionString;
             this.Conn.Open();
             this.com = new SqlCommand();
-            string str2 = "SELECT payment_type,payment_typename FROM paymenttype";
+            string strSql = "SELECT payment_type,payment_typename FROM paymenttype";
             // Two SELECTs go out as one batch. DataTable.Load moves the reader on to the next
             // result set, so the first Load below takes paymenttype and the second takes
             // cash_person. Keep the statements in this order, or the combos get each other's data.
-            str2 = (str2 + " WHERE payment_type <> '1';") + "SELECT code,name FROM cash_person;";
+            strSql = (strSql + " WHERE payment_type <> '1';") + "SELECT code,name FROM cash_person;";
             this.com.CommandType = CommandType.Text;
-            this.com.CommandText = str2;
+            this.com.CommandText = strSql;
             this.com.Connection = this.Conn;
             SqlDataReader reader = this.com.ExecuteReader();
             // HasRows only looks at the first result set. If paymenttype returns nothing, neither
@@ -350,9 +350,9 @@ namespace PRIRINO
                 SqlCommand command = new SqlCommand();
                 // Both pickers start at the database server's current date, not the client clock.
                 // The default range is therefore one day, today on the server.
-                str2 = "SELECT getdate()";
+                strSql = "SELECT getdate()";
                 command.CommandType = CommandType.Text;
-                command.CommandText = str2;
+                command.CommandText = strSql;
                 command.Connection = connection;
                 reader = command.ExecuteReader();
                 if (reader.HasRows)
