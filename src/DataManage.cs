@@ -25,8 +25,7 @@ namespace PRIRINO
             string[] strArray = field.Split(new char[] { ',' });
             for (int i = 0; i < strArray.Length; i++)
             {
-                string str = strArray[i];
-                list.Add(str);
+                list.Add(strArray[i]);
             }
             for (int j = 0; j < list.Count; j++)
             {
@@ -40,29 +39,28 @@ namespace PRIRINO
             string[] strArray = fieldName.Split(new char[] { ',' });
             for (int i = 0; i < strArray.Length; i++)
             {
-                string str = strArray[i];
-                list.Add(str);
+                list.Add(strArray[i]);
             }
-            string str2 = "INSERT INTO " + tbName + "( ";
+            string strSql = "INSERT INTO " + tbName + "( ";
             for (int j = 0; j < list.Count; j++)
             {
-                str2 = str2 + list[j];
+                strSql = strSql + list[j];
                 // A comma goes between fields but not after the last one.
                 if (j != (list.Count - 1))
                 {
-                    str2 = str2 + ",";
+                    strSql = strSql + ",";
                 }
             }
-            str2 = str2 + " ) VALUES ( ";
+            strSql = strSql + " ) VALUES ( ";
             for (int j = 0; j < list.Count; j++)
             {
-                str2 = str2 + "@" + list[j];
+                strSql = strSql + "@" + list[j];
                 if (j != (list.Count - 1))
                 {
-                    str2 = str2 + ",";
+                    strSql = strSql + ",";
                 }
             }
-            return (str2 + " ) ");
+            return (strSql + " ) ");
         }
 
         public static string UpdateDB(string tbName, string fieldName, string whereCause)
@@ -71,8 +69,7 @@ namespace PRIRINO
             string[] strArray = fieldName.Split(new char[] { ',' });
             for (int i = 0; i < strArray.Length; i++)
             {
-                string str = strArray[i];
-                list.Add(str);
+                list.Add(strArray[i]);
             }
             StringBuilder builder = new StringBuilder();
             builder.Append("UPDATE " + tbName + " SET  ");

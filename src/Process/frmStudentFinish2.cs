@@ -340,7 +340,7 @@ namespace PRIRINO.Process
 
                 // The level name for the header is taken from the first row. Every row shares it
                 // because the query filters on one id_graduated.
-                string str2 = myData1.Rows[0]["grad_tname"].ToString().Trim();
+                string strGradName = myData1.Rows[0]["grad_tname"].ToString().Trim();
                 //
                 string[] strText = new string[9];
 
@@ -398,7 +398,7 @@ namespace PRIRINO.Process
                
                 CrystalDecisions.CrystalReports.Engine.TextObject txtObj3 =
                     (CrystalDecisions.CrystalReports.Engine.TextObject)report.Section2.ReportObjects["Text14"];
-                txtObj3.Text = str2.ToString();
+                txtObj3.Text = strGradName.ToString();
 
                 // The data source is set after the header texts. The viewer gets the finished
                 // report only when ReportSource is assigned on the next line.
@@ -433,7 +433,7 @@ namespace PRIRINO.Process
             {
                 myReportDataSet.dtsRpt.dtsStudentFinish2.Rows.Clear();
 
-                string str2 = myData1.Rows[0]["grad_tname"].ToString().Trim();
+                string strGradName = myData1.Rows[0]["grad_tname"].ToString().Trim();
 
                 // The column order here differs from report 1: credits in slot 2, grade in slot 3,
                 // admission date in slot 4, programme in slot 5, finish type in slot 6, level with
@@ -464,7 +464,7 @@ namespace PRIRINO.Process
 
                     // The level name and the honours wording are joined with two spaces. When
                     // there is no honours wording, the text ends with those two spaces.
-                    strText[7] = str2 + "  " + ShowStatusFull(myData1.Rows[iRow]["status"].ToString().Trim());
+                    strText[7] = strGradName + "  " + ShowStatusFull(myData1.Rows[iRow]["status"].ToString().Trim());
                     // Unlike report 1, status2 is shown for every row here, whatever the value of
                     // status is.
                     strText[8] = ShowStatus2(myData1.Rows[iRow]["status2"].ToString().Trim(), 
@@ -486,7 +486,7 @@ namespace PRIRINO.Process
                 
                 CrystalDecisions.CrystalReports.Engine.TextObject txtObj3 =
                     (CrystalDecisions.CrystalReports.Engine.TextObject)report.Section2.ReportObjects["Text4"];
-                txtObj3.Text = str2.ToString();
+                txtObj3.Text = strGradName.ToString();
                
 
 
@@ -524,7 +524,7 @@ namespace PRIRINO.Process
             {
                 myReportDataSet.dtsRpt.dtsStudentFinish2.Rows.Clear();
 
-                string str2 = myData1.Rows[0]["grad_tname"].ToString().Trim();
+                string strGradName = myData1.Rows[0]["grad_tname"].ToString().Trim();
 
                 string[] strText = new string[9];
                 //go....
@@ -547,7 +547,7 @@ namespace PRIRINO.Process
 
                     strText[5] = "สาขาวิชา" + myData1.Rows[iRow]["prg_tname"].ToString().Trim();
                     strText[6] = myData1.Rows[iRow]["finish_type"].ToString().Trim(); //ไม่ระบุ
-                    strText[7] = str2 + "  " + ShowStatusFull(myData1.Rows[iRow]["status"].ToString().Trim());
+                    strText[7] = strGradName + "  " + ShowStatusFull(myData1.Rows[iRow]["status"].ToString().Trim());
                     strText[8] = ShowStatus2(myData1.Rows[iRow]["status2"].ToString().Trim(), 
                       myData1.Rows[iRow]["OValue"].ToString().Trim(), myData1.Rows[iRow]["EValue"].ToString().Trim());
                     //
@@ -567,7 +567,7 @@ namespace PRIRINO.Process
                 
                 CrystalDecisions.CrystalReports.Engine.TextObject txtObj3 =
                     (CrystalDecisions.CrystalReports.Engine.TextObject)report.Section2.ReportObjects["Text4"];
-                txtObj3.Text = str2.ToString();
+                txtObj3.Text = strGradName.ToString();
 
                 
 
