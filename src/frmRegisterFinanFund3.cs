@@ -776,14 +776,14 @@ namespace PRIRINO . FINANCE
             // A group lookup fills textBox3, 5, 6 and 7. Their own TextChanged handlers then fill
             // in the type, program, level and degree names in turn.
             string table = "stu_group";
-            string str = "id_group";
+            string keyField = "id_group";
             string getwhat = "detail,id_type,id_level,id_program,id_graduated,addyear,id_faculty,addyear2,addyear3,cashspec,cashspec2,cashspec3";
             // This runs on every change to the text, including partial input and the empty text
             // set by ClearTextStd.
             string where = textBox4.Text;
             DataTable dt = new DataTable();
             string strSql = "SELECT " + getwhat + " FROM " + table;
-            strSql = strSql + " WHERE " + str + " ='" + EscapeSqlLiteral(where) + "'";
+            strSql = strSql + " WHERE " + keyField + " ='" + EscapeSqlLiteral(where) + "'";
             dt = myDBManager.SelectQuery(strSql);
             // When no group is found, the fields keep their previous values. There is no else
             // branch here as the other lookups have.
@@ -817,12 +817,12 @@ namespace PRIRINO . FINANCE
         {
             // The type name lookup runs when textBox4_TextChanged sets textBox3.
             string table = "stu_type";
-            string str = "id_type";
+            string keyField = "id_type";
             string getwhat = "type_name";
             string where = textBox3.Text;
             DataTable dt = new DataTable();
             string strSql = "SELECT " + getwhat + " FROM " + table;
-            strSql = strSql + " WHERE " + str + " ='" + EscapeSqlLiteral(where) + "'";
+            strSql = strSql + " WHERE " + keyField + " ='" + EscapeSqlLiteral(where) + "'";
             dt = myDBManager.SelectQuery(strSql);
             if (dt != null)
             {
@@ -844,12 +844,12 @@ namespace PRIRINO . FINANCE
         {
             // This lookup runs when the group lookup sets textBox5.
             string table = "program";
-            string str = "id_program";
+            string keyField = "id_program";
             string getwhat = "prg_tname";
             string where = textBox5.Text;
             DataTable dt = new DataTable();
             string strSql = "SELECT " + getwhat + " FROM " + table;
-            strSql = strSql + " WHERE " + str + " ='" + EscapeSqlLiteral(where) + "'";
+            strSql = strSql + " WHERE " + keyField + " ='" + EscapeSqlLiteral(where) + "'";
             dt = myDBManager.SelectQuery(strSql);
             if (dt != null)
             {
@@ -871,12 +871,12 @@ namespace PRIRINO . FINANCE
         {
             // This runs when the group lookup sets textBox6. It fills the level name.
             string table = "level";
-            string str = "id_level";
+            string keyField = "id_level";
             string getwhat = "level_tname";
             string where = textBox6.Text;
             DataTable dt = new DataTable();
             string strSql = "SELECT " + getwhat + " FROM " + table;
-            strSql = strSql + " WHERE " + str + " ='" + EscapeSqlLiteral(where) + "'";
+            strSql = strSql + " WHERE " + keyField + " ='" + EscapeSqlLiteral(where) + "'";
             dt = myDBManager.SelectQuery(strSql);
             if (dt != null)
             {
@@ -899,12 +899,12 @@ namespace PRIRINO . FINANCE
             // This runs when the group lookup sets textBox7. The existing comment links this field
             // to bachelor degree pricing.
             string table = "graduated";
-            string str = "id_graduated";
+            string keyField = "id_graduated";
             string getwhat = "grad_tname";
             string where = textBox7.Text;
             DataTable dt = new DataTable();
             string strSql = "SELECT " + getwhat + " FROM " + table;
-            strSql = strSql + " WHERE " + str + " ='" + EscapeSqlLiteral(where) + "'";
+            strSql = strSql + " WHERE " + keyField + " ='" + EscapeSqlLiteral(where) + "'";
             dt = myDBManager.SelectQuery(strSql);
             if (dt != null)
             {

@@ -16,26 +16,26 @@ namespace PRIRINO
         /// </summary>
         public void ShowDataIsRegister()
         {
-            string text = "SELECT tb_id,tb_term,subjcode,subjname1";
-            text += ",date_start1,time_start1,time_end1";
-            text += ",date_start2,time_start2,time_end2";
-            text += ",date_start3,time_start3,time_end3";
-            text += ",regis_credit,regis_credit_t,regis_credit_p,regis_credit_o";
-            text += ",regis_costsum,cash_stat,reg_stat";
-            text += ",subjgroup,online_stat";
-            text += ",section,group_tname,teacher1,room,No,reg_no";
-            text += " FROM Ve_Register";
+            string selText = "SELECT tb_id,tb_term,subjcode,subjname1";
+            selText += ",date_start1,time_start1,time_end1";
+            selText += ",date_start2,time_start2,time_end2";
+            selText += ",date_start3,time_start3,time_end3";
+            selText += ",regis_credit,regis_credit_t,regis_credit_p,regis_credit_o";
+            selText += ",regis_costsum,cash_stat,reg_stat";
+            selText += ",subjgroup,online_stat";
+            selText += ",section,group_tname,teacher1,room,No,reg_no";
+            selText += " FROM Ve_Register";
             // Single quotes are doubled so a quote in the student id or term cannot end the SQL
             // literal.
-            text = text + " WHERE std_id = '" + textBox1.Text.Trim().Replace("'", "''") + "'";
-            text = text + " AND tb_term = '" + cboTerm.Text.Trim().Replace("'", "''") + "'";
-            text += " AND cash_stat = '0'";
-            text += " AND accno = '0'";
-            text += " AND reg_stat = '2'";
-            text += " ORDER BY tb_term";
+            selText = selText + " WHERE std_id = '" + textBox1.Text.Trim().Replace("'", "''") + "'";
+            selText = selText + " AND tb_term = '" + cboTerm.Text.Trim().Replace("'", "''") + "'";
+            selText += " AND cash_stat = '0'";
+            selText += " AND accno = '0'";
+            selText += " AND reg_stat = '2'";
+            selText += " ORDER BY tb_term";
             // A null result is taken to mean there are no rows. It leads to the else branch, which
             // clears the grid before the totals are recomputed.
-            dtOnline = myDBManager.SelectQuery(text);
+            dtOnline = myDBManager.SelectQuery(selText);
             if (dtOnline != null)
             {
                 DGVIsRegister.DataSource = dtOnline;
@@ -195,20 +195,20 @@ namespace PRIRINO
         /// </summary>
         public void ShowIsRegisterAll()
         {
-            string text = "SELECT tb_id,tb_term,subjcode,subjname1";
-            text += ",date_start1,time_start1,time_end1";
-            text += ",date_start2,time_start2,time_end2";
-            text += ",date_start3,time_start3,time_end3";
-            text += ",crhr,regis_credit,regis_credit_t,regis_credit_p";
-            text += ",regis_costsum,cash_stat,reg_stat,subjgroup";
-            text += " FROM Ve_Register_All";
-            text = text + " WHERE std_id = '" + textBox1.Text.Trim().Replace("'", "''") + "'";
-            text += " AND cash_stat = '1'";
-            text += " AND reg_stat <> '0'";
-            text += " AND reg_stat <> '3'";
-            text += " AND grade <> 'W'";
-            text += " ORDER BY tb_term";
-            dtIsRegisterAll = myDBManager.SelectQuery(text);
+            string selText = "SELECT tb_id,tb_term,subjcode,subjname1";
+            selText += ",date_start1,time_start1,time_end1";
+            selText += ",date_start2,time_start2,time_end2";
+            selText += ",date_start3,time_start3,time_end3";
+            selText += ",crhr,regis_credit,regis_credit_t,regis_credit_p";
+            selText += ",regis_costsum,cash_stat,reg_stat,subjgroup";
+            selText += " FROM Ve_Register_All";
+            selText = selText + " WHERE std_id = '" + textBox1.Text.Trim().Replace("'", "''") + "'";
+            selText += " AND cash_stat = '1'";
+            selText += " AND reg_stat <> '0'";
+            selText += " AND reg_stat <> '3'";
+            selText += " AND grade <> 'W'";
+            selText += " ORDER BY tb_term";
+            dtIsRegisterAll = myDBManager.SelectQuery(selText);
             if (dtIsRegisterAll != null)
             {
                 dgvRegAll.DataSource = dtIsRegisterAll;
@@ -297,12 +297,12 @@ namespace PRIRINO
         /// </summary>
         public void ShowIsRegisterAllCheck()
         {
-            string text = "SELECT tb_term";
-            text += " FROM Ve_Register_All";
-            text = text + " WHERE std_id = '" + textBox1.Text.Trim().Replace("'", "''") + "'";
-            text += " AND cash_stat = '1'";
-            text += " ORDER BY tb_term";
-            DataTable dataTable = myDBManager.SelectQuery(text);
+            string selText = "SELECT tb_term";
+            selText += " FROM Ve_Register_All";
+            selText = selText + " WHERE std_id = '" + textBox1.Text.Trim().Replace("'", "''") + "'";
+            selText += " AND cash_stat = '1'";
+            selText += " ORDER BY tb_term";
+            DataTable dataTable = myDBManager.SelectQuery(selText);
             if (dataTable != null)
             {
                 bool bPaid = false;

@@ -24,8 +24,7 @@ namespace PRIRINO.FINANCE
 			if (File.Exists(path))
 			{
 				StreamReader streamReader = File.OpenText(path);
-				string text = streamReader.ReadLine();
-				this.textBox14.Text = text;
+				this.textBox14.Text = streamReader.ReadLine();
 				streamReader.Close();
 			}
 			this.button1_Click(sender, e);
