@@ -45,15 +45,7 @@ namespace PRIRINO
                 this.components.Dispose();
             }
             if (disposing && (this.frmcrystalReportViewer1 != null))
-            {
-                ReportDocument document = this.frmcrystalReportViewer1.ReportSource as ReportDocument;
-                if (document != null)
-                {
-                    this.frmcrystalReportViewer1.ReportSource = null;
-                    document.Close();
-                    document.Dispose();
-                }
-            }
+                myReportManager.UseReportManager.reportClose(this.frmcrystalReportViewer1);
             base.Dispose(disposing);
         }
 

@@ -294,15 +294,7 @@ namespace PRIRINO
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.frmcrystalReportViewer1 != null)
-			{
-				CrystalDecisions.CrystalReports.Engine.ReportDocument rd = this.frmcrystalReportViewer1.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
-				if (rd != null)
-				{
-					this.frmcrystalReportViewer1.ReportSource = null;
-					rd.Close();
-					rd.Dispose();
-				}
-			}
+				myReportManager.UseReportManager.reportClose(this.frmcrystalReportViewer1);
 			if (disposing && this.components != null)
 			{
 				this.components.Dispose();

@@ -55,15 +55,7 @@ namespace PRIRINO
                 components.Dispose();
             }
             if (disposing && frmcrystalReportViewer1 != null)
-            {
-                ReportDocument doc = frmcrystalReportViewer1.ReportSource as ReportDocument;
-                if (doc != null)
-                {
-                    frmcrystalReportViewer1.ReportSource = null;
-                    doc.Close();
-                    doc.Dispose();
-                }
-            }
+                myReportManager.UseReportManager.reportClose(frmcrystalReportViewer1);
             base.Dispose(disposing);
         }
 

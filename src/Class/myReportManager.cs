@@ -16,5 +16,20 @@ namespace PRIRINO
 		{
 			viewer.Refresh();
 		}
+
+		/// <summary>
+		/// Clears the viewer, then closes and disposes the report it showed, so the report's engine
+		/// job is let go when a preview form is disposed.
+		/// </summary>
+		public void reportClose(CrystalReportViewer viewer)
+		{
+			CrystalDecisions.CrystalReports.Engine.ReportDocument report = viewer.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+			if (report != null)
+			{
+				viewer.ReportSource = null;
+				report.Close();
+				report.Dispose();
+			}
+		}
 	}
 }

@@ -171,14 +171,7 @@ namespace PRIRINO.Process
         protected override void Dispose(bool disposing)
         {
             if (disposing && (frmcrystalReportViewer1 != null))
-            {
-                ReportDocument rptDoc = frmcrystalReportViewer1.ReportSource as ReportDocument;
-                if (rptDoc != null)
-                {
-                    rptDoc.Close();
-                    rptDoc.Dispose();
-                }
-            }
+                myReportManager.UseReportManager.reportClose(frmcrystalReportViewer1);
             if (disposing && (components != null))
             {
                 components.Dispose();
