@@ -34,7 +34,7 @@ namespace PRIRINO
 		/// This is a snapshot of the bound row's values. Both the edit panel and the delete prompt
 		/// read from it.
 		/// </summary>
-		private string[] ResetTextBox = new string[3];
+		private string[] ResetTextBox = {"", "", ""};
 
 		private int CountDataAll = 0;
 		private int currRow = 0;
@@ -42,7 +42,7 @@ namespace PRIRINO
 		/// Slot 0 holds id_curr and slot 1 holds subjcode of the bound row, used in the delete and
 		/// update WHERE clauses.
 		/// </summary>
-		private string[] strPrimaryKey = new string[5];
+		private string[] strPrimaryKey = {"", "", "", "", ""};
 
 		// Insert,Update,Delete Command
 		private string tbName = "curriculum";
@@ -353,6 +353,7 @@ namespace PRIRINO
 				{
 					MessageBox.Show("ไม่พบข้อมูล...!!!");
 				}
+				myConnection.Close();
 
 			}
 			catch (Exception myerror)

@@ -489,8 +489,7 @@ namespace PRIRINO
 
 				SqlDataReader oSQLDataReader = oSQLCommand.ExecuteReader();
 
-				// With no rows the grid, headers and count label keep whatever the previous search
-				// showed.
+				// With no rows the grid is emptied and the count label shows 0.
 				if (oSQLDataReader.HasRows) {
 					DataTable oTable = new DataTable();
 					oTable.Load(oSQLDataReader);
@@ -499,6 +498,9 @@ namespace PRIRINO
 					// Headers and widths are applied after binding, because the columns only exist
 					// once DataSource is set.
 					HeaderTextDGV();
+					CoutDataTablesSerach();
+				} else {
+					DgvShowData.DataSource = null;
 					CoutDataTablesSerach();
 				}
 			} catch (Exception ex) {

@@ -45,16 +45,27 @@ namespace PRIRINO.Tests
         public void CurriculumRowIsAddedThroughTheLookupEditedAndDeleted()
         {
             frmCrriCulum f = Open(new frmCrriCulum());
+            // The empty table bound no row: view shows blank boxes, delete has nothing to delete.
+            Click(f, "btnShow");
+            Click(f, "btnPanelExit");
+            Click(f, "btnDel");
             Click(f, "btnNew");
             Find<TextBox>(f, "textBox1").Text = "T6CURR";
+            int unmatched = -1;
             OnDialog = w =>
             {
                 DataGridView g = Find<DataGridView>(w, "DgvShowData");
+                Find<TextBox>(w, "txtSearch").Text = "ไม่มีวิชานี้";
+                Click(w, "btnSearch");
+                unmatched = g.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                Find<TextBox>(w, "txtSearch").Text = "ทดสอบหก";
+                Click(w, "btnSearch");
                 g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => "T600002".Equals(r.Cells[0].Value)).Cells[0];
                 Handler(w, "DgvShowData_DoubleClick", EventArgs.Empty);
                 return true;
             };
             Click(f, "btnWinSerach1");
+            Assert.Equal(0, unmatched);
             Assert.Equal("วิชาทดสอบหก สอง", Find<Label>(f, "textBox6").Text);
             Find<TextBox>(f, "textBox4").Text = "1";
             Click(f, "btnPanelSave");
@@ -69,7 +80,25 @@ namespace PRIRINO.Tests
             Assert.Equal("T600002:3", Curriculum());
             Click(f, "btnPanelDel");
             Assert.Equal("", Curriculum());
-            Assert.Contains(Messages, m => m.StartsWith("คุณต้องการลบข้อมูลรายการ"));
+            Assert.Equal(1, Messages.Count(m => m.StartsWith("คุณต้องการลบข้อมูลรายการ")));
+        }
+
+        [Fact]
+        public void SearchesGiveTheirConnectionsBack()
+        {
+            string conn = myConnect.ConnString;
+            // two pooled connections: the form's own and one for each search
+            myConnect.ConnString = conn + ";Max Pool Size=2;Connect Timeout=2";
+            try
+            {
+                frmCrriCulum f = Open(new frmCrriCulum());
+                Click(f, "btnSearch");
+                Assert.DoesNotContain(Messages, m => m.StartsWith("Sql Command"));
+            }
+            finally
+            {
+                myConnect.ConnString = conn;
+            }
         }
 
         [Fact]
