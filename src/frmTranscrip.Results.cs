@@ -354,6 +354,8 @@ namespace PRIRINO
                 label31.Text = ("");
                 label33.Text = ("");
                 strSaveSubjCode = "";
+                Read.Close();
+                myConnect.Close();
                 return;
             }
             Read.Close();
@@ -451,8 +453,8 @@ namespace PRIRINO
             StringBuilder D = new StringBuilder();
             com = new SqlCommand();
 
-            // The transaction opens before the permission checks below, so a refusal returns
-            // before any INSERT or UPDATE runs and nothing is committed.
+            // The transaction opens before the permission checks below, so a refusal rolls it
+            // back and closes the connection before any INSERT or UPDATE runs.
             TX = myConnect.Conn.BeginTransaction();
             try
             {
@@ -469,6 +471,8 @@ namespace PRIRINO
                         if (myMenu.strMenuProcess_Child.ToString().Substring(25, 1) != "1")
                         {
                             MessageBox.Show("คุณถูกจำกัดสิทธิการใช้งานไม่สามารถใช้คำสั่งนี้ได้ ...!!!", "ผลการทำงาน", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                            TX.Rollback();
+                            myConnect.Close();
                             return;
                         }
                     }
@@ -477,6 +481,8 @@ namespace PRIRINO
                         if (myMenu.strMenuProcess_Child.ToString().Substring(26, 1) != "1")
                         {
                             MessageBox.Show("คุณถูกจำกัดสิทธิการใช้งานไม่สามารถใช้คำสั่งนี้ได้ ...!!!", "ผลการทำงาน", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                            TX.Rollback();
+                            myConnect.Close();
                             return;
                         }
                     }
@@ -564,6 +570,8 @@ namespace PRIRINO
                                 if (myMenu.strMenuProcess_Child.ToString().Substring(25, 1) != "1")
                                 {
                                     MessageBox.Show("คุณถูกจำกัดสิทธิการใช้งานไม่สามารถใช้คำสั่งนี้ได้ ...!!!", "ผลการทำงาน", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                                    TX.Rollback();
+                                    myConnect.Close();
                                     return;
                                 }
                             }
@@ -572,6 +580,8 @@ namespace PRIRINO
                                 if (myMenu.strMenuProcess_Child.ToString().Substring(26, 1) != "1")
                                 {
                                     MessageBox.Show("คุณถูกจำกัดสิทธิการใช้งานไม่สามารถใช้คำสั่งนี้ได้ ...!!!", "ผลการทำงาน", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                                    TX.Rollback();
+                                    myConnect.Close();
                                     return;
                                 }
                             }
@@ -691,6 +701,7 @@ namespace PRIRINO
                     iTimeServer = Convert.ToDateTime(TB.Rows[0][1].ToString().Trim());
                 }
                 GetID.Close();
+                connDate.Close();
             }
             catch (Exception ex)
             {

@@ -391,7 +391,6 @@ namespace PRIRINO
             label68.Text = dgvData[38, Convert.ToInt16(indx)].Value.ToString().Trim();            
             label69.Text = dgvData[39, Convert.ToInt16(indx)].Value.ToString().Trim();
             label43.Text = dgvData[42, Convert.ToInt16(indx)].Value.ToString().Trim();
-            label44.Text = lblRenark.Text.Trim();
             label71.Text = lblRemarkTranscript.Text.Trim();
             lblRemarkRegister.Text = dgvData[43, Convert.ToInt16(indx)].Value.ToString().Trim();
              // ShowTransGroup appends to this label, so it has to be emptied before that call.
@@ -401,6 +400,7 @@ namespace PRIRINO
             ShowSubjGroup(textBox1.Text.Trim());
             ShowTransGroup(textBox1.Text.Trim());
             ShowRemark(textBox1.Text.Trim());
+            label44.Text = lblRenark.Text.Trim();
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace PRIRINO.Tests
 
         static void Clean()
         {
-            foreach (string t in new[] { "register WHERE std_id", "register_del_grade_entries WHERE std_id", "log_printtranscript_err_ok WHERE stdid", "acconut WHERE id_no", "student WHERE id_no" })
+            foreach (string t in new[] { "register WHERE std_id", "student_remark WHERE id_no", "register_del_grade_entries WHERE std_id", "log_printtranscript_err_ok WHERE stdid", "acconut WHERE id_no", "student WHERE id_no" })
                 Db.Exec("DELETE FROM " + t + " = @p0", S);
             foreach (string t in new[] { "tables", "log_user_confirm_grade_by_tables", "log_user_removeconfirm_grade_by_tables" })
                 Db.Exec("DELETE FROM " + t + " WHERE tb_id LIKE '531T1%'");
@@ -117,6 +117,44 @@ namespace PRIRINO.Tests
             Click(f, "button3");
             Assert.Equal(0, Count("SELECT COUNT(*) FROM register WHERE std_id = @p0"));
             Assert.Equal("2/52|T100001|A|I;2/52|T100001|B|E;2/52|T100001|B|", Rows(Db.Table("SELECT term, subjcode, grade, flag FROM register_del_grade_entries WHERE std_id = @p0 ORDER BY No", S), "term", "subjcode", "grade", "flag"));
+        }
+
+        [Fact]
+        public void PickedStudentShowsItsOwnRemark()
+        {
+            Db.Exec("INSERT INTO student_remark (id_no, remark) VALUES (@p0, N'ย้ายหมู่เรียน')", S);
+            Assert.Equal("ย้ายหมู่เรียน", Find<Label>(Pick(), "label44").Text);
+        }
+
+        [Fact]
+        public void SavesRefusalsAndAMissingCourseGiveTheirConnectionsBack()
+        {
+            string conn = myConnect.ConnString;
+            // two pooled connections: a save takes one for the server's clock and one for its rows
+            myConnect.ConnString = conn + ";Max Pool Size=2;Connect Timeout=2";
+            try
+            {
+                frmTranscrip f = Pick();
+                Find<Control>(f, "txtTerm").Text = "1/53";
+                Find<TextBox>(f, "textBox12").Text = "T1NONE";
+                Click(f, "btSearchSubj");
+                Assert.Equal(ConnectionState.Closed, myConnect.Conn.State);
+                Add(f, "1/53", 1, "1", "A");
+                Add(f, "1/53", 3, "1", "A");
+                myMenu.strMenuProcess_Child = myMenu.strMenuProcess_Child.Remove(26, 1).Insert(26, "0");
+                Add(f, "1/53", 2, "1", "A");
+                Assert.Equal(ConnectionState.Closed, myConnect.Conn.State);
+                CellClick(Find<DataGridView>(f, "dgvReg"), 0, 2);
+                Find<ComboBox>(f, "cboGrade").SelectedValue = "B";
+                Click(f, "btSave");
+                Assert.Equal(ConnectionState.Closed, myConnect.Conn.State);
+                Assert.Equal(2, Messages.Count(m => m.StartsWith("คุณถูกจำกัดสิทธิ")));
+                Assert.Equal("T100001|A;T100003|A", Rows(Db.Table("SELECT subjcode, grade FROM register WHERE std_id = @p0 ORDER BY subjcode", S), "subjcode", "grade"));
+            }
+            finally
+            {
+                myConnect.ConnString = conn;
+            }
         }
 
         [Fact]
