@@ -418,9 +418,7 @@ internal void SumAllRegister()
 
                         }
 
-                        // Payment types 3 and 6 repeat the rules of type 2, except that cash mode
-                        // is not handled. When only the cash box is ticked, every row that is not
-                        // unconfirmed is listed without further checks.
+                        // Payment types 3 and 6 repeat the rules of type 2.
                         if (dtReg.Rows[j]["cash_stat"].ToString().Trim() == "1")
                         {
                             MessageBox.Show("นักศึกษาได้ทำรายการชำระเงินค่าลงทะเบียนแล้ว ...!!! \n\n", "ผลการตรวจสอบ",
@@ -453,6 +451,33 @@ internal void SumAllRegister()
                             MessageBox.Show("นักศึกษาได้ทำรายการชำระเงินค่าลงทะเบียนแล้ว ...!!! \n\n", "ผลการตรวจสอบ",
                                                       MessageBoxButtons.OK, MessageBoxIcon.Error,
                                                       MessageBoxDefaultButton.Button1);
+                            ClearForm();
+                            return;
+                        }
+                        if (dtReg.Rows[j]["cash_stat"].ToString().Trim() == "0")
+                        {
+                            MessageBox.Show("นักศึกษายังไม่ได้ทำรายการเป็นลูกหนี้\n\nกรุณาเลือกรายการ ตั้งเป็นลูกหนี้ ...!!! \n\n", "ผลการตรวจสอบ",
+                                                     MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                                     MessageBoxDefaultButton.Button1);
+                            ClearForm();
+                            return;
+                        }
+                    }
+                    if (chkCash.Checked)
+                    {
+                        if (dtReg.Rows[j]["online_stat"].ToString().Trim() == "0")
+                        {
+                            MessageBox.Show("นักศึกษายังไม่ยืนยันรายวิชาที่จะทำรายการรับชำระค่าลงทะเบียน ...!!! \n\nคำแนะนำ : \n\nให้นักศึกษายืนยันข้อมูลการจองรายวิชาก่อนที่จะมาชำระเงิน\n", "ผลการตรวจสอบการจองรายวิชา",
+                                                          MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                                          MessageBoxDefaultButton.Button1);
+                            ClearForm();
+                            return;
+                        }
+                        if (dtReg.Rows[j]["cash_stat"].ToString().Trim() == "9")
+                        {
+                            MessageBox.Show("นักศึกษาได้ทำรายการเป็นลูกหนี้\n\nให้เลือกรายการลูกหนี้เป็นทุน ...!!! \n\n", "ผลการตรวจสอบ",
+                                                     MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                                     MessageBoxDefaultButton.Button1);
                             ClearForm();
                             return;
                         }
@@ -549,6 +574,33 @@ internal void SumAllRegister()
                             MessageBox.Show("นักศึกษาได้ทำรายการชำระเงินค่าลงทะเบียนแล้ว ...!!! \n\n", "ผลการตรวจสอบ",
                                                       MessageBoxButtons.OK, MessageBoxIcon.Error,
                                                       MessageBoxDefaultButton.Button1);
+                            ClearForm();
+                            return;
+                        }
+                        if (dtReg.Rows[j]["cash_stat"].ToString().Trim() == "0")
+                        {
+                            MessageBox.Show("นักศึกษายังไม่ได้ทำรายการเป็นลูกหนี้\n\nกรุณาเลือกรายการ ตั้งเป็นลูกหนี้ ...!!! \n\n", "ผลการตรวจสอบ",
+                                                     MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                                     MessageBoxDefaultButton.Button1);
+                            ClearForm();
+                            return;
+                        }
+                    }
+                    if (chkCash.Checked)
+                    {
+                        if (dtReg.Rows[j]["online_stat"].ToString().Trim() == "0")
+                        {
+                            MessageBox.Show("นักศึกษายังไม่ยืนยันรายวิชาที่จะทำรายการรับชำระค่าลงทะเบียน ...!!! \n\nคำแนะนำ : \n\nให้นักศึกษายืนยันข้อมูลการจองรายวิชาก่อนที่จะมาชำระเงิน\n", "ผลการตรวจสอบการจองรายวิชา",
+                                                          MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                                          MessageBoxDefaultButton.Button1);
+                            ClearForm();
+                            return;
+                        }
+                        if (dtReg.Rows[j]["cash_stat"].ToString().Trim() == "9")
+                        {
+                            MessageBox.Show("นักศึกษาได้ทำรายการเป็นลูกหนี้\n\nให้เลือกรายการลูกหนี้เป็นทุน ...!!! \n\n", "ผลการตรวจสอบ",
+                                                     MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                                     MessageBoxDefaultButton.Button1);
                             ClearForm();
                             return;
                         }

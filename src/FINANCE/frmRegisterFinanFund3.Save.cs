@@ -859,6 +859,10 @@ namespace PRIRINO.FINANCE
                                     strSqlLoad = strSqlLoad + "acconut ";
                                 }
                             }
+                            if (this.cboPay_Type.SelectedValue.ToString().Trim() == "4")
+                            {
+                                strSqlLoad = strSqlLoad + "acconut ";
+                            }
                             myCommand.CommandType = CommandType.Text;
                             myCommand.CommandText = strSqlLoad;
                             myCommand.Connection = myInsertConn;
