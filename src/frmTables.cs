@@ -20,7 +20,7 @@ namespace PRIRINO
         string[] ResetTextBox = new string[35];
         int CountDataAll = 0;
         int currRow = 0;
-        string[] strPrimaryKey = new string[5];
+        string[] strPrimaryKey = {"", "", "", "", ""};
 
         string tbName = "tables";
         string tbFildsNameSelect = "tb_id,tb_term,subjcode,id_type,section,teacher1,teacher2,teacher3,teacher4,date_start1,time_start1,time_end1,date_start2,time_start2,time_end2,date_start3,time_start3,time_end3,credit_limit,credit_t,credit_p,credit_o,std_min,std_max,tb_contact,room,test_room,test_day,test_idday,test_timestart,test_timeend,sec_no,teacher_idcard";

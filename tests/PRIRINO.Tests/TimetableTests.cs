@@ -89,6 +89,8 @@ namespace PRIRINO.Tests
         {
             Teacher("tab7a", "7000000000001", Busy);
             f = Open(new frmTables());
+            // the term has no sections yet: delete finds nothing to delete
+            Click(f, "btnDel");
             Click(f, "btnNew");
             OnDialog = d =>
             {
