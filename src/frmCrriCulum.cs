@@ -22,7 +22,7 @@ namespace PRIRINO
 		private string strDgvHeader = "รหัสหลักสูตร,รหัสรายวิชา,กลุ่มวิชา";
 		private string strDgvColWidth = "100,100,80";
 
-		private string[] strDgvText;
+		private string[] strDgvText = new string[3];
 		private string[] strDgvWidth;
 		private string OperateDataState = "";
 	
@@ -766,7 +766,8 @@ namespace PRIRINO
 			}
 			string strMsg = "\n";
 
-			// Captions come from strDgvText, which is filled only after a load that returned rows.
+			// Captions come from strDgvText, which is filled after a load that returned rows; before
+			// that they are blank.
 			for(int i = 0;i <= (CountField-1);i++)
 			{
 				strMsg = strMsg + "\n" + strDgvText[i] +" " + ResetTextBox[i];

@@ -8,7 +8,7 @@ namespace PRIRINO
     {
         // Used by frmTables.cs: the column count of the select list and the split grid headers/widths.
         int CountField = 0;
-        string[] strDgvText = new string[0];
+        string[] strDgvText = new string[35];
         string[] strDgvWidth = new string[0];
 
         private IContainer components = null;

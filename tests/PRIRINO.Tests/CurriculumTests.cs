@@ -51,6 +51,7 @@ namespace PRIRINO.Tests
             Click(f, "btnDel");
             Click(f, "btnNew");
             Find<TextBox>(f, "textBox1").Text = "T6CURR";
+            Click(f, "btnPanelDel");
             int unmatched = -1;
             OnDialog = w =>
             {
@@ -80,7 +81,7 @@ namespace PRIRINO.Tests
             Assert.Equal("T600002:3", Curriculum());
             Click(f, "btnPanelDel");
             Assert.Equal("", Curriculum());
-            Assert.Equal(1, Messages.Count(m => m.StartsWith("คุณต้องการลบข้อมูลรายการ")));
+            Assert.Equal(2, Messages.Count(m => m.StartsWith("คุณต้องการลบข้อมูลรายการ")));
         }
 
         [Fact]

@@ -105,6 +105,7 @@ namespace PRIRINO.Tests
             Set("textBox5", "1");
             Assert.Equal(Id1, Find<TextBox>(f, "textBox1").Text);
             Assert.Equal("3", Find<TextBox>(f, "textBox20").Text);
+            Click(f, "btnPanelDel");
             Set("textBox6", "tab7a");
             Set("textBox10", "จ");
             Set("textBox11", "8.50");
